@@ -1,0 +1,20 @@
+namespace Siemens.Automation.TcGateway.Workflow.SearchAndOpen.Open.OpenActionCalculation
+{
+    using Siemens.Automation.TcGateway.Basic;
+
+    /// <summary>
+    /// Defines the <see cref="IStandardProjectOpenActionWorkflow" />
+    /// </summary>
+    internal interface IStandardProjectOpenActionWorkflow
+    {
+        /// <summary>
+        /// Method to Calculate the project open action
+        /// </summary>
+        /// <param name="tcGatewayObject"> The tcGatewayObject<see cref="ITcGatewayObject"/>.</param>
+        /// <param name="openingProjectLocalPath"> The openingProjectLocalPath<see cref="string"/>.</param>
+        /// <param name="isCloseProjectOrLibrary"> The isCloseProjectOrLibrary<see cref="bool"/>.</param>
+        /// <param name="errorInCalculateOpenAction"> The errorInCalculateOpenAction<see cref="bool"/>.</param>
+        /// <returns> OpenAction<see cref="OpenAction"/>.</returns>
+        OpenAction CalculateOpenAction(ITcGatewayObject tcGatewayObject, string openingProjectLocalPath, out bool isCloseProjectOrLibrary, out bool errorInCalculateOpenAction);
+    }
+}

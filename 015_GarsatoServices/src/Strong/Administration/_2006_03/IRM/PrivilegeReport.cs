@@ -1,0 +1,24 @@
+namespace Garsato.Services.Strong.Administration._2006_03.IRM
+{
+    using Garsato.Schemas.Soa._2006_03.Exceptions;
+    using Garsato.Soa.Client.Model;
+    using Garsato.Soa.Client.Model.Strong;
+    using Garsato.Soa.Internal.Client.Model;
+    using Garsato.Soa.Internal.Client.Parse;
+    using System;
+
+    /// <summary>
+    /// Privilege verdicts for a single model object.
+    /// </summary>
+    [XMLNamespace("http://garsato.com/Schemas/Administration/2006-03/IRM")]
+    public class PrivilegeReport
+    {
+        public ModelObject Object;
+        public Garsato.Services.Strong.Administration._2006_03.IRM.Privilege[] PrivilegeInfos;
+
+        public PrivilegeReport()
+        {
+            this.PrivilegeInfos = new Garsato.Services.Strong.Administration._2006_03.IRM.Privilege[0];
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Xml.Serialization;
+
+namespace Garsato.Schemas.Cad._2007_01.Datamanagement
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2007-01/DataManagement", IsNullable=false)]
+    public class CreateOrUpdatePartsResponse
+    {
+
+        private CreateOrUpdatePartsOutput[] outputField;
+
+        private Garsato.Schemas.Soa._2006_03.Base.ServiceData serviceDataField;
+
+        [System.Xml.Serialization.XmlElementAttribute("output")]
+        public CreateOrUpdatePartsOutput[] Output
+        {
+            get
+            {
+                return this.outputField;
+            }
+            set
+            {
+                this.outputField = value;
+            }
+        }
+
+        public System.Collections.ArrayList getOutput()
+        {
+            if ((this.outputField == null))
+            {
+                return new System.Collections.ArrayList();
+            }
+            else
+            {
+                return new System.Collections.ArrayList(this.outputField);
+            }
+        }
+
+        public void setOutput(System.Collections.ArrayList val)
+        {
+            this.outputField = new CreateOrUpdatePartsOutput[val.Count];
+            val.CopyTo(this.outputField);
+        }
+
+        [System.Xml.Serialization.XmlElement(Namespace="http://garsato.com/Schemas/Soa/2006-03/Base", ElementName="ServiceData")]
+        public Garsato.Schemas.Soa._2006_03.Base.ServiceData ServiceData
+        {
+            get
+            {
+                return this.serviceDataField;
+            }
+            set
+            {
+                this.serviceDataField = value;
+            }
+        }
+
+        public Garsato.Schemas.Soa._2006_03.Base.ServiceData getServiceData()
+        {
+            return this.serviceDataField;
+        }
+
+        public void setServiceData(Garsato.Schemas.Soa._2006_03.Base.ServiceData val)
+        {
+            this.serviceDataField = val;
+        }
+    }
+}

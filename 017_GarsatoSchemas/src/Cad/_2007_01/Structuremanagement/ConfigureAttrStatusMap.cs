@@ -1,0 +1,56 @@
+namespace Garsato.Schemas.Cad._2007_01.Structuremanagement {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2007-01/StructureManagement", IsNullable=false)]
+    public class ConfigureAttrStatusMap {
+        
+        private string keyField;
+
+        private bool valueField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
+        public string Key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+
+        public string getKey() {
+            return this.keyField;
+        }
+
+        public void setKey(string val) {
+            this.keyField = val;
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
+        public bool Value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+
+        public bool getValue() {
+            return this.valueField;
+        }
+
+        public void setValue(bool val) {
+            this.valueField = val;
+        }
+    }
+}

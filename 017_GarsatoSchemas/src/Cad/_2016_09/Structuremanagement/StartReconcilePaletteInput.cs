@@ -1,0 +1,33 @@
+namespace Garsato.Schemas.Cad._2016_09.Structuremanagement {
+    using System.Xml.Serialization;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd2csharp", "1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2016-09/StructureManagement", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class StartReconcilePaletteInput {
+        
+        private ReconcilePaletteInput reconcilePaletteInputField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("reconcilePaletteInput")]
+        public ReconcilePaletteInput ReconcilePaletteInput {
+            get {
+                return this.reconcilePaletteInputField;
+            }
+            set {
+                this.reconcilePaletteInputField = value;
+            }
+        }
+        
+		public ReconcilePaletteInput getReconcilePaletteInput() {
+			return this.reconcilePaletteInputField;
+		}
+		
+		public void setReconcilePaletteInput(ReconcilePaletteInput val) {
+			this.reconcilePaletteInputField = val;
+		}
+    }
+}

@@ -1,0 +1,22 @@
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /**
+     * Generated file. Do not hand edit.
+     * 
+     * This class represents an instance of the Affected_Items type.  
+     */
+     
+    public class Affected_Items : ImanRelation
+    {
+        /**
+         * The generated constructor for type Affected_Items.  It is called when an object of this type is returned
+         * from the server and passes the type and uid on to the super constructor. 
+         * 
+         * @param type the SoaType passed in from the server
+         * @param uid the uid passed in from the server
+         */
+        public Affected_Items(Garsato.Soa.Client.Model.SoaType type, string uid) : base(type, uid)
+        {
+        }
+    }
+}

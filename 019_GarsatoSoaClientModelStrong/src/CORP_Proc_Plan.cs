@@ -1,0 +1,18 @@
+using System;
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /// <summary>
+    /// Item subtype with no extra properties; it only gives this server type its own client class.
+    /// </summary>
+    public class CORP_Proc_Plan : Item
+    {
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        public CORP_Proc_Plan(SoaType type, String uid ) : base( type, uid )
+        {}
+
+    }
+}

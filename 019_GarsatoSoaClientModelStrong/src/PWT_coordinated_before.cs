@@ -1,0 +1,20 @@
+using Garsato.Soa.Client.Model;
+
+namespace Garsato.Soa.Client.Model.Strong
+{
+    /*
+     *
+     * Defines one operation before another and operation can be moved.
+     *
+     * @generated
+     */
+    public class PWT_coordinated_before : ImanRelation
+    {
+        /**
+         * Constructs a C++-side reference to an instance of type PWT_coordinated_before with the given UID.
+         *
+         * @generated
+         */
+        public PWT_coordinated_before( SoaType type, string uid ) : base(type,uid) {}
+    }
+}
