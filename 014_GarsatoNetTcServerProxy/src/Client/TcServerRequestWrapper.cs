@@ -121,7 +121,15 @@ namespace Garsato.Net.TcServerProxy.Client
         {
                 Type reqType = Client.NetBindingLoader.GetTcServerRequestType();
                 MethodInfo mInfo = reqType.GetMethod("Execute", BindingFlags.Public | BindingFlags.Instance);
-                Object returnVal = mInfo.Invoke(tcServerRequestInstance, null);
+                Object returnVal;
+                try
+                {
+                    returnVal = mInfo.Invoke(tcServerRequestInstance, null);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    throw ex.InnerException;
+                }
 
                 return (String)returnVal;
         }

@@ -27,6 +27,13 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 		const int s_DefaultAppDomainId = 1;
 
 		/// <summary>
+		/// False under Mono on Unix: there an IPC channel is a unix socket in the temp folder, and named events stay inside their process.
+		/// </summary>
+		internal static bool IsWindows {
+			get { return Path.DirectorySeparatorChar == '\\'; }
+		}
+
+		/// <summary>
 		/// Unsafe version of server side service registration for connection manager.
 		/// </summary>
 		/// <typeparam name="T">The remoting service type.</typeparam>
@@ -128,6 +135,10 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 				throw new ArgumentNullException("process");
 			}
 
+			if (!IsWindows) {
+				return WaitOnReadyFile(process, typeof (T), millisecondsTimeout);
+			}
+
 			using (var serviceReady = new EventWaitHandle(false, EventResetMode.ManualReset, string.Format("{0}/{1}", PortName(process, s_DefaultAppDomainId), Service.ServiceName(typeof (T))))) {
 				using (var processHelper = new ProcessHelper(process)) {
 					return WaitHandle.WaitAny(new WaitHandle[] {
@@ -151,6 +162,10 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 				throw new ArgumentNullException("process");
 			}
 
+			if (!IsWindows) {
+				return WaitOnReadyFile(process, typeof (T), (int) timeout.TotalMilliseconds);
+			}
+
 			using (var serviceReady = new EventWaitHandle(false, EventResetMode.ManualReset, string.Format("{0}/{1}", PortName(process, s_DefaultAppDomainId), Service.ServiceName(typeof (T))))) {
 				using (var processHelper = new ProcessHelper(process)) {
 					return WaitHandle.WaitAny(new WaitHandle[] {
@@ -159,6 +174,24 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 					}, timeout) == 0;
 				}
 			}
+		}
+
+		[SecurityCritical]
+		static bool WaitOnReadyFile(Process process, Type type, int millisecondsTimeout) {
+			var readyFile = ReadyFile(PortName(process, s_DefaultAppDomainId), Service.ServiceName(type));
+			var stopwatch = Stopwatch.StartNew();
+			while (!process.HasExited && (millisecondsTimeout < 0 || stopwatch.ElapsedMilliseconds < millisecondsTimeout)) {
+				if (File.Exists(readyFile)) {
+					return true;
+				}
+				Thread.Sleep(20);
+			}
+			return false;
+		}
+
+		[SecurityCritical]
+		static string ReadyFile(string portName, string serviceName) {
+			return Path.Combine(Path.GetTempPath(), portName + "." + serviceName + ".ready");
 		}
 
 		/// <summary>
@@ -173,7 +206,7 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 		static void RegisterChannel(int appDomainId) {
 			var portName = PortName(Process.GetCurrentProcess(), appDomainId);
 			if (ChannelServices.GetChannel(portName) == null) {
-				if (IsPipeRegistered(portName)) {
+				if (IsWindows && IsPipeRegistered(portName)) {
 					throw new InvalidOperationException("Channel is already registered; Most likely in a different AppDomain.");
 				}
 
@@ -187,11 +220,13 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 
 		[SecurityCritical]
 		static string PortName(Process process, int appDomainId) {
+			// Under Mono a process sees its own name as its assembly's, other processes see the runtime's.
+			var processName = IsWindows ? process.ProcessName : "mono";
 			if (appDomainId == s_DefaultAppDomainId) {
-				return string.Format("Siemens.Automation-{0}.{1}", process.ProcessName, Convert.ToString(process.Id));
+				return string.Format("Siemens.Automation-{0}.{1}", processName, Convert.ToString(process.Id));
 			}
 			else {
-				return string.Format("Siemens.Automation-{0}.{1}.{2}", process.ProcessName, Convert.ToString(process.Id),
+				return string.Format("Siemens.Automation-{0}.{1}.{2}", processName, Convert.ToString(process.Id),
 					Convert.ToString(appDomainId));
 			}
 		}
@@ -212,7 +247,7 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 
 		[SecurityCritical]
 		static bool IsPipeRegistered(string portName) {
-			return File.Exists(@"\\.\pipe\" + portName);
+			return File.Exists(IsWindows ? @"\\.\pipe\" + portName : Path.Combine(Path.GetTempPath(), portName));
 		}
 
 		/// <summary>
@@ -227,6 +262,9 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			[SecurityCritical]
 			EventWaitHandle m_ServiceReady;
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			[SecurityCritical]
+			string m_ReadyFile;
 
 			/// <summary>
 			/// Initializes a new instance of the <see cref="Service"/> class.
@@ -243,6 +281,10 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 				m_ObjRef = RemotingServices.Marshal(marshalByRefObject, serviceName, type);
 
 				m_ServiceReady.Set();
+				if (!IsWindows) {
+					m_ReadyFile = ReadyFile(IpcConnectionManager.PortName(Process.GetCurrentProcess(), appDomainId), serviceName);
+					File.WriteAllText(m_ReadyFile, string.Empty);
+				}
 			}
 
 			#region IDisposable
@@ -257,6 +299,9 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 				if (temp != null) {
 					temp.Reset();
 					temp.Close();
+				}
+				if (m_ReadyFile != null) {
+					File.Delete(m_ReadyFile);
 				}
 
 				ObjRef temp2;

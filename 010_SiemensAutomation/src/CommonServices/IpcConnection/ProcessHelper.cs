@@ -99,9 +99,9 @@ namespace Siemens.Automation.CommonServices.IpcConnection
             m_SessionId = process.SessionId;
             m_ProcessName = process.ProcessName;
 
-            // Major version 6 and above takes the native handle path; older systems rely on
+            // Windows major version 6 and above takes the native handle path; other systems rely on
             // System.Diagnostics.Process alone.
-            m_Uac = Environment.OSVersion.Version.Major >= 6;
+            m_Uac = Environment.OSVersion.Platform == PlatformID.Win32NT && Environment.OSVersion.Version.Major >= 6;
             m_Handle = IntPtr.Zero;
             if (m_Uac)
             {

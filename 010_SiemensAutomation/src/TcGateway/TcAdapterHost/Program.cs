@@ -32,7 +32,7 @@ namespace Siemens.Automation.TcGateway.TcAdapterHost
         private static int s_TiaProcessId = -1;
 
         private static string s_MainDirectoryName = System.IO.Path.GetDirectoryName(
-            Process.GetCurrentProcess().MainModule.FileName);
+            Assembly.GetEntryAssembly().Location);
 
         static void Main(string[] args)
         {
@@ -66,7 +66,15 @@ namespace Siemens.Automation.TcGateway.TcAdapterHost
             s_AdapterServive = IpcConnectionManager.RegisterService<IGatewayAdapter>(tcAdapter as MarshalByRefObject);
             // Blocks the main thread so the process stays alive while the IPC service answers
             // calls.
-            Console.ReadKey();
+            if (IpcConnectionManager.IsWindows)
+            {
+                Console.ReadKey();
+            }
+            else
+            {
+                // Mono's ReadKey returns at once when standard input is at its end.
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+            }
         }
 
         /// <summary>
@@ -145,7 +153,7 @@ namespace Siemens.Automation.TcGateway.TcAdapterHost
         {
             // Resolves to the folder three levels above the executable's directory, e.g.
             // C:\a\b\c\host gives C:\a\bin.
-            var binPath = Path.Combine(s_MainDirectoryName, @"..\..\..\bin");
+            var binPath = Path.Combine(s_MainDirectoryName, "..", "..", "..", "bin");
             var basePath = Path.Combine(new string[] { s_MainDirectoryName, s_TcPath });
 
             // Matches only a bare name with no version or culture part; a fully qualified request

@@ -18,13 +18,5 @@ namespace Garsato.Schemas.Soa._2006_03.Base {
                 this.uidField = value;
             }
         }
-        
-        public string getUid() {
-            return this.uidField;
-        }
-        
-        public void setUid(string val) {
-            this.uidField = val;
-        }
     }
 }

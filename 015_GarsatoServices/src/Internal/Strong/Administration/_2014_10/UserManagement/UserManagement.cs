@@ -15,6 +15,6 @@ public interface UserManagement
     /// The input type comes from the 2014-10 namespace, but the response reuses the 2013-05 type
     /// through the alias, so changes to that type affect both versions.
     /// </summary>
-    _2013_05.LicenseStatusResponse ActivateUsers2( ActivateUserInput[] ActivateUsers );
+    Garsato.Services.Internal.Strong.Administration._2013_05.UserManagement.LicenseStatusResponse ActivateUsers2( ActivateUserInput[] ActivateUsers );
 }
 }

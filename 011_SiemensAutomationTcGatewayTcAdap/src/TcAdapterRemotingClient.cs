@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Remoting;
+using Siemens.Automation.Basics;
+using Siemens.Automation.CommonServices.IpcConnection;
+using Siemens.Automation.ComponentContracts;
+using Siemens.Automation.TcGateway.Basic;
+
+namespace Siemens.Automation.TcGateway.TcAdapterProxy
+{
+    /// <summary>
+    /// The adapter on the client side: PreConnectionCheck starts TcAdapterHost (beside this assembly) with the
+    /// adapter that the version mapper names for the installed Garsato client's major version; every member is
+    /// forwarded to it over IPC, and its failures come back as AdapterException or AdapterWarning.
+    /// </summary>
+    [InternalUse]
+    public sealed class TcAdapterRemotingClient : IGatewayAdapter, IAdapterPreConnectionHandler, IDisposable
+    {
+        private const string s_HostExecutable = "TcAdapterHost.exe";
+        private const string s_GarsatoClientAssembly = "Garsato.Soa.dll";
+        private const int s_HostStartTimeout = 60000;
+
+        private readonly string m_Directory =
+            Path.GetDirectoryName(new Uri(typeof(TcAdapterRemotingClient).Assembly.CodeBase).LocalPath);
+        private Process m_HostProcess;
+        private IGatewayAdapter m_Remote;
+
+        public void PreConnectionCheck()
+        {
+            if (m_HostProcess == null || m_HostProcess.HasExited)
+            {
+                StartHost();
+            }
+        }
+
+        private void StartHost()
+        {
+            var installedVersion = AssemblyName.GetAssemblyName(Path.Combine(m_Directory, s_GarsatoClientAssembly)).Version.Major.ToString();
+            var adapters = new TcVersionMapperReader().TcVersionMapperDictionary;
+            string[] adapter;
+            if (!adapters.TryGetValue(installedVersion, out adapter))
+            {
+                throw Error(string.Format(TcAdapterProxyResources.Expected_version, TcAdapterProxyResources.GarsatoError, string.Join(", ", adapters.Keys))
+                    + " " + string.Format(TcAdapterProxyResources.Installed_version, installedVersion), null);
+            }
+
+            m_HostProcess = Process.Start(new ProcessStartInfo(Path.Combine(m_Directory, s_HostExecutable),
+                string.Format("\"{0}\" \"{1}\" {2} {3}", adapter[0], adapter[1], Process.GetCurrentProcess().Id, Guid.NewGuid()))
+            {
+                UseShellExecute = false,
+                CreateNoWindow = true
+            });
+            if (!IpcConnectionManager.WaitOnService<IGatewayAdapter>(m_HostProcess, s_HostStartTimeout))
+            {
+                CloseGarsatoHost();
+                throw Error(TcAdapterProxyResources.TcRemotingConnectionError, null);
+            }
+            m_Remote = IpcConnectionManager.ActivateService<IGatewayAdapter>(m_HostProcess);
+        }
+
+        /// <summary>
+        /// Also called after Dispose, so it needs only the host process.
+        /// </summary>
+        public void CloseGarsatoHost()
+        {
+            try
+            {
+                m_HostProcess?.Kill();
+            }
+            catch (InvalidOperationException)
+            {
+                // already exited
+            }
+        }
+
+        public void Dispose()
+        {
+            m_Remote = null;
+        }
+
+        private T Call<T>(Func<IGatewayAdapter, T> call)
+        {
+            if (m_Remote == null)
+            {
+                throw Error(TcAdapterProxyResources.NoConnectionError, null);
+            }
+            try
+            {
+                return call(m_Remote);
+            }
+            catch (TcGatewayAdapterWarning e)
+            {
+                throw e.ResourceId == null ? new AdapterWarning(e.FeedbackMessageId, e) : new AdapterWarning(Text(e.ResourceId, e.CustomMessageParameters()));
+            }
+            catch (TcGatewayAdapterException e)
+            {
+                throw e.ResourceId == null ? new AdapterException(e.FeedbackMessageId, e) : Error(Text(e.ResourceId, e.CustomMessageParameters()), e);
+            }
+            catch (Exception e) when (!(e is AdapterException) && !(e is AdapterWarning))
+            {
+                var connectionLost = e is RemotingException || e is SocketException || m_HostProcess.HasExited;
+                throw Error(connectionLost ? TcAdapterProxyResources.TcRemotingConnectionError : TcAdapterProxyResources.GarsatoError, e);
+            }
+        }
+
+        private void Call(Action<IGatewayAdapter> call)
+        {
+            Call(adapter => { call(adapter); return true; });
+        }
+
+        private static string Text(string resourceId, string[] parameters)
+        {
+            return string.Format(TcAdapterProxyResources.ResourceManager.GetString(resourceId) ?? resourceId, parameters ?? new string[0]);
+        }
+
+        private static AdapterException Error(string text, Exception innerException)
+        {
+            return new AdapterException(Constants.FeedBackServiceId, Constants.AdapterErrorMsgId, new MultilingualText[] { text }, innerException);
+        }
+
+        #region IGatewayAdapter, forwarded
+
+        public bool IsConnected
+        {
+            get
+            {
+                // Polled by the status bar: a lost host reads as not connected.
+                try
+                {
+                    return m_Remote != null && Call(a => a.IsConnected);
+                }
+                catch (AdapterException)
+                {
+                    return false;
+                }
+            }
+        }
+
+        public bool Disconnect() => m_Remote != null && !m_HostProcess.HasExited && Call(a => a.Disconnect());
+        public bool Connect(Dictionary<string, string> connectionParameters, byte[] encryptedPassword) => Call(a => a.Connect(connectionParameters, encryptedPassword));
+        public Dictionary<string, string> ConnectionCredentials => Call(a => a.ConnectionCredentials);
+        public bool IsTcServerUTF8Enabled() => Call(a => a.IsTcServerUTF8Enabled());
+        public byte[] GetPublicKey() => Call(a => a.GetPublicKey());
+        public void SetDecryptionKey(byte[] encryptedSymmectricKey) => Call(a => a.SetDecryptionKey(encryptedSymmectricKey));
+        public IVersionInformation CreateItem(ITcGatewayObject itemObject) => Call(a => a.CreateItem(itemObject));
+        public IVersionInformation CreateVersion(ITcGatewayObject versionObject) => Call(a => a.CreateVersion(versionObject));
+        public IVersionInformation Revise(ITcGatewayObject revisionObject) => Call(a => a.Revise(revisionObject));
+        public IVersionInformation FetchObject(ITcGatewayObject versionObject) => Call(a => a.FetchObject(versionObject));
+        public bool IsItemExists(string itemId) => Call(a => a.IsItemExists(itemId));
+        public bool IsRevisionExists(string itemId, string revisionId) => Call(a => a.IsRevisionExists(itemId, revisionId));
+        public void DeleteItem(ITcGatewayObject tcGatewayObjectToBeDeleted) => Call(a => a.DeleteItem(tcGatewayObjectToBeDeleted));
+        public void DeleteItemRevision(ITcGatewayObject tcGatewayObjectToBeDeleted) => Call(a => a.DeleteItemRevision(tcGatewayObjectToBeDeleted));
+        public string DeleteLatestDatasetVersion(ITcGatewayObject tcGatewayObject) => Call(a => a.DeleteLatestDatasetVersion(tcGatewayObject));
+        public ITcGatewayObject CheckOut(ITcGatewayObject selectedObjectToBeCheckedOut) => Call(a => a.CheckOut(selectedObjectToBeCheckedOut));
+        public ITcGatewayObject CheckIn(ITcGatewayObject selectedObjectToBeCheckedIn) => Call(a => a.CheckIn(selectedObjectToBeCheckedIn));
+        public ITcGatewayObject CancelCheckOut(ITcGatewayObject selectedObjectToBeCancelCheckOut) => Call(a => a.CancelCheckOut(selectedObjectToBeCancelCheckOut));
+        public bool IsCheckOutByCurrentLoggedInUser(ITcGatewayObject tcGatewayObject) => Call(a => a.IsCheckOutByCurrentLoggedInUser(tcGatewayObject));
+        public bool IsCheckOutByDifferentUser(ITcGatewayObject tcGatewayObject) => Call(a => a.IsCheckOutByDifferentUser(tcGatewayObject));
+        public IGarsatoFolder GetGarsaToFolderHierarchy(IGarsatoFolder currentFolder) => Call(a => a.GetGarsaToFolderHierarchy(currentFolder));
+        public Dictionary<string, string> GetProjects() => Call(a => a.GetProjects());
+        public Dictionary<string, string> GetItemIdAndRevisionId(string itemTypeOfVersionedObject) => Call(a => a.GetItemIdAndRevisionId(itemTypeOfVersionedObject));
+        public IVersionInformation GetNextRevisionId(ITcGatewayObject tcGatewayObject) => Call(a => a.GetNextRevisionId(tcGatewayObject));
+        public IVersionInformation GetLatestVersionNumber(ITcGatewayObject tcGatewayObject) => Call(a => a.GetLatestVersionNumber(tcGatewayObject));
+        public List<ITcGatewayObject> GetSearchResult(ITcGatewaySearchParams searchParams) => Call(a => a.GetSearchResult(searchParams));
+        public List<ITcGatewaySearchObject> GetSearchResultDetails(ITcGatewayObject itemTcGatewayObject, string revisionSearchParam) => Call(a => a.GetSearchResultDetails(itemTcGatewayObject, revisionSearchParam));
+        public ITcGatewayObjectProperties GetItemObjectProperties(ITcGatewayObject itemTcGatewayObject) => Call(a => a.GetItemObjectProperties(itemTcGatewayObject));
+        public List<ITcGatewayObjectProperties> GetRevisionAndDatasetObjectProperties(ITcGatewayObject itemTcGatewayObject) => Call(a => a.GetRevisionAndDatasetObjectProperties(itemTcGatewayObject));
+        public Dictionary<string, string> GetTypeAndSubtypes(string type) => Call(a => a.GetTypeAndSubtypes(type));
+        public Dictionary<string, List<ITcAdditionalProperties>> GetMappingPropertiesForAllTypes() => Call(a => a.GetMappingPropertiesForAllTypes());
+        public ITcPropertyListOfValues FetchLovData(string garsatoObjectType, string propertyName) => Call(a => a.FetchLovData(garsatoObjectType, propertyName));
+        public List<ITcAdditionalProperties> GetValuesOfMappedProperties(ITcGatewayObject tcObject) => Call(a => a.GetValuesOfMappedProperties(tcObject));
+        public IVersionInformation GetRevisionInformation(ITcGatewayObject tcGatewayObject) => Call(a => a.GetRevisionInformation(tcGatewayObject));
+        public void ValidateSaveToItemObject(ITcGatewayObject tcGatewayObject) => Call(a => a.ValidateSaveToItemObject(tcGatewayObject));
+
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for the Garsato SOA client core (outside code): a connection to a server, with its binding,
+// its request sender and its client data model.
+using Garsato.Soa.Internal.Client;
+using Garsato.Soa.Internal.Client.Model;
+
+namespace Garsato.Soa.Client
+{
+    public class Connection
+    {
+        public Connection(string hostPath, string binding)
+        {
+            HostPath = hostPath;
+            Binding = binding;
+            Sender = new Sender(this);
+            ModelManager = new PopulateModel();
+        }
+
+        /// <summary>The server address the connection was made for.</summary>
+        public string HostPath { get; }
+
+        public string Binding { get; }
+
+        public Sender Sender { get; }
+
+        public PopulateModel ModelManager { get; }
+    }
+}
