@@ -1,6 +1,7 @@
 // Stand-in for the Garsato server (a host, not rebuilt): its repository of objects with uids, types
 // and properties, kept in the data folder that the setting GARSATO_SERVER_DATA names, so that what
-// one run stores the next run finds. Users, groups and roles come from the data file users.xml there.
+// one run stores the next run finds. Users, groups and roles come from the data file users.xml there, types,
+// queries, preferences and property descriptors from site.xml.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,8 +24,14 @@ namespace Garsato.Server
         [XmlElement("Object")]
         public List<DataObject> Objects = new List<DataObject>();
 
+        [XmlAttribute]
+        public int LastItemId;
+
         [XmlIgnore]
         public Organisation Organisation;
+
+        [XmlIgnore]
+        public Site Site;
 
         public static string DataFolder
         {
@@ -44,7 +51,8 @@ namespace Garsato.Server
                 string store = Path.Combine(DataFolder, StoreFile);
                 Repository repository = File.Exists(store) ? Read<Repository>(store) : new Repository();
                 repository.Organisation = Read<Organisation>(DataFile("users.xml"));
-                repository.parentTypes = Read<TypeList>(DataFile("types.xml")).Types.ToDictionary(t => t.Name, t => t.Parent);
+                repository.Site = Read<Site>(DataFile("site.xml"));
+                repository.parentTypes = repository.Site.Types.ToDictionary(t => t.Name, t => t.Parent);
                 repository.byUid = repository.Objects.ToDictionary(o => o.Uid);
                 repository.AddOrganisation();
                 T result = operation(repository);
@@ -57,7 +65,7 @@ namespace Garsato.Server
             }
         }
 
-        /// <summary>Users, groups, roles, group members and projects of the data file, as objects that are not stored.</summary>
+        /// <summary>Users, groups, roles, group members, projects and queries of the data files, as objects that are not stored.</summary>
         private void AddOrganisation()
         {
             foreach (OrganisationRole role in Organisation.Roles)
@@ -83,6 +91,10 @@ namespace Garsato.Server
                     memberObject.SetReference("group", "group:" + member.Group);
                     memberObject.SetReference("role", "role:" + member.Role);
                 }
+            }
+            foreach (SiteQuery query in Site.Queries)
+            {
+                Create("ImanQuery", "query:" + query.Name, true)["query_name"] = query.Name;
             }
             foreach (OrganisationProject project in Organisation.Projects)
             {
@@ -235,20 +247,57 @@ namespace Garsato.Server
         public List<string> Values = new List<string>();
     }
 
-    [XmlRoot("Types")]
-    public class TypeList
+    [XmlRoot("Site")]
+    public class Site
     {
-        [XmlElement("Type")]
-        public List<TypeEntry> Types = new List<TypeEntry>();
+        [XmlElement("Type")] public List<SiteType> Types = new List<SiteType>();
+        [XmlElement("Query")] public List<SiteQuery> Queries = new List<SiteQuery>();
+        [XmlElement("Preference")] public List<SitePreference> Preferences = new List<SitePreference>();
+        [XmlElement("Property")] public List<SiteProperty> Properties = new List<SiteProperty>();
     }
 
-    public class TypeEntry
+    public class SiteType
     {
-        [XmlAttribute]
-        public string Name;
+        [XmlAttribute] public string Name;
+        [XmlAttribute] public string Parent;
+        [XmlAttribute] public string DisplayName;
+    }
 
-        [XmlAttribute]
-        public string Parent;
+    public class SiteQuery
+    {
+        [XmlAttribute] public string Name;
+        [XmlAttribute] public string Type;
+        [XmlElement("Entry")] public List<SiteQueryEntry> Entries = new List<SiteQueryEntry>();
+    }
+
+    public class SiteQueryEntry
+    {
+        [XmlAttribute] public string Name;
+        [XmlAttribute] public string Property;
+    }
+
+    public class SitePreference
+    {
+        [XmlAttribute] public string Name;
+        [XmlElement("Value")] public List<string> Values = new List<string>();
+    }
+
+    public class SiteProperty
+    {
+        [XmlAttribute] public string Type;
+        [XmlAttribute] public string Name;
+        [XmlAttribute] public string DisplayName;
+        [XmlAttribute] public string ValueType;
+        [XmlAttribute] public bool Required;
+        [XmlAttribute] public int MaxLength;
+        [XmlAttribute] public string Lov;
+        [XmlElement("Value")] public List<SiteValue> Values = new List<SiteValue>();
+    }
+
+    public class SiteValue
+    {
+        [XmlAttribute] public string Description;
+        [XmlText] public string Value;
     }
 
     [XmlRoot("Organisation")]

@@ -53,11 +53,13 @@ namespace Garsato.Server
             return response;
         }
 
-        /// <summary>Makes the session's user and group the owners of a new object.</summary>
+        /// <summary>Makes the session's user and group the owners of a new object, which is not checked out.</summary>
         private DataObject Own(DataObject dataObject)
         {
             dataObject.SetReference("owning_user", Member["user"]);
             dataObject.SetReference("owning_group", Member["group"]);
+            dataObject["checked_out"] = null;
+            dataObject.SetReference("checked_out_user", (string)null);
             return dataObject;
         }
     }
