@@ -11,13 +11,26 @@ public class AdapterClient : IDisposable
 
     public AdapterClient(string user, string password, string group = "")
     {
+        try
+        {
+            Connect(Adapter, user, password, group);
+        }
+        catch
+        {
+            Dispose();
+            throw;
+        }
+    }
+
+    public static bool Connect(IGatewayAdapter adapter, string user, string password, string group)
+    {
         ServerData.Use();
-        Adapter.PreConnectionCheck();
+        ((IAdapterPreConnectionHandler)adapter).PreConnectionCheck();
         using (var crypto = new ClientCryptoServiceProvider())
         {
-            Adapter.SetDecryptionKey(crypto.GetEncryptedSymmetricKey(Adapter.GetPublicKey()));
+            adapter.SetDecryptionKey(crypto.GetEncryptedSymmetricKey(adapter.GetPublicKey()));
             var parameters = new Dictionary<string, string> { { "UserName", user }, { "Server", "http://localhost:7001/tc" }, { "Instance", "tc" }, { "Group", group }, { "Role", "" } };
-            Adapter.Connect(parameters, crypto.EncryptSecureString(new SecureStringConverter().ConvertToSecureString(password)));
+            return adapter.Connect(parameters, crypto.EncryptSecureString(new SecureStringConverter().ConvertToSecureString(password)));
         }
     }
 
@@ -37,7 +50,7 @@ public class AdapterClient : IDisposable
 
     public static string Archive(byte[] content)
     {
-        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".zap");
+        string file = Path.Combine(ServerData.Folder, Guid.NewGuid() + ".zap");
         File.WriteAllBytes(file, content);
         return file;
     }

@@ -18,7 +18,7 @@ public class AdapterObjectTests : IClassFixture<AdapterObjectTests.Alice>
     private TcGatewayObject Fetch(TcGatewayObject item, out byte[] content)
     {
         var fetch = (TcGatewayObject)item.Clone();
-        fetch.ArchiveFilePath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+        fetch.ArchiveFilePath = Directory.CreateDirectory(Path.Combine(ServerData.Folder, Guid.NewGuid().ToString())).FullName;
         var version = alice.Adapter.FetchObject(fetch);
         content = File.ReadAllBytes(Path.Combine(fetch.ArchiveFilePath, version.DataSetFileName));
         fetch.DatasetRevisionId = version.DatasetVersionId;

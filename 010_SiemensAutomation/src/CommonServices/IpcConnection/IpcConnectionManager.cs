@@ -203,6 +203,7 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 		}
 
 		[SecurityCritical]
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		static void RegisterChannel(int appDomainId) {
 			var portName = PortName(Process.GetCurrentProcess(), appDomainId);
 			if (ChannelServices.GetChannel(portName) == null) {
