@@ -66,7 +66,9 @@ namespace Siemens.Automation.TcGateway.TcAdapter
 
         public bool Connect(Dictionary<string, string> connectionParameters, byte[] encryptedPassword)
         {
-            var connection = new Connection(connectionParameters["Server"], SoaConstants.REST);
+            // The server's address is its URL followed by the instance, e.g. http://host:7001/tc.
+            string instance = connectionParameters["Instance"];
+            var connection = new Connection(string.IsNullOrEmpty(instance) ? connectionParameters["Server"] : connectionParameters["Server"].TrimEnd('/') + "/" + instance, SoaConstants.REST);
             ITcSessionManagement sessionManagement = new TcSessionManagement(connection);
             GetTCSessionInfoResponse sessionInfo;
             try

@@ -29,7 +29,7 @@ public class AdapterClient : IDisposable
         using (var crypto = new ClientCryptoServiceProvider())
         {
             adapter.SetDecryptionKey(crypto.GetEncryptedSymmetricKey(adapter.GetPublicKey()));
-            var parameters = new Dictionary<string, string> { { "UserName", user }, { "Server", "http://localhost:7001/tc" }, { "Instance", "tc" }, { "Group", group }, { "Role", "" } };
+            var parameters = new Dictionary<string, string> { { "UserName", user }, { "Server", "http://localhost:7001" }, { "Instance", "tc" }, { "Group", group }, { "Role", "" } };
             return adapter.Connect(parameters, crypto.EncryptSecureString(new SecureStringConverter().ConvertToSecureString(password)));
         }
     }

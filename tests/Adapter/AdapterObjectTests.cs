@@ -54,7 +54,7 @@ public class AdapterObjectTests : IClassFixture<AdapterObjectTests.Alice>
         Assert.Equal("1", alice.Adapter.GetLatestVersionNumber(revision).DatasetVersionId);
         Fetch(item, out fetched);
         Assert.Equal(new byte[] { 2 }, fetched);
-        Assert.Throws<AdapterException>(() => alice.Adapter.Revise(revision));
+        Assert.Contains("TCItemRevision is already present.", Assert.Throws<AdapterException>(() => alice.Adapter.Revise(revision)).Message);
     }
 
     [Fact]
@@ -119,7 +119,8 @@ public class AdapterObjectTests : IClassFixture<AdapterObjectTests.Alice>
         item.ArchiveFilePath = AdapterClient.Archive(new byte[] { 2 });
 
         Assert.Contains(item.ItemId, Assert.Throws<AdapterException>(() => alice.Adapter.CreateItem(item)).Message);
-        Assert.Throws<AdapterException>(() => alice.Adapter.FetchObject(new TcGatewayObject { ItemId = "none", RevisionId = "A" }));
+        Assert.Contains("The TCItem does not exist.", Assert.Throws<AdapterException>(() => alice.Adapter.FetchObject(new TcGatewayObject { ItemId = "none", RevisionId = "A" })).Message);
+        Assert.Contains("TCItemRevision does not exist.", Assert.Throws<AdapterException>(() => alice.Adapter.FetchObject(new TcGatewayObject { ItemId = item.ItemId, RevisionId = "Z" })).Message);
     }
 
     [Fact]
