@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.BL.TcPropertiesCache
 {

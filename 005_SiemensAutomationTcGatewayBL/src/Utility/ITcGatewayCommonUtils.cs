@@ -21,7 +21,7 @@ namespace Siemens.Automation.TcGateway.BL.Utility
         /// <param name="commandArguments">command arguments</param>
         /// <param name="commandProcessingStrategy">command processing strategy</param>
         /// <returns>command result</returns>
-        CommandResult CreateAndExecuteCommand(string commandId, IList commandObjects,NameObjectCollection commandArguments, CommandProcessingStrategy commandProcessingStrategy);
+        CommandResult CreateAndExecuteCommand(string commandId, IList commandObjects,NameObjectCollection commandArguments, CommandProcessingStrategy commandProcessingStrategy = default(CommandProcessingStrategy));
         /// <summary>
         /// Overloads the create and execute method to allow calling the command without any parameters
         /// </summary>

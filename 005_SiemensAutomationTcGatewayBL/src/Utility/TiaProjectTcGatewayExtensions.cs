@@ -33,7 +33,7 @@ namespace Siemens.Automation.TcGateway.BL.Utility
             var versionInfoService = tiaProject.WorkingContext.DlcResolver.Get<ITcGatewayVersionInfoService>();
 
             ITcGatewayObject tcGatewayObject = new TcGatewayObject();
-            tcGatewayObject.Type = tiaProject.GetVersionedObjectType();
+            tcGatewayObject.Type = (VersionedObjectType)tiaProject.GetVersionedObjectType();
             tcGatewayObject.Name = tiaProject.Name;
             // Each element is read separately, so a project without stored version details yields
             // whatever Read returns for a missing element.

@@ -7,6 +7,13 @@ namespace Siemens.Automation.TcGateway.ViewModel.Enum
         /// Selects the kind of client the save dialog works against.
         /// </summary>
         Standard,
-        Multiuser
+        Multiuser,
+        Default,
+        MultiUser,
+        None,
+        Rich,
+        Server,
+        TcGatewayClientTcContext,
+        TiaDesktop
     }
 }

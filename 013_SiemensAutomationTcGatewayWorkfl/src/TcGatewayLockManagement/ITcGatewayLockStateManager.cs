@@ -13,7 +13,19 @@ namespace Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement
 
         Yes,
 
-        No
+        No,
+        False,
+        ApplicationError,
+        ByCurrentUser,
+        Cancel,
+        CheckException,
+        CurrentUserCheckout,
+        NotApplicable,
+        NotByCurrentUser,
+        NotCheckedOut,
+        NotCheckedOutByMe,
+        NotCheckedOutInGarsato,
+        TrueByCurrentUser
     }
 
     /// <summary>
@@ -25,7 +37,12 @@ namespace Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement
 
         Yes,
 
-        No
+        No,
+        False,
+        ByDifferentUser,
+        NotByDifferentUser,
+        NotCheckedOut,
+        TcOperationException
     }
 
     /// <summary>
@@ -41,7 +58,12 @@ namespace Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement
         /// <summary>
         /// The prerequisites passed, but the dataset is stale.
         /// </summary>
-        PassedWithStaleDataSet
+        PassedWithStaleDataSet,
+        Canceled,
+        Cancelled,
+        ForceCheckOut,
+        NoAction,
+        Stale
     }
 
     /// <summary>

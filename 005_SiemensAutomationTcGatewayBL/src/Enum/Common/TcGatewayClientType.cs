@@ -6,6 +6,13 @@ namespace Siemens.Automation.TcGateway.BL.Enum.Common
     internal enum TcGatewayClientType
     {
         Standard,
-        Multiuser
+        Multiuser,
+        Default,
+        MultiUser,
+        None,
+        Rich,
+        Server,
+        TcGatewayClientTcContext,
+        TiaDesktop
     }
 }

@@ -7,5 +7,24 @@ namespace Siemens.Automation.Basics
     [Serializable]
     public class NameObjectCollection : NameObjectCollectionBase
     {
+        public NameObjectCollection()
+        {
+        }
+
+        public NameObjectCollection(int capacity)
+            : base(capacity)
+        {
+        }
+
+        public object this[string name]
+        {
+            get { return BaseGet(name); }
+            set { BaseSet(name, value); }
+        }
+
+        public void Add(string name, object value)
+        {
+            BaseAdd(name, value);
+        }
     }
 }

@@ -4,6 +4,11 @@ namespace Siemens.Automation.CommonServices
 {
     public class MessageCellParameters
     {
+        public MessageCellParameters(params object[] parameters)
+        {
+            TextParameters = parameters;
+        }
+
         public MessageCellParameters(object navigatorContext, params object[] textParameters)
         {
             NavigatorContext = navigatorContext;
@@ -13,5 +18,10 @@ namespace Siemens.Automation.CommonServices
         public object NavigatorContext { get; }
 
         public object[] TextParameters { get; }
+
+        public object[] GetParameters()
+        {
+            return TextParameters;
+        }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the host framework's SecureXmlReaderSettings (Siemens.Automation.Basics.Xml): reader
-// settings that refuse DTDs and external resources.
+// Stand-in for the host framework's secure XML helpers (Siemens.Automation.Basics.Xml): reader settings
+// and a document that refuse DTDs and external resources.
 using System.Xml;
 
 namespace Siemens.Automation.Basics.Xml
@@ -9,6 +9,14 @@ namespace Siemens.Automation.Basics.Xml
         public static XmlReaderSettings CreateXmlReaderSettings()
         {
             return new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
+        }
+    }
+
+    public class SecureXmlDocument : XmlDocument
+    {
+        public SecureXmlDocument()
+        {
+            XmlResolver = null;
         }
     }
 }

@@ -1,0 +1,8 @@
+using System.Runtime.CompilerServices;
+
+[assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Impl.BL")]
+[assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Impl.UI")]
+[assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Impl.ViewModel")]
+[assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Impl.Workflow")]
+[assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.ViewModel")]
+[assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Workflow")]

@@ -1,0 +1,117 @@
+// Stand-in for the host framework's browsable grid support (Siemens.Automation.FrameApplication.BrowsableGridSupport):
+// grids made for browsables, with the column, tool tip and browsable-provider supports the add-in refines.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Siemens.Automation.Basics;
+using Siemens.Automation.Basics.Browsing;
+using Siemens.Automation.UI.Controls.Grid;
+
+namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
+{
+    [Flags]
+    public enum Supports
+    {
+        CellContentProvider = 1,
+        ItemProvider = 2
+    }
+
+    public enum ViewDataStructure
+    {
+        Flat,
+        Hierarchical
+    }
+
+    /// <summary>Hands out the supports a grid is made with; it has none of its own.</summary>
+    public abstract class AbstractSupportCreatorProvider : IServiceProvider
+    {
+        public virtual object GetService(Type serviceType)
+        {
+            return null;
+        }
+    }
+
+    public class BrowsableGridColumnInfo
+    {
+        public bool AllowResize { get; set; }
+
+        public CellPainter CellPainter { get; set; }
+    }
+
+    /// <summary>Makes an empty grid; updating it changes nothing yet.</summary>
+    public static class BrowsableGridCreator
+    {
+        public static Grid CreateGrid(IWorkingContext workingContext, IServiceProvider supportCreationServiceProvider, Supports requiredSupports)
+        {
+            return new Grid();
+        }
+
+        public static void UpdateGrid(Grid grid, IWorkingContext workingContext, IServiceProvider supportCreationServiceProvider, Supports requiredSupports)
+        {
+        }
+    }
+
+    public class StandardColumnSupport
+    {
+        public StandardColumnSupport(IBrowsable rootObjectsParent, IGenericBrowser genericBrowser)
+        {
+            RootObjectsParent = rootObjectsParent;
+            GenericBrowser = genericBrowser;
+        }
+
+        public IBrowsable RootObjectsParent { get; }
+
+        public IGenericBrowser GenericBrowser { get; }
+
+        protected virtual IList<BrowsableGridColumnInfo> OnCreateColumnInfos()
+        {
+            return new List<BrowsableGridColumnInfo>();
+        }
+
+        protected virtual CellEditor OnCreateEditor(BrowsableGridColumnInfo columnInfo)
+        {
+            return new StringCellEditor();
+        }
+    }
+
+    public class StandardToolTipSupport
+    {
+        protected virtual GridParts OnRequiredForGridParts
+        {
+            get { return GridParts.Body; }
+        }
+
+        protected virtual ToolTipInfo OnCreateBodyToolTipInfo(IGrid body, GridToolTipInfoEventArgs e)
+        {
+            return null;
+        }
+    }
+}
+
+namespace Siemens.Automation.FrameApplication.BrowsableGridSupport.ViewData
+{
+    /// <summary>The children of a browsable are its related objects.</summary>
+    public class StandardBrowsableProvider
+    {
+        private readonly BrowsableCollectionBehavior m_ChildCollectionBehavior;
+
+        public StandardBrowsableProvider(IGenericBrowser genericBrowser, BrowsableCollectionBehavior childCollectionBehavior)
+        {
+            GenericBrowser = genericBrowser;
+            m_ChildCollectionBehavior = childCollectionBehavior;
+        }
+
+        public IGenericBrowser GenericBrowser { get; }
+
+        protected virtual IBrowsableCollection OnGetChildren(IBrowsable parent)
+        {
+            return parent.GetRelatedObjects(null, null, null, null, m_ChildCollectionBehavior);
+        }
+
+        protected virtual bool OnHasChildren(IBrowsable parent)
+        {
+            var children = OnGetChildren(parent);
+            return children != null && children.Cast<object>().Any();
+        }
+    }
+}

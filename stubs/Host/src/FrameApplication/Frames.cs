@@ -1,0 +1,144 @@
+// Stand-in for the host framework's frames (Siemens.Automation.FrameApplication): views shown in frames,
+// dialog frames with their buttons, and the local selection.
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using Siemens.Automation.Basics;
+
+namespace Siemens.Automation.FrameApplication
+{
+    public interface IViewFrame : IServiceProvider
+    {
+        IViewFrame ParentFrame { get; }
+    }
+
+    public interface IView
+    {
+        IViewFrame ViewFrame { get; }
+    }
+
+    public interface IFrameCreator
+    {
+        IViewFrame Show(string viewId, object payload);
+    }
+
+    public interface IViewManager
+    {
+        IFrameCreator CreateFrameGroup(object parentFrame);
+    }
+
+    public class DialogFrameButton
+    {
+        public DialogFrameButton(string buttonType)
+        {
+            ButtonType = buttonType;
+        }
+
+        public string ButtonType { get; }
+    }
+
+    public class DialogFrameButtonEventArgs : EventArgs
+    {
+        public DialogFrameButtonEventArgs(DialogFrameButton dialogFrameButton)
+        {
+            DialogFrameButton = dialogFrameButton;
+        }
+
+        public DialogFrameButton DialogFrameButton { get; }
+
+        public DialogResult DialogResult { get; set; }
+    }
+
+    public interface IDialogFrame
+    {
+        MultiLanguageString Caption { get; set; }
+        DialogResult DialogResult { get; set; }
+        event EventHandler<DialogFrameButtonEventArgs> ButtonPressed;
+        DialogResult Show();
+        void Close();
+    }
+
+    /// <summary>
+    /// A dialog frame holding one view (by id, with its payload). Showing it opens no window: it
+    /// answers the dialog result it has; a button press sets that result as the handlers decide.
+    /// </summary>
+    public class DialogFrame : IDialogFrame, IViewFrame
+    {
+        public DialogFrame(string viewId, object payload)
+        {
+            ViewId = viewId;
+            Payload = payload;
+        }
+
+        public string ViewId { get; }
+
+        public object Payload { get; }
+
+        public MultiLanguageString Caption { get; set; }
+
+        public DialogResult DialogResult { get; set; }
+
+        public bool IsClosed { get; private set; }
+
+        public IViewFrame ParentFrame
+        {
+            get { return null; }
+        }
+
+        public event EventHandler<DialogFrameButtonEventArgs> ButtonPressed;
+
+        public DialogResult Show()
+        {
+            IsClosed = false;
+            return DialogResult;
+        }
+
+        public void Close()
+        {
+            IsClosed = true;
+        }
+
+        public void PressButton(string buttonType)
+        {
+            var args = new DialogFrameButtonEventArgs(new DialogFrameButton(buttonType));
+            var handler = ButtonPressed;
+            if (handler != null)
+            {
+                handler(this, args);
+            }
+            DialogResult = args.DialogResult;
+            if (DialogResult != DialogResult.None)
+            {
+                Close();
+            }
+        }
+
+        public object GetService(Type serviceType)
+        {
+            return serviceType.IsInstanceOfType(this) ? this : null;
+        }
+    }
+
+    public interface ILocalSelectionProvider
+    {
+        void SetSelection(object a, object b, IList selection);
+    }
+
+    public class LocalSelectionProvider : ILocalSelectionProvider
+    {
+        public IList Selection { get; private set; }
+
+        public void SetSelection(object a, object b, IList selection)
+        {
+            Selection = selection;
+        }
+    }
+}
+
+namespace Siemens.Automation.FrameApplication.WindowManager
+{
+    /// <summary>Keeps the namespace, which add-in files import, in the metadata.</summary>
+    internal static class NamespaceHolder
+    {
+    }
+}

@@ -1,0 +1,269 @@
+// Stand-in for the host framework's project manager (Siemens.Automation.ProjectManager): a project (or
+// library) is a folder with its starter file and its own working context; the project manager keeps the
+// opened projects and archives a project folder to a zip file (.zap) and retrieves it.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Runtime.Serialization;
+using Siemens.Automation.Basics;
+using Siemens.Automation.CommonServices;
+using Siemens.Automation.CommonServices.ProjectManagement;
+
+namespace Siemens.Automation.ProjectManager
+{
+    public enum TiaProjectAccess
+    {
+        ReadWrite,
+        Editable = ReadWrite,
+        ReadOnly
+    }
+
+    public class SaveProjectParams
+    {
+        public bool Silent { get; set; }
+    }
+
+    public class CloseProjectParams
+    {
+        public bool Silent { get; set; }
+    }
+
+    public class ArchiveProjectParams
+    {
+        public ArchiveProjectParams(string projectDirectoryPath, string targetDirectoryPath, string archiveName, ArchivationModes mode)
+        {
+            ProjectDirectoryPath = projectDirectoryPath;
+            TargetDirectoryPath = targetDirectoryPath;
+            ArchiveName = archiveName;
+            Mode = mode;
+        }
+
+        public string ProjectDirectoryPath { get; }
+
+        public string TargetDirectoryPath { get; }
+
+        public string ArchiveName { get; }
+
+        public ArchivationModes Mode { get; }
+
+        public bool Silent { get; set; }
+    }
+
+    public class RetrieveProjectParams
+    {
+        public RetrieveProjectParams(string archivePath, string targetDirectoryPath)
+        {
+            ArchivePath = archivePath;
+            TargetDirectoryPath = targetDirectoryPath;
+        }
+
+        public string ArchivePath { get; }
+
+        public string TargetDirectoryPath { get; }
+
+        public bool Silent { get; set; }
+    }
+
+    public interface IRetrieveProjectResult
+    {
+        string ProjectFilePath { get; }
+    }
+
+    [Serializable]
+    public class CallingContractViolationException : Exception
+    {
+        public CallingContractViolationException(string message)
+            : base(message)
+        {
+        }
+
+        protected CallingContractViolationException(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+
+    [Serializable]
+    public class TiaProjectManagerException : Exception
+    {
+        public TiaProjectManagerException(string reason, Exception innerException)
+            : base(reason, innerException)
+        {
+            Reason = reason;
+        }
+
+        protected TiaProjectManagerException(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+            Reason = info.GetString("Reason");
+        }
+
+        public string Reason { get; }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("Reason", Reason);
+        }
+    }
+
+    public interface ITiaProject
+    {
+        string Name { get; }
+        string DirectoryPath { get; }
+        string StarterFilePath { get; }
+        bool IsLibrary { get; }
+        bool IsReadOnly { get; }
+        bool IsModified { get; }
+        IWorkingContext WorkingContext { get; }
+        event EventHandler Saved;
+        event EventHandler SavedAs;
+        event EventHandler SavingAs;
+        event EventHandler Closing;
+        event EventHandler Closed;
+        void Save(SaveProjectParams saveParams);
+        void Close(CloseProjectParams closeParams);
+    }
+
+    /// <summary>
+    /// An opened project: its context is a child of the application's, with scope "Project", and
+    /// resolves the project itself.
+    /// </summary>
+    public class TiaProject : ITiaProject, IWorkingContextProvider
+    {
+        private readonly WorkingContext m_WorkingContext;
+
+        public TiaProject(WorkingContext applicationContext, string starterFilePath, bool isLibrary, bool isReadOnly)
+        {
+            StarterFilePath = starterFilePath;
+            IsLibrary = isLibrary;
+            IsReadOnly = isReadOnly;
+            m_WorkingContext = new WorkingContext(applicationContext, "Project");
+            m_WorkingContext.DlcManager.Add(typeof(TiaProject).FullName, this);
+        }
+
+        public string Name
+        {
+            get { return Path.GetFileNameWithoutExtension(StarterFilePath); }
+        }
+
+        public string DirectoryPath
+        {
+            get { return Path.GetDirectoryName(StarterFilePath); }
+        }
+
+        public string StarterFilePath { get; }
+
+        public bool IsLibrary { get; }
+
+        public bool IsReadOnly { get; }
+
+        public bool IsModified { get; set; }
+
+        public IWorkingContext WorkingContext
+        {
+            get { return m_WorkingContext; }
+        }
+
+        public event EventHandler Saved;
+        public event EventHandler SavedAs;
+        public event EventHandler SavingAs;
+        public event EventHandler Closing;
+        public event EventHandler Closed;
+
+        public void Save(SaveProjectParams saveParams)
+        {
+            IsModified = false;
+            Raise(Saved);
+        }
+
+        /// <summary>Tells the saving as, then (done) the saved as.</summary>
+        public void RaiseSaveAs(bool done)
+        {
+            Raise(done ? SavedAs : SavingAs);
+        }
+
+        public void Close(CloseProjectParams closeParams)
+        {
+            Raise(Closing);
+            m_WorkingContext.Close();
+            Raise(Closed);
+        }
+
+        private void Raise(EventHandler handler)
+        {
+            if (handler != null)
+            {
+                handler(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    public interface ITiaProjectManager
+    {
+        IEnumerable<ITiaProject> OpenedProjects { get; }
+        void ArchiveProject(ArchiveProjectParams archiveParams);
+        IRetrieveProjectResult RetrieveProject(RetrieveProjectParams retrieveParams);
+    }
+
+    /// <summary>
+    /// An archive is "&lt;target&gt;/&lt;name&gt;.zap" holding the project folder; retrieving it
+    /// unpacks that folder into the target and answers its starter file.
+    /// </summary>
+    public class TiaProjectManager : ITiaProjectManager
+    {
+        public List<ITiaProject> Projects { get; } = new List<ITiaProject>();
+
+        public IEnumerable<ITiaProject> OpenedProjects
+        {
+            get { return Projects; }
+        }
+
+        public void ArchiveProject(ArchiveProjectParams archiveParams)
+        {
+            var archivePath = Path.Combine(archiveParams.TargetDirectoryPath, archiveParams.ArchiveName + ".zap");
+            try
+            {
+                ZipFile.CreateFromDirectory(archiveParams.ProjectDirectoryPath, archivePath, CompressionLevel.Optimal, true);
+            }
+            catch (IOException e)
+            {
+                throw new TiaProjectManagerException(e.Message, e);
+            }
+        }
+
+        public IRetrieveProjectResult RetrieveProject(RetrieveProjectParams retrieveParams)
+        {
+            string projectFolder;
+            try
+            {
+                using (var archive = ZipFile.OpenRead(retrieveParams.ArchivePath))
+                {
+                    projectFolder = archive.Entries[0].FullName.Split('/', '\\')[0];
+                    archive.ExtractToDirectory(retrieveParams.TargetDirectoryPath);
+                }
+            }
+            catch (IOException e)
+            {
+                throw new TiaProjectManagerException(e.Message, e);
+            }
+            var info = StarterFileInfo.FromDirectoryPath(new StarterFileInfoParam
+            {
+                DirectoryPath = Path.Combine(retrieveParams.TargetDirectoryPath, projectFolder),
+                ThrowException = true
+            });
+            return new RetrieveProjectResult(info.StarterFilePath);
+        }
+
+        private sealed class RetrieveProjectResult : IRetrieveProjectResult
+        {
+            public RetrieveProjectResult(string projectFilePath)
+            {
+                ProjectFilePath = projectFilePath;
+            }
+
+            public string ProjectFilePath { get; }
+        }
+    }
+}
