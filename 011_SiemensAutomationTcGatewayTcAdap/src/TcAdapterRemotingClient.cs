@@ -45,7 +45,7 @@ namespace Siemens.Automation.TcGateway.TcAdapterProxy
             if (!adapters.TryGetValue(installedVersion, out adapter))
             {
                 throw Error(string.Format(TcAdapterProxyResources.Expected_version, TcAdapterProxyResources.GarsatoError, string.Join(", ", adapters.Keys))
-                    + " " + string.Format(TcAdapterProxyResources.Installed_version, installedVersion), null);
+                    + " " + string.Format(TcAdapterProxyResources.Installed_version, installedVersion));
             }
 
             m_HostProcess = Process.Start(new ProcessStartInfo(Path.Combine(m_Directory, s_HostExecutable),
@@ -57,7 +57,7 @@ namespace Siemens.Automation.TcGateway.TcAdapterProxy
             if (!IpcConnectionManager.WaitOnService<IGatewayAdapter>(m_HostProcess, s_HostStartTimeout))
             {
                 CloseGarsatoHost();
-                throw Error(TcAdapterProxyResources.TcRemotingConnectionError, null);
+                throw Error(TcAdapterProxyResources.TcRemotingConnectionError);
             }
             m_Remote = IpcConnectionManager.ActivateService<IGatewayAdapter>(m_HostProcess);
         }
@@ -86,7 +86,7 @@ namespace Siemens.Automation.TcGateway.TcAdapterProxy
         {
             if (m_Remote == null)
             {
-                throw Error(TcAdapterProxyResources.NoConnectionError, null);
+                throw Error(TcAdapterProxyResources.NoConnectionError);
             }
             try
             {
@@ -94,16 +94,17 @@ namespace Siemens.Automation.TcGateway.TcAdapterProxy
             }
             catch (TcGatewayAdapterWarning e)
             {
-                throw e.ResourceId == null ? new AdapterWarning(e.FeedbackMessageId, e) : new AdapterWarning(Text(e.ResourceId, e.CustomMessageParameters()));
+                // One text: the workflows add to the first parameter.
+                throw new AdapterWarning(e.ResourceId == null ? e.FeedbackMessageId : Text(e.ResourceId, e.CustomMessageParameters()));
             }
             catch (TcGatewayAdapterException e)
             {
-                throw e.ResourceId == null ? new AdapterException(e.FeedbackMessageId, e) : Error(Text(e.ResourceId, e.CustomMessageParameters()), e);
+                throw Error(e.ResourceId == null ? e.FeedbackMessageId : Text(e.ResourceId, e.CustomMessageParameters()));
             }
             catch (Exception e) when (!(e is AdapterException) && !(e is AdapterWarning))
             {
                 var connectionLost = e is RemotingException || e is SocketException || m_HostProcess.HasExited;
-                throw Error(connectionLost ? TcAdapterProxyResources.TcRemotingConnectionError : TcAdapterProxyResources.GarsatoError, e);
+                throw Error(connectionLost ? TcAdapterProxyResources.TcRemotingConnectionError : TcAdapterProxyResources.GarsatoError);
             }
         }
 
@@ -117,9 +118,13 @@ namespace Siemens.Automation.TcGateway.TcAdapterProxy
             return string.Format(TcAdapterProxyResources.ResourceManager.GetString(resourceId) ?? resourceId, parameters ?? new string[0]);
         }
 
-        private static AdapterException Error(string text, Exception innerException)
+        /// <summary>
+        /// The text is the message's one parameter; no inner exception, as the feedback workflow
+        /// reads an inner exception as a UserException.
+        /// </summary>
+        private static AdapterException Error(string text)
         {
-            return new AdapterException(Constants.FeedBackServiceId, Constants.AdapterErrorMsgId, new MultilingualText[] { text }, innerException);
+            return new AdapterException(Constants.FeedBackServiceId, Constants.AdapterErrorMsgId, new MultilingualText[] { text }, null);
         }
 
         #region IGatewayAdapter, forwarded

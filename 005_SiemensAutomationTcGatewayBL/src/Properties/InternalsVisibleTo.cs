@@ -6,3 +6,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Impl.Workflow")]
 [assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.ViewModel")]
 [assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Workflow")]
+[assembly: InternalsVisibleTo("Tests")]

@@ -5,10 +5,8 @@ using Siemens.Automation.Basics.Extensions;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.Basic;
-using Siemens.Automation.TcGateway.BL.ServicesProvider;
 using Siemens.Automation.TcGateway.BL.TcConnect;
 using Siemens.Automation.TcGateway.BL.TcPropertiesCache;
-using Siemens.Automation.TcGateway.Impl.BL.ServicesProvider;
 
 namespace Siemens.Automation.TcGateway.Impl.BL.TcConnect
 {

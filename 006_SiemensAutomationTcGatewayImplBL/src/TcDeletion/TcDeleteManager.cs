@@ -1,8 +1,6 @@
 using Siemens.Automation.Basics;
 using Siemens.Automation.TcGateway.Basic;
-using Siemens.Automation.TcGateway.BL.ServicesProvider;
 using Siemens.Automation.TcGateway.BL.TcDeletion;
-using Siemens.Automation.TcGateway.Impl.BL.ServicesProvider;
 
 namespace Siemens.Automation.TcGateway.Impl.BL.TcDeletion
 {

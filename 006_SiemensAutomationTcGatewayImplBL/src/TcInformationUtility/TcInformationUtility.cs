@@ -4,11 +4,9 @@ using Siemens.Automation.Basics;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL;
-using Siemens.Automation.TcGateway.BL.ServicesProvider;
 using Siemens.Automation.TcGateway.BL.TcGatewayVersionInfo;
 using Siemens.Automation.TcGateway.BL.TcInformationUtility;
 using Siemens.Automation.TcGateway.BL.TcSearch;
-using Siemens.Automation.TcGateway.Impl.BL.ServicesProvider;
 
 namespace Siemens.Automation.TcGateway.Impl.BL.TcInformationUtility
 {

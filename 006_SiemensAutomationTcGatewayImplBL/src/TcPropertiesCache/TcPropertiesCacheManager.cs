@@ -23,7 +23,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcPropertiesCache
         #region ITcPropertiesCacheManager Members
 
         /// <summary>
-        /// Builds the cache again from scratch each time; every enum value other than ProjectObject
+        /// Builds the cache again from scratch each time; every enum value other than Project
         /// is looked up as the library type.
         /// </summary>
         void ITcPropertiesCacheManager.CacheMappingPropertiesAndSubTypesForAllObjectTypes(IServerDataProvider serverDataProvider)
@@ -37,7 +37,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcPropertiesCache
 
             foreach (VersionedObjectType versioningObjectType in Enum.GetValues(typeof(VersionedObjectType)))
             {
-                m_TypeAndSubTypes.Add(versioningObjectType, serverDataProvider.GetTypeAndSubtypes((versioningObjectType == VersionedObjectType.ProjectObject) ? "T4TiaProject" : "T4TiaLibrary"));
+                m_TypeAndSubTypes.Add(versioningObjectType, serverDataProvider.GetTypeAndSubtypes((versioningObjectType == VersionedObjectType.Project) ? "T4TiaProject" : "T4TiaLibrary"));
             }
 
             m_MappingPropertiesForAllTypes = serverDataProvider.GetMappingPropertiesForAllTypes();
@@ -69,7 +69,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcPropertiesCache
                 // Revision level holds only the BO version and the BO-to-two-way-IFC version
                 // mapping levels.
                 return m_MappingPropertiesForAllTypes[gatewayType].Where(additionalProperty =>
-                    additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.BoToTwoWayIfcVersionLevel || additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.BoVersionLevel).ToList();
+                    additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.ItemRevisionMaster || additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.ItemRevision).ToList();
             }
 
             return null;
@@ -87,8 +87,8 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcPropertiesCache
                 // are skipped here, unlike the revision filter.
                 return m_MappingPropertiesForAllTypes[gatewayType]?
                     .Where(additionalProperty => additionalProperty != null && (
-                    additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.IfcVersionLevel ||
-                    additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.ServerLevel)).ToList();
+                    additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.ItemMaster ||
+                    additionalProperty.PropertyMappingLevel == TcPropertyMappingLevel.Item)).ToList();
             }
 
             return null;

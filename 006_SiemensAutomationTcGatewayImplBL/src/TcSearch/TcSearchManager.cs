@@ -97,7 +97,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcSearch
         }
 
         /// <summary>
-        /// Returns NotInCache unless the cached folder exists and holds current or old version
+        /// Returns NotAvailable unless the cached folder exists and holds current or old version
         /// info. Local modification is checked first, so LocallyModified wins even when the server
         /// version also changed, and the server call for staleness is skipped.
         /// </summary>
@@ -116,14 +116,14 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcSearch
                     }
                     if (IsCacheDatasetVersionStale(tempTcGateway, projectPath))
                     {
-                        return TcDatasetCacheStatus.ParentVersionChanged;
+                        return TcDatasetCacheStatus.Stale;
                     }
 
-                    return TcDatasetCacheStatus.UpToDate;
+                    return TcDatasetCacheStatus.InSync;
 
                 }
             }   
-            return TcDatasetCacheStatus.NotInCache;
+            return TcDatasetCacheStatus.NotAvailable;
         }
 
         private bool IsCacheDatasetVersionStale(ITcGatewayObject tcGatewayObject, string projectPath)
@@ -131,7 +131,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcSearch
             var isCacheDatasetVersionStale = false;
             // Compared as strings with the server's latest number. Any difference, including null
             // against a value, counts as stale.
-            var cachedVersionNumber = m_TcGatewayVersionInfoService.ReadWithoutOpeningPersistence(projectPath, VersionInfoElement.CachedDatasetVersion);
+            var cachedVersionNumber = m_TcGatewayVersionInfoService.ReadWithoutOpeningPersistence(projectPath, VersionInfoElement.DatasetVersionId);
             string tcVersionNumber;
             try
             {
@@ -153,7 +153,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcSearch
         private bool IsLocallyModified(ITcGatewayObject tcGatewayObject, string projectPath)
         {
             // A persisted modified flag is enough. A null value reads as false.
-            if (Convert.ToBoolean(m_TcGatewayVersionInfoService.ReadWithoutOpeningPersistence(projectPath,VersionInfoElement.ProjectModified)))
+            if (Convert.ToBoolean(m_TcGatewayVersionInfoService.ReadWithoutOpeningPersistence(projectPath,VersionInfoElement.IsModified)))
             {
                 return true;
             }

@@ -11,6 +11,7 @@ using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.Utility;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
 using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.BL.Utility
 {
@@ -234,7 +235,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.Utility
             return new TcGatewayObject
             {
                 Name = projectName,
-                Type = versionedObjectType,
+                Type = (Siemens.Automation.TcGateway.Basic.VersionedObjectType)versionedObjectType,
                 ItemId = itemId,
                 RevisionId = revisionId
             };

@@ -2,3 +2,4 @@ using System.Runtime.CompilerServices;
 
 [assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Impl.UI")]
 [assembly: InternalsVisibleTo("Siemens.Automation.TcGateway.Impl.ViewModel")]
+[assembly: InternalsVisibleTo("Tests")]

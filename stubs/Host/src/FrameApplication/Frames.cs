@@ -59,8 +59,9 @@ namespace Siemens.Automation.FrameApplication
     }
 
     /// <summary>
-    /// A dialog frame holding one view (by id, with its payload). Showing it opens no window: it
-    /// answers the dialog result it has; a button press sets that result as the handlers decide.
+    /// A dialog frame holding one view (by id, with its payload). Showing it opens no window: the
+    /// Showing handlers act as the user (fill the payload, press a button), and Show answers the
+    /// result of the last button press; a button press sets that result as the handlers decide.
     /// </summary>
     public class DialogFrame : IDialogFrame, IViewFrame
     {
@@ -87,9 +88,17 @@ namespace Siemens.Automation.FrameApplication
 
         public event EventHandler<DialogFrameButtonEventArgs> ButtonPressed;
 
+        /// <summary>Raised by Show with the frame; the handler is the user of the dialog.</summary>
+        public static event EventHandler Showing;
+
         public DialogResult Show()
         {
             IsClosed = false;
+            var handler = Showing;
+            if (handler != null)
+            {
+                handler(this, EventArgs.Empty);
+            }
             return DialogResult;
         }
 

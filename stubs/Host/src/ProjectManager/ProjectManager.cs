@@ -1,14 +1,18 @@
 // Stand-in for the host framework's project manager (Siemens.Automation.ProjectManager): a project (or
 // library) is a folder with its starter file and its own working context; the project manager keeps the
-// opened projects and archives a project folder to a zip file (.zap) and retrieves it.
+// opened projects and archives a project folder to a zip file (.zap), leaving out what the persistence
+// plug-ins exclude, and retrieves it.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.Serialization;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.CommonServices.ProjectManagement;
+using Siemens.Automation.ProjectManager.Persistence;
 
 namespace Siemens.Automation.ProjectManager
 {
@@ -208,8 +212,10 @@ namespace Siemens.Automation.ProjectManager
     }
 
     /// <summary>
-    /// An archive is "&lt;target&gt;/&lt;name&gt;.zap" holding the project folder; retrieving it
-    /// unpacks that folder into the target and answers its starter file.
+    /// An archive is "&lt;target&gt;/&lt;name&gt;.zap" holding the project folder's files but those the
+    /// persistence factories' archiving supports exclude; retrieving it unpacks that folder into the
+    /// target and answers its starter file. The factories are the classes of the loaded assemblies
+    /// that implement <see cref="ITiaPersistenceFactory"/>.
     /// </summary>
     public class TiaProjectManager : ITiaProjectManager
     {
@@ -223,9 +229,21 @@ namespace Siemens.Automation.ProjectManager
         public void ArchiveProject(ArchiveProjectParams archiveParams)
         {
             var archivePath = Path.Combine(archiveParams.TargetDirectoryPath, archiveParams.ArchiveName + ".zap");
+            var projectDirectory = archiveParams.ProjectDirectoryPath.TrimEnd('/', '\\');
+            var excluded = ExcludedFromArchive(projectDirectory).ToList();
             try
             {
-                ZipFile.CreateFromDirectory(archiveParams.ProjectDirectoryPath, archivePath, CompressionLevel.Optimal, true);
+                using (var archive = ZipFile.Open(archivePath, ZipArchiveMode.Create))
+                {
+                    foreach (var file in Directory.GetFiles(projectDirectory, "*", SearchOption.AllDirectories))
+                    {
+                        var relativePath = Normalize(file.Substring(projectDirectory.Length + 1));
+                        if (!excluded.Any(e => relativePath.Equals(e, StringComparison.OrdinalIgnoreCase) || relativePath.StartsWith(e + "/", StringComparison.OrdinalIgnoreCase)))
+                        {
+                            archive.CreateEntryFromFile(file, Path.GetFileName(projectDirectory) + "/" + relativePath, CompressionLevel.Optimal);
+                        }
+                    }
+                }
             }
             catch (IOException e)
             {
@@ -254,6 +272,49 @@ namespace Siemens.Automation.ProjectManager
                 ThrowException = true
             });
             return new RetrieveProjectResult(info.StarterFilePath);
+        }
+
+        /// <summary>The project-relative paths (with '/') of the folders and files the archive leaves out.</summary>
+        private static IEnumerable<string> ExcludedFromArchive(string projectDirectory)
+        {
+            foreach (var factory in PersistenceFactories())
+            {
+                var support = (factory as IServiceProvider)?.GetService(typeof(ITiaPersistenceFactoryArchivingSupport)) as ITiaPersistenceFactoryArchivingSupport;
+                foreach (var relativeDirectory in support == null ? new string[0] : factory.GetExistingRelativePersistencePaths(projectDirectory))
+                {
+                    if (!support.ShouldBeIncludedInArchive(projectDirectory, relativeDirectory))
+                    {
+                        yield return Normalize(relativeDirectory);
+                        continue;
+                    }
+                    var paths = support.GetExcludedDirectoryPaths(projectDirectory, relativeDirectory).Concat(support.GetExcludedFilePaths(projectDirectory, relativeDirectory));
+                    foreach (var path in paths)
+                    {
+                        yield return Normalize(Path.Combine(relativeDirectory, path));
+                    }
+                }
+            }
+        }
+
+        private static IEnumerable<ITiaPersistenceFactory> PersistenceFactories()
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic).SelectMany(a =>
+            {
+                try
+                {
+                    return a.GetTypes();
+                }
+                catch (ReflectionTypeLoadException e)
+                {
+                    return e.Types.Where(t => t != null).ToArray();
+                }
+            }).Where(t => t.IsClass && !t.IsAbstract && typeof(ITiaPersistenceFactory).IsAssignableFrom(t))
+                .Select(t => (ITiaPersistenceFactory)Activator.CreateInstance(t, true));
+        }
+
+        private static string Normalize(string relativePath)
+        {
+            return relativePath.Replace('\\', '/');
         }
 
         private sealed class RetrieveProjectResult : IRetrieveProjectResult

@@ -30,6 +30,14 @@ namespace Siemens.Automation.Basics.DataBinding
         string ErrorDescription { get; set; }
     }
 
+    /// <summary>What a validation found: its state and the text shown to the user.</summary>
+    public class ErrorInfo : IErrorInfo
+    {
+        public ErrorState ErrorState { get; set; }
+
+        public string ErrorDescription { get; set; }
+    }
+
     public interface IPropertyAdapter
     {
         object PropertyValue { get; set; }

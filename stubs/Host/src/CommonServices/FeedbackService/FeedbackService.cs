@@ -1,8 +1,10 @@
 // Stand-in for the host framework's feedback service (Siemens.Automation.CommonServices.FeedbackService):
-// each message is written to the console (title, service and message ids, parameters) and answered
+// each message is looked up in the catalog of its service id (the manifest resource
+// "<service id>.resources" of a loaded assembly), written to the console with its title, and answered
 // with the context's set answer.
 using System;
 using System.Linq;
+using System.Resources;
 using Siemens.Automation.Basics;
 
 namespace Siemens.Automation.CommonServices.FeedbackService
@@ -80,9 +82,20 @@ namespace Siemens.Automation.CommonServices.FeedbackService
 
         public IFeedbackResult Log(string feedbackServiceId, string messageId, DisplayStrategy displayStrategy, MessageCellParameters parameters)
         {
-            var texts = parameters == null || parameters.TextParameters == null ? new string[0] : parameters.TextParameters.Select(p => Convert.ToString(p));
-            Console.WriteLine("[{0}] {1}: {2}/{3} {4}", displayStrategy, TitleMultiLanguageString, feedbackServiceId, messageId, string.Join(" | ", texts));
+            Console.WriteLine("[{0}] {1}: {2}", displayStrategy, TitleMultiLanguageString, Text(feedbackServiceId, messageId, parameters == null ? null : parameters.TextParameters));
             return this;
+        }
+
+        /// <summary>The message text with its parameters; an id no catalog holds gives the id and the parameters.</summary>
+        private static string Text(string feedbackServiceId, string messageId, object[] parameters)
+        {
+            parameters = parameters ?? new object[0];
+            var catalog = AppDomain.CurrentDomain.GetAssemblies()
+                .FirstOrDefault(a => !a.IsDynamic && a.GetManifestResourceInfo(feedbackServiceId + ".resources") != null);
+            var text = catalog == null ? null : new ResourceManager(feedbackServiceId, catalog).GetString(messageId);
+            return text == null
+                ? string.Join(" | ", new[] { messageId }.Concat(parameters.Select(p => Convert.ToString(p))))
+                : string.Format(text, parameters);
         }
     }
 }

@@ -283,12 +283,5 @@ namespace Siemens.Automation.UI.Controls
             }
             return m_Adapter.TypeConverter != null ? m_Adapter.TypeConverter.ConvertFromString(text) : text;
         }
-
-        private sealed class ErrorInfo : IErrorInfo
-        {
-            public ErrorState ErrorState { get; set; }
-
-            public string ErrorDescription { get; set; }
-        }
     }
 }

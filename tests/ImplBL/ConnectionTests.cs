@@ -1,0 +1,117 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security;
+using Siemens.Automation.Basics;
+using Siemens.Automation.CommonServices.SettingsService;
+using Siemens.Automation.ProjectManager;
+using Siemens.Automation.TcGateway.Basic;
+using Siemens.Automation.TcGateway.BL.TcConnect;
+using Siemens.Automation.TcGateway.BL.TcGatewayVersionInfo;
+using Siemens.Automation.TcGateway.BL.TcPropertiesCache;
+using Siemens.Automation.TcGateway.BL.TcSearch;
+using Siemens.Automation.TcGateway.Impl.BL;
+using Siemens.Automation.TcGateway.Impl.BL.TcSearch;
+using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
+using Xunit;
+
+internal static class ImplBL
+{
+    /// <summary>An application context with the Impl.BL DLC attached, as the host has it at start.</summary>
+    public static WorkingContext Context()
+    {
+        var context = new WorkingContext();
+        context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.BL.TcGatewayBusinessLogicDlc");
+        return context;
+    }
+}
+
+/// <summary>The tests that launch the back end through the one RepositoryAdapterProvider, one after the other.</summary>
+public class TcConnectionTests
+{
+    private static readonly Func<string, SecureString> secure = new SecureStringConverter().ConvertToSecureString;
+
+    private static Dictionary<string, string> user(string name)
+    {
+        return new Dictionary<string, string> { { "UserName", name }, { "Server", "http://localhost:7001" }, { "Instance", "tc" }, { "Group", "" }, { "Role", "" } };
+    }
+
+    [Fact]
+    public void ConnectLaunchesTheBackEndAndCachesTheServerTypesUntilDisconnect()
+    {
+        ServerData.Use();
+        var context = ImplBL.Context();
+        var connector = context.DlcResolver.Get<ITcConnector>();
+        var cache = context.DlcResolver.Get<ITcPropertiesCacheProvider>();
+        try
+        {
+            Assert.False(((ITcConnectionStatus)connector).IsConnected);
+            Assert.Throws<CallingContractViolationException>(() => connector.Connect(user("alice"), secure("alice-secret")));
+            connector.PreConnectionCheck();
+            var adapterDlc = (IGatewayAdapterProvider)context.DlcManager.Load("Siemens.Automation.TcGateway.TcAdapterProxy.TcAdapterRemotingClientDlc");
+            Assert.Same(adapterDlc.GetGatewayAdapter(), RepositoryAdapterProvider.Instance.GetRepositoryAdapterInstance());
+
+            // A refused login leaves the cache unfilled.
+            Assert.Throws<AdapterException>(() => connector.Connect(user("alice"), secure("wrong")));
+            Assert.Throws<CallingContractViolationException>(() => cache.GetCachedMappingProperties("T4TiaProject"));
+
+            Assert.True(connector.Connect(user("alice"), secure("alice-secret")));
+            Assert.True(((ITcConnectionStatus)connector).IsConnected);
+            Assert.Equal("alice", connector.ConnectedUserDetails["UserName"]);
+            Assert.Equal(new[] { "T4TiaPlantProject", "T4TiaProject" }, cache.GetCachedTypeAndSubTypes(VersionedObjectType.Project).Keys.OrderBy(k => k));
+            Assert.Equal(new[] { "T4TiaLibrary" }, cache.GetCachedTypeAndSubTypes(VersionedObjectType.Library).Keys);
+            Assert.Equal(new[] { "t4_plant" }, cache.GetCachedItemMappingProperties("T4TiaProject").SelectMany(p => p.MappedPropertiesList).Select(p => p.Name));
+            Assert.Equal(new[] { "t4_line" }, cache.GetCachedRevisionMappingProperties("T4TiaProject").SelectMany(p => p.MappedPropertiesList).Select(p => p.Name));
+            Assert.Null(cache.GetCachedMappingProperties("Folder"));
+
+            Assert.True(connector.Disconnect());
+            Assert.False(((ITcConnectionStatus)connector).IsConnected);
+            Assert.Null(cache.GetCachedMappingProperties("T4TiaProject"));
+        }
+        finally
+        {
+            // Detaching the adapter DLC disconnects and closes the back end.
+            context.Close();
+        }
+    }
+
+    [Fact]
+    public void RevisionsTellWhetherTheCachedCopyIsTheLatest()
+    {
+        ServerData.Use();
+        var context = ImplBL.Context();
+        var root = Path.Combine(ServerData.Folder, Guid.NewGuid().ToString());
+        context.DlcResolver.Get<ISettingsService>().SetValue("TcGatwaySettingsNode/TcCachePathTextBoxSettingAdapter", root);
+        var connector = context.DlcResolver.Get<ITcConnector>();
+        try
+        {
+            connector.PreConnectionCheck();
+            connector.Connect(user("alice"), secure("alice-secret"));
+            var adapter = RepositoryAdapterProvider.Instance.GetRepositoryAdapterInstance();
+            var ids = adapter.GetItemIdAndRevisionId("T4TiaProject").Single();
+            var item = new TcGatewayObject("Mixer", ids.Key, VersionedObjectType.Project, "T4TiaProject", ids.Value) { ArchiveFilePath = AdapterClient.Archive(new byte[] { 1 }) };
+            adapter.CreateItem(item);
+            var search = context.DlcResolver.Get<ITcSearchManager>();
+            Func<TcDatasetCacheStatus> status = () => search.GetItemRevisions(new TcItemInfo("Mixer", item.ItemId, "T4TiaProject"), "*", VersionedObjectType.Project).Single().CacheStatus;
+            Assert.Equal(TcDatasetCacheStatus.NotAvailable, status());
+
+            var cached = Path.Combine(root, "TC", item.ItemId, item.RevisionId, "Mixer");
+            context.DlcResolver.Get<ITcGatewayVersionInfoService>().CreateWithoutOpeningPersistence(cached, item.ItemId, item.RevisionId, "1", "1");
+            Assert.Equal(TcDatasetCacheStatus.InSync, status());
+
+            item.ArchiveFilePath = AdapterClient.Archive(new byte[] { 2 });
+            adapter.CreateVersion(item);
+            Assert.Equal(TcDatasetCacheStatus.Stale, status());
+
+            // The cached copy open as the primary project, with changes not yet saved.
+            File.WriteAllText(Path.Combine(cached, "Mixer.ap15"), "mixer");
+            ((PrimaryProjectManager)context.DlcResolver.Get<IPrimaryProjectManager>()).PrimaryProject = new TiaProject(context, Path.Combine(cached, "Mixer.ap15"), false, false) { IsModified = true };
+            Assert.Equal(TcDatasetCacheStatus.LocallyModified, status());
+        }
+        finally
+        {
+            context.Close();
+        }
+    }
+}

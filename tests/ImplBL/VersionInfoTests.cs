@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Siemens.Automation.Basics;
+using Siemens.Automation.ProjectManager;
+using Siemens.Automation.TcGateway.BL;
+using Siemens.Automation.TcGateway.BL.TcGatewayArchive;
+using Siemens.Automation.TcGateway.BL.TcGatewayVersionInfo;
+using Siemens.Automation.TcGateway.Impl.BL.DisplayExtensionProvider;
+using Siemens.Automation.TcGateway.Impl.BL.TcGatewayVersionInfo;
+using Xunit;
+
+public class VersionInfoTests
+{
+    private readonly WorkingContext context = ImplBL.Context();
+    private readonly string folder = Directory.CreateDirectory(Path.Combine(ServerData.Folder, Guid.NewGuid().ToString())).FullName;
+
+    /// <summary>A project folder with its starter file, opened.</summary>
+    private TiaProject Project(string name = "Plant")
+    {
+        var directory = Directory.CreateDirectory(Path.Combine(folder, name)).FullName;
+        File.WriteAllText(Path.Combine(directory, name + ".ap15"), name);
+        return new TiaProject(context, Path.Combine(directory, name + ".ap15"), false, false);
+    }
+
+    [Fact]
+    public void VersionInfoIsWrittenReadBackUpdatedAndRemoved()
+    {
+        var project = Project();
+        var service = context.DlcResolver.Get<ITcGatewayVersionInfoService>();
+        var states = new List<int>();
+        EventHandler<ExpandoAttrChangedEventArgs> changed = (sender, e) => states.Add(e.State);
+        File.WriteAllText(Path.Combine(folder, "VersionInfo.xml"), "<VersionInfo><DatasetVersionId>7</DatasetVersionId></VersionInfo>");
+        Assert.Equal("7", service.ReadWithoutOpeningPersistence(project.DirectoryPath, VersionInfoElement.DatasetVersionId));
+
+        TcGatewayVersionInfoService.ExpandoAttrChanged += changed;
+        try
+        {
+            service.CreateOrUpdateExisting(project, "000017", "A", "3", "1");
+            Assert.True(File.Exists(Path.Combine(project.DirectoryPath, "UserFiles", "TcGateway", "VersionInfo.xml")));
+            Assert.False(File.Exists(Path.Combine(folder, "VersionInfo.xml")));
+            Assert.True(service.IsTcAware(project));
+            Assert.Equal(new[] { "000017/A", "3", "False" }, new[] { VersionInfoElement.ItemIdRevisionIdDisplayName, VersionInfoElement.DatasetVersionId, VersionInfoElement.StoreFileVersions }.Select(e => service.Read(project, e)));
+
+            service.Update(project, VersionInfoElement.RevisionId, "B");
+            service.Update(project, VersionInfoElement.CachedDatasetVersion, "3");
+            Assert.Equal("000017/B", service.Read(project, VersionInfoElement.ItemIdRevisionIdDisplayName));
+            Assert.Null(service.Read(project, VersionInfoElement.CachedDatasetVersion));
+
+            service.RemoveVersionInfoFromPersistence(project);
+            Assert.False(service.IsTcAware(project));
+            Assert.False(Directory.Exists(Path.Combine(project.DirectoryPath, "UserFiles", "TcGateway")));
+        }
+        finally
+        {
+            TcGatewayVersionInfoService.ExpandoAttrChanged -= changed;
+        }
+        Assert.Equal(new[] { 1, 1, 0 }, states);
+    }
+
+    [Fact]
+    public void ArchiveLeavesVersionInfoOutAndRetrieveWantsAnEmptyFolder()
+    {
+        var name = "Plant" + Guid.NewGuid().ToString("N");
+        var project = Project(name);
+        context.DlcResolver.Get<ITcGatewayVersionInfoService>().CreateOrUpdateExisting(project, "000018", "A", "1", "1");
+        File.WriteAllText(Path.Combine(project.DirectoryPath, "UserFiles", "TcGateway", "Notes.txt"), "kept");
+        var archiveManager = context.DlcResolver.Get<ITcGatewayArchiveManager>();
+
+        var archive = archiveManager.Archive(project);
+        try
+        {
+            Assert.Equal(Path.Combine(Path.GetTempPath(), name + ".zap"), archive);
+            Assert.Throws<CallingContractViolationException>(() => archiveManager.Retrieve(archive, project.DirectoryPath));
+
+            var target = Directory.CreateDirectory(Path.Combine(folder, "Fetched", name)).FullName;
+            Assert.Equal(Path.Combine(target, name + ".ap15"), archiveManager.Retrieve(archive, target));
+            Assert.Equal("kept", File.ReadAllText(Path.Combine(target, "UserFiles", "TcGateway", "Notes.txt")));
+            Assert.False(File.Exists(Path.Combine(target, "UserFiles", "TcGateway", "VersionInfo.xml")));
+        }
+        finally
+        {
+            File.Delete(archive);
+        }
+    }
+}
