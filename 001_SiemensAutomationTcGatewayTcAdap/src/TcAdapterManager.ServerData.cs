@@ -235,6 +235,8 @@ namespace Siemens.Automation.TcGateway.TcAdapter
                 OwningUser = Load(modelObject.GetProperty("owning_user").ModelObjectValue).GetProperty("user_id").StringValue,
                 ReadWriteAccess = privileges.PrivilegeReports[0].PrivilegeInfos[0].Verdict ? TcReadWriteAccess.Write : TcReadWriteAccess.Read,
                 LastModified = modelObject.GetProperty("last_mod_date").StringValue,
+                // "None", or the user who has it checked out.
+                Status = CheckedOutUser(modelObject) == null ? "None" : Load(modelObject.GetProperty("checked_out_user").ModelObjectValue).GetProperty("user_id").StringValue,
                 Description = TryGetValue(modelObject, "object_desc") as string,
                 DisplayName = modelObject.GetProperty("object_name").StringValue,
                 IsDataset = isDataset,

@@ -37,7 +37,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
 
                 // Only single-select lists get a description; a multi-select value has no single
                 // index.
-                if (objectTcProperty?.LovAttributeValue?.LOVUsage == ListofValuesUsage.Single)
+                if (objectTcProperty?.LovAttributeValue?.LOVUsage == ListofValuesUsage.Exhaustive)
                 {
                     var selectedObjectTcPropertyValue = propertyValueContainer["CustomPropertyPropertyValue"].PropertyValue;
                     // Without descriptions there is nothing to show, so no lookup is done.
@@ -56,7 +56,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
         {
             // The lookup matches how the converter fills the list: dates by raw value, other types
             // by display text. The index found is then used to read the description list.
-            int index = selectedObjectTcProperty.PropertyType == TcMappedAttributeType.TcDate
+            int index = selectedObjectTcProperty.PropertyType == TcMappedAttributeType.PROP_Date
                       ? ((List<object>)selectedObjectTcProperty.LovAttributeValue.ListOfValues)?.IndexOf(selectedValue) ?? -1
                       : selectedObjectTcProperty.LovAttributeValue.ListOfDisplayValues?.IndexOf(selectedValue.ToString()) ?? -1;
 

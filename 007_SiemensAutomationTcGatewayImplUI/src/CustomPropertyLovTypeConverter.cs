@@ -77,21 +77,21 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             // example int for Integer.
             switch (DataType)
             {
-                case TcMappedAttributeType.Character:
+                case TcMappedAttributeType.PROP_Char:
                     return sourceType == typeof(char);
-                case TcMappedAttributeType.TcDate:
+                case TcMappedAttributeType.PROP_Date:
                     return sourceType == typeof(DateTime);
-                case TcMappedAttributeType.Double:
+                case TcMappedAttributeType.Prop_Double:
                     return sourceType == typeof(double);
-                case TcMappedAttributeType.Float:
+                case TcMappedAttributeType.PROP_Float:
                     return sourceType == typeof(float);
-                case TcMappedAttributeType.Integer:
+                case TcMappedAttributeType.PROP_Integer:
                     return sourceType == typeof(int);
-                case TcMappedAttributeType.Logical:
+                case TcMappedAttributeType.PROP_Boolean:
                     return sourceType == typeof(bool);
-                case TcMappedAttributeType.Short:
+                case TcMappedAttributeType.PROP_Short:
                     return sourceType == typeof(short);
-                case TcMappedAttributeType.String:
+                case TcMappedAttributeType.PROP_String:
                     return sourceType == typeof(string);
                 default:
                     return base.CanConvertFrom(context, sourceType);
@@ -122,23 +122,23 @@ namespace Siemens.Automation.TcGateway.Impl.UI
                 // separator.
                 switch (DataType)
                 {
-                    case TcMappedAttributeType.Character:
+                    case TcMappedAttributeType.PROP_Char:
                         return char.Parse(stringValue);
-                    case TcMappedAttributeType.TcDate:
+                    case TcMappedAttributeType.PROP_Date:
                         return DateTime.Parse(stringValue);
-                    case TcMappedAttributeType.Double:
+                    case TcMappedAttributeType.Prop_Double:
                         return double.Parse(stringValue);
-                    case TcMappedAttributeType.Float:
+                    case TcMappedAttributeType.PROP_Float:
                         return float.Parse(stringValue);
-                    case TcMappedAttributeType.Integer:
+                    case TcMappedAttributeType.PROP_Integer:
                         return int.Parse(stringValue);
-                    case TcMappedAttributeType.Logical:
+                    case TcMappedAttributeType.PROP_Boolean:
                         // Only "true" or "false" is accepted here, in any letter case; "1" or
                         // "yes" raises the conversion error.
                         return bool.Parse(stringValue);
-                    case TcMappedAttributeType.Short:
+                    case TcMappedAttributeType.PROP_Short:
                         return short.Parse(stringValue);
-                    case TcMappedAttributeType.String:
+                    case TcMappedAttributeType.PROP_String:
                         return stringValue;
                     default:
                         // Unmapped types fall through to the base converter, which rejects most
@@ -183,7 +183,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
 
             // Dates are offered as their raw values so they match DateTime cell values. Every
             // other type is offered by its display strings. Without LOV data no list is returned.
-            return LovData != null ? DataType == TcMappedAttributeType.TcDate ? new StandardValuesCollection((List<object>)LovData?.ListOfValues) : new StandardValuesCollection(LovData?.ListOfDisplayValues) : null;
+            return LovData != null ? DataType == TcMappedAttributeType.PROP_Date ? new StandardValuesCollection((List<object>)LovData?.ListOfValues) : new StandardValuesCollection(LovData?.ListOfDisplayValues) : null;
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ using Siemens.Automation.UI.Controls;
 namespace Siemens.Automation.TcGateway.Impl.UI
 {
     [InternalUse]
-    class TcGatewayBrowsableRevision : ITcGatewayBrowsableDataset, IPropertyContainer
+    class TcGatewayBrowsableRevision : ITcGatewayBrowsableDataset, IPropertyContainer, IServiceProvider
     {
         IList<String> m_PropertyNames;
         IDictionary<string, IPropertyAdapter> m_PropertyAdapters;
@@ -163,13 +163,13 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             }
             switch (status)
             {
-                case GarsatoStatus.Released:
+                case GarsatoStatus.TcmReleased:
                     return m_IconHelper.GetImageResource("ICO_PE_TeamC_Released", UiResourcesBaseName, UiResourcesAssemblyName);
-                case GarsatoStatus.Checkout:
+                case GarsatoStatus.CheckedOutByCurrentUser:
                     return m_IconHelper.GetImageResource("ICO_PE_TeamC_Checkedout", UiResourcesBaseName, UiResourcesAssemblyName);
-                case GarsatoStatus.None:
+                case GarsatoStatus.NoCheckOut:
                     return null;
-                case GarsatoStatus.Lock:
+                case GarsatoStatus.CheckedOutByOtherUser:
                     return m_IconHelper.GetImageResource("ICO_PE_TeamC_CheckedoutLocked", UiResourcesBaseName, UiResourcesAssemblyName);
                 default:
                     return null;
@@ -188,13 +188,13 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             }
             switch (status)
             {
-                case TcDatasetCacheStatus.CacheOnly:
+                case TcDatasetCacheStatus.LocallyModified:
                     return m_IconHelper.GetImageResource("ICO_PE_CompareOffOnly1", BasicsBaseName, BasicsAssemblyName);
-                case TcDatasetCacheStatus.ServerOnly:
+                case TcDatasetCacheStatus.NotAvailable:
                     return m_IconHelper.GetImageResource("ICO_PE_CompareOffOnly2", BasicsBaseName, BasicsAssemblyName);
-                case TcDatasetCacheStatus.Equal:
+                case TcDatasetCacheStatus.InSync:
                     return m_IconHelper.GetImageResource("ICO_PE_CompareOffEqual", BasicsBaseName, BasicsAssemblyName);
-                case TcDatasetCacheStatus.None:
+                case TcDatasetCacheStatus.Stale:
                     return null;
                 default:
                     return null;

@@ -813,7 +813,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             get
             {
                 // Global libraries use the generic title. Every other type uses the project title.
-                return m_ProjectOrLibraryType != VersionedObjectType.GlobalLibrary
+                return m_ProjectOrLibraryType != VersionedObjectType.Library
                     ? TcGatewayUiResources.OpenProjectObjectTitle
                     : TcGatewayUiResources.OpenObjectTitle;
             }
@@ -863,7 +863,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             // in case of Standard project, after validation open actions are automatically calculated
             // incase of library, look up in corresponding work flow classes
 
-            if (m_ProjectOrLibraryType == VersionedObjectType.GlobalLibrary)
+            if (m_ProjectOrLibraryType == VersionedObjectType.Library)
             {
                 var globalLibraryOpenWorkflow = m_WorkingContext.DlcResolver.Get<IGlobalLibraryOpenActionWorkFlow>();
                 // Only the library workflow receives the check-out choice when it calculates the

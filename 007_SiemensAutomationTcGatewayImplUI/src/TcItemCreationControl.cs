@@ -9,7 +9,7 @@ using Siemens.Automation.FrameApplication;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.TcInformationUtility;
 using Siemens.Automation.TcGateway.BL.TcPropertiesCache;
-using Siemens.Automation.TcGateway.UI.Enum.Common;
+using TcGatewayClientType = Siemens.Automation.TcGateway.BL.Enum.Common.TcGatewayClientType;
 using Siemens.Automation.TcGateway.ViewModel;
 using Siemens.Automation.TcGateway.Workflow;
 using Siemens.Automation.TcGateway.Workflow.Garsato.CreateItem;
@@ -369,7 +369,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
                     // booleans are exempt since they always have a value. With no cached
                     // properties the type counts as valid.
                     if (m_AdditionalProperties.Any(s =>
-                            s.MappedPropertiesList.Any(z => z.IsRequired == true && z.PropertyType != TcMappedAttributeType.BooleanType && string.IsNullOrWhiteSpace(z.Value?.ToString()))))
+                            s.MappedPropertiesList.Any(z => z.IsRequired == true && z.PropertyType != TcMappedAttributeType.PROP_Boolean && string.IsNullOrWhiteSpace(z.Value?.ToString()))))
                     {
                         CustomPropertyGridInValid?.Invoke(sender, EventArgs.Empty);
                     }

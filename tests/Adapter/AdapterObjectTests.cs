@@ -68,6 +68,7 @@ public class AdapterObjectTests : IClassFixture<AdapterObjectTests.Alice>
             Assert.Throws<AdapterWarning>(() => bob.Adapter.CheckOut(item));
             Assert.Equal(GarsatoStatus.CheckedOutByOtherUser, bob.Adapter.GetSearchResultDetails(item, "A")[0].ItemRevisionStatus);
             Assert.True(alice.Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal("alice", bob.Adapter.GetRevisionAndDatasetObjectProperties(item)[0].Status);
 
             alice.Adapter.CheckIn(item);
             Assert.False(bob.Adapter.IsCheckOutByDifferentUser(item));

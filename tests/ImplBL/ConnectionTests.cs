@@ -28,6 +28,7 @@ internal static class ImplBL
 }
 
 /// <summary>The tests that launch the back end through the one RepositoryAdapterProvider, one after the other.</summary>
+[Collection("Back end")]
 public class TcConnectionTests
 {
     private static readonly Func<string, SecureString> secure = new SecureStringConverter().ConvertToSecureString;

@@ -14,6 +14,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
     using Siemens.Automation.CommonServices;
     using TcGateway.UI.Properties;
     using TcGateway.Workflow.Standard;
+    using TcGatewayLockManagement = Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
 
     /// <summary>
     /// Offers a lock out command transaction. In here all point needed by the user
@@ -139,20 +140,20 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
             else
             {
                 var preRequisites = m_StandardGarsatoCheckOutWorkflow.Value.ValidateCheckOutPreRequisites(tiaProject);
-                // A Failed precheck ends the command silently, but the connection icon is still
+                // A Canceled precheck ends the command silently, but the connection icon is still
                 // refreshed and Ok is still returned.
-                if (preRequisites != TcGatewayLockManagement.CheckOutPreRequisites.Failed)
+                if (preRequisites != TcGatewayLockManagement.CheckOutPreRequisites.Canceled)
                 {
                     // A stale dataset must be confirmed by the user; the dialog result replaces
-                    // the precheck value, so the workflow may receive Failed or Cancelled here.
-                    if (preRequisites == TcGatewayLockManagement.CheckOutPreRequisites.Stale)
+                    // the precheck value, so the workflow may receive Canceled or NoAction here.
+                    if (preRequisites == TcGatewayLockManagement.CheckOutPreRequisites.ForceCheckOut)
                     {
                         var tcGatewayObject = tiaProject.GetTcGatewayObject();
                         preRequisites = ShowStaleDatasetDialog(tcGatewayObject);
                     }
 
                     // The (possibly dialog-adjusted) precheck state is passed on, leaving the
-                    // workflow to decide what Cancelled or Failed means at this point.
+                    // workflow to decide what Canceled means at this point.
                     m_StandardGarsatoCheckOutWorkflow.Value.PerformCheckOutFromGarsato(tiaProject, preRequisites);
                 }
             }
@@ -199,8 +200,8 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
 
         /// <summary>
         /// Maps the confirmation dialog outcome to a precheck state: closed without OK gives
-        /// Failed, OK without confirming gives Cancelled, confirmed gives Stale so the lock
-        /// proceeds.
+        /// Canceled, OK without confirming gives NoAction (the local copy is checked out), confirmed gives
+        /// ForceCheckOut (the latest version is fetched first).
         /// </summary>
         private TcGatewayLockManagement.CheckOutPreRequisites ShowStaleDatasetDialog(ITcGatewayObject tcGatewayObject)
         {
@@ -215,17 +216,17 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
             var dialogWindowHelper = new TcGatewayDialogWindowHelper();
             if (dialogWindowHelper.ShowDialog("Siemens.Automation.TcGateway.Impl.UI.ConfirmCheckOutDialog", dict, m_WorkingContext, null) != System.Windows.Forms.DialogResult.OK)
             {
-                return TcGatewayLockManagement.CheckOutPreRequisites.Failed;
+                return TcGatewayLockManagement.CheckOutPreRequisites.Canceled;
             }
 
             // Convert.ToBoolean is used because the dialog writes the answer back as an object; a
             // null entry converts to false.
             if (!Convert.ToBoolean(dict["ConfirmCheckOutUserResponse"]))
             {
-                return TcGatewayLockManagement.CheckOutPreRequisites.Cancelled;
+                return TcGatewayLockManagement.CheckOutPreRequisites.NoAction;
             }
 
-            return TcGatewayLockManagement.CheckOutPreRequisites.Stale;
+            return TcGatewayLockManagement.CheckOutPreRequisites.ForceCheckOut;
         }
     }
 }

@@ -10,7 +10,6 @@ using Siemens.Automation.TcGateway.BL.TcPropertiesCache;
 using Siemens.Automation.TcGateway.BL.Utility;
 using Siemens.Automation.TcGateway.Impl.UI;
 using Siemens.Automation.TcGateway.Impl.UI.Utility;
-using Siemens.Automation.TcGateway.UI.Enum.Common;
 using Siemens.Automation.TcGateway.UI.Properties;
 using Siemens.Automation.TcGateway.Workflow.MultiUser.Common;
 using Siemens.Automation.TcGateway.Workflow.Standard;
@@ -218,9 +217,9 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
         private void ShowNewItemCreationDialog(ITiaProject tiaProject, VersionedObjectType currentVersionObjectype, string commandId)
         {
             var garsaToTypesAndSubtypes =
-                m_TcPropertiesCacheProvider.Value.GetCachedTypeAndSubTypes(currentVersionObjectype);
+                m_TcPropertiesCacheProvider.Value.GetCachedTypeAndSubTypes((Siemens.Automation.TcGateway.Basic.VersionedObjectType)currentVersionObjectype);
             // Any ID other than the multi-user one is treated as the standard client.
-            var tcGatewayClientType = commandId == "TcGateway.ContextMenu.MultiUserGarsatoCreateItem" ? TcGatewayClientType.MultiUser : TcGatewayClientType.StandardGarsato;
+            var tcGatewayClientType = commandId == "TcGateway.ContextMenu.MultiUserGarsatoCreateItem" ? TcGatewayClientType.MultiUser : TcGatewayClientType.Standard;
             var payloadObject = new NameObjectCollection
             {
                 {"Type", currentVersionObjectype},

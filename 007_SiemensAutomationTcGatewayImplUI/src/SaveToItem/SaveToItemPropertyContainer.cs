@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Siemens.Automation.Basics.DataBinding;
+using Siemens.Automation.TcGateway.Impl.UI.Common;
 using Siemens.Automation.TcGateway.ViewModel.SaveToItem;
 
 namespace Siemens.Automation.TcGateway.Impl.UI.SaveToItem
@@ -15,6 +16,16 @@ namespace Siemens.Automation.TcGateway.Impl.UI.SaveToItem
         /// The indexer throws KeyNotFoundException for a name that is not in this dictionary.
         /// </summary>
         private readonly Dictionary<string, IPropertyAdapter> m_Properties;
+
+        internal SaveToItemPropertyContainer(ISaveToItemDialogViewModel viewModel)
+        {
+            m_Properties = new Dictionary<string, IPropertyAdapter>
+            {
+                { "ProjectName", new PropertyAdapterStrategy<string>("ProjectName", viewModel.ProjectName) },
+                { "ItemId", new PropertyAdapterStrategy<string>("ItemId", viewModel.ItemId, false, viewModel.IsValidItemId, v => viewModel.ItemId = v) },
+                { "RevisionId", new PropertyAdapterStrategy<string>("RevisionId", viewModel.RevisionId, false, viewModel.IsValidRevisionId, v => viewModel.RevisionId = v) }
+            };
+        }
 
         IPropertyAdapter IPropertyContainer.this[string name]
         {

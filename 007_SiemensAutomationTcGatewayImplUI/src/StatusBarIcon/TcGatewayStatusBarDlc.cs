@@ -7,6 +7,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.StatusBarIcon
 	using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 	using System;
 	using System.Collections.Generic;
+	using InternalUse = Siemens.Automation.ComponentContracts.InternalUseAttribute;
 
 	/// <summary>
 	/// Implements the Tia Project Server Status Bar DLC
@@ -187,7 +188,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.StatusBarIcon
 		{
 			// Icons change only on a transition; repeated updates while the state stays the same
 			// do nothing.
-			if (m_TcGatewayConnectionBuisnessLogic.IsConnected && !m_CachedConnectionStatus)
+			if (((ITcConnectionStatus)m_TcGatewayConnectionBuisnessLogic).IsConnected && !m_CachedConnectionStatus)
 			{
 				m_IconTrayManager.RemoveIcon("Siemens.Automation.TcGateway.StatusServerDisconnected");
 				// A connected server shows the warning icon instead of the connected icon when
@@ -204,7 +205,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.StatusBarIcon
 				m_CachedConnectionStatus = true;
 				this.ShowConnectedStateServerInfo();
 			}
-			else if (!m_TcGatewayConnectionBuisnessLogic.IsConnected && m_CachedConnectionStatus)
+			else if (!((ITcConnectionStatus)m_TcGatewayConnectionBuisnessLogic).IsConnected && m_CachedConnectionStatus)
 			{
 				// Both connected variants are removed because the cached flag does not record
 				// which one was added.

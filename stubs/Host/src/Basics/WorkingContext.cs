@@ -134,6 +134,12 @@ namespace Siemens.Automation.Basics
             return dlc;
         }
 
+        /// <summary>A new instance of the DLC of the id (e.g. a view), neither kept nor attached.</summary>
+        public object Create(string dlcId)
+        {
+            return ((DlcResolver)m_WorkingContext.DlcResolver).Create(FindType(dlcId));
+        }
+
         public void DetachAll()
         {
             var dlcs = m_LoadOrder.Select(id => m_Loaded[id]).Reverse().ToList();

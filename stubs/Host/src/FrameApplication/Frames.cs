@@ -1,5 +1,5 @@
 // Stand-in for the host framework's frames (Siemens.Automation.FrameApplication): views shown in frames,
-// dialog frames with their buttons, and the local selection.
+// dialog frames with their buttons and the view's control on a form, and the local selection.
 using System;
 using System.Collections;
 using System.Windows.Forms;
@@ -59,8 +59,9 @@ namespace Siemens.Automation.FrameApplication
     }
 
     /// <summary>
-    /// A dialog frame holding one view (by id, with its payload). Showing it opens no window: the
-    /// Showing handlers act as the user (fill the payload, press a button), and Show answers the
+    /// A dialog frame holding one view (by id, with its payload, and the view's control on a form that
+    /// is not shown; closing the form closes the frame). Showing it opens no window: the Showing
+    /// handlers act as the user (fill the payload or the control, press a button), and Show answers the
     /// result of the last button press; a button press sets that result as the handlers decide.
     /// </summary>
     public class DialogFrame : IDialogFrame, IViewFrame
@@ -74,6 +75,9 @@ namespace Siemens.Automation.FrameApplication
         public string ViewId { get; }
 
         public object Payload { get; }
+
+        /// <summary>The view's control.</summary>
+        public Control Control { get; private set; }
 
         public MultiLanguageString Caption { get; set; }
 
@@ -107,6 +111,15 @@ namespace Siemens.Automation.FrameApplication
             IsClosed = true;
         }
 
+        /// <summary>Puts the view's control on the frame's form.</summary>
+        public void Hold(Control control)
+        {
+            Control = control;
+            var form = new Siemens.Automation.UI.Controls.Form();
+            form.Controls.Add(control);
+            form.Disposed += (sender, e) => Close();
+        }
+
         public void PressButton(string buttonType)
         {
             var args = new DialogFrameButtonEventArgs(new DialogFrameButton(buttonType));
@@ -121,6 +134,22 @@ namespace Siemens.Automation.FrameApplication
                 Close();
             }
         }
+
+        public object GetService(Type serviceType)
+        {
+            return serviceType.IsInstanceOfType(this) ? this : null;
+        }
+    }
+
+    /// <summary>The frame of a view inside a dialog frame.</summary>
+    public class ViewFrame : IViewFrame
+    {
+        public ViewFrame(IViewFrame parentFrame)
+        {
+            ParentFrame = parentFrame;
+        }
+
+        public IViewFrame ParentFrame { get; }
 
         public object GetService(Type serviceType)
         {

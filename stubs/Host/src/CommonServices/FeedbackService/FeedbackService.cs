@@ -16,7 +16,7 @@ namespace Siemens.Automation.CommonServices.FeedbackService
         Yes = OK,
         YesFocused = OK,
         No,
-        Cancel
+        Cancel = 256
     }
 
     public enum DisplayStrategy

@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Siemens.Automation.Basics;
 using Siemens.Automation.Basics.Browsing;
+using Siemens.Automation.FrameApplication.BrowsableGridSupport.ViewData;
 using Siemens.Automation.UI.Controls.Grid;
 
 namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
@@ -38,16 +39,24 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
         public CellPainter CellPainter { get; set; }
     }
 
-    /// <summary>Makes an empty grid; updating it changes nothing yet.</summary>
+    /// <summary>
+    /// Makes grids of browsables from the supports the provider hands out: the rows are the children of
+    /// the column support's root as the browsable provider gives them, and a row expands to its children.
+    /// </summary>
     public static class BrowsableGridCreator
     {
         public static Grid CreateGrid(IWorkingContext workingContext, IServiceProvider supportCreationServiceProvider, Supports requiredSupports)
         {
-            return new Grid();
+            var grid = new Grid();
+            UpdateGrid(grid, workingContext, supportCreationServiceProvider, requiredSupports);
+            return grid;
         }
 
         public static void UpdateGrid(Grid grid, IWorkingContext workingContext, IServiceProvider supportCreationServiceProvider, Supports requiredSupports)
         {
+            var columnSupport = (StandardColumnSupport)supportCreationServiceProvider.GetService(typeof(StandardColumnSupport));
+            var browsableProvider = (StandardBrowsableProvider)supportCreationServiceProvider.GetService(typeof(StandardBrowsableProvider));
+            grid.Fill(browsableProvider.GetChildren(columnSupport.RootObjectsParent), row => browsableProvider.HasChildren((IBrowsable)row) ? browsableProvider.GetChildren((IBrowsable)row) : null);
         }
     }
 
@@ -102,6 +111,16 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport.ViewData
         }
 
         public IGenericBrowser GenericBrowser { get; }
+
+        internal IBrowsableCollection GetChildren(IBrowsable parent)
+        {
+            return OnGetChildren(parent);
+        }
+
+        internal bool HasChildren(IBrowsable parent)
+        {
+            return OnHasChildren(parent);
+        }
 
         protected virtual IBrowsableCollection OnGetChildren(IBrowsable parent)
         {

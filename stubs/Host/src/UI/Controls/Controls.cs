@@ -138,7 +138,7 @@ namespace Siemens.Automation.UI.Controls
 
     public delegate void TextBoxDropDownEventHandler(object sender, DropDownDialogEventArgs e);
 
-    public class TextBox : System.Windows.Forms.TextBox
+    public class TextBox : System.Windows.Forms.TextBox, ISupportInitialize
     {
         public event TextBoxDropDownEventHandler DropDown;
 
@@ -153,6 +153,14 @@ namespace Siemens.Automation.UI.Controls
         public bool ShowPromptText { get; set; }
 
         public string PromptText { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         /// <summary>Opens the drop-down, as the editor button does.</summary>
         public void OnDropDown()

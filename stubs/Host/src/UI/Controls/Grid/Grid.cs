@@ -317,6 +317,8 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Grid : Control
     {
+        private Func<object, IEnumerable> m_Children;
+
         public GridBody Body { get; } = new GridBody();
 
         public ColumnHeader ColumnHeader { get; } = new ColumnHeader();
@@ -330,12 +332,35 @@ namespace Siemens.Automation.UI.Controls.Grid
             return Body.AddColumn(columnId, columnInfo);
         }
 
+        /// <summary>New view data with the rows (none for null); a row's children come from the function.</summary>
+        public void Fill(IEnumerable rows, Func<object, IEnumerable> children)
+        {
+            m_Children = children;
+            Body.GridData = new ViewData();
+            InsertRows(AreaDescription.TopRow, rows);
+        }
+
+        /// <summary>Shows the row's children below it, as the user expanding the row.</summary>
+        public void ExpandRow(object rowIdentifier)
+        {
+            InsertRows(rowIdentifier, m_Children == null ? null : m_Children(rowIdentifier));
+        }
+
         public void Create(object parameter)
         {
         }
 
         public void DoOperation()
         {
+        }
+
+        private void InsertRows(object after, IEnumerable rows)
+        {
+            foreach (var row in rows ?? new object[0])
+            {
+                Body.GridData.InsertRow(after, true, row, null);
+                after = row;
+            }
         }
     }
 }
