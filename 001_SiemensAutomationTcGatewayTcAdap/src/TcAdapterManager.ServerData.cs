@@ -42,7 +42,7 @@ namespace Siemens.Automation.TcGateway.TcAdapter
             return Call(() =>
             {
                 var ids = m_DataManagement.GenerateItemIdAndRevisionId(itemTypeOfVersionedObject);
-                return new Dictionary<string, string> { { ids.ItemIds[0], ids.RevIds[0] } };
+                return new Dictionary<string, string> { { "ItemId", ids.ItemIds[0] }, { "RevisionId", ids.RevIds[0] } };
             });
         }
 

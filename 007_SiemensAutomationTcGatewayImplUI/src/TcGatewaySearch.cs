@@ -856,7 +856,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             }
 
             // This is the default action for types that are neither global library nor project.
-            var openAction = OpenAction.OpenFromLocalDir;
+            var openAction = OpenAction.OpenLocalCopy;
             var changedConfigContent = false;
             var cancel = false;
 
@@ -881,7 +881,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
                 // if selected library is already opened, select the referencing folder 
                 // in the opened library, close the search dialog and return
                 // no further activity is required
-                if (openAction == OpenAction.AlreadyOpen)
+                if (openAction == OpenAction.NoAction)
                 {
                     ((Form)TopLevelControl).Close();
                     return;
@@ -909,7 +909,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
 
                 // if selected project is already opened, close the search dialog and return
                 // no further activity is required
-                if (openAction == OpenAction.AlreadyOpen)
+                if (openAction == OpenAction.NoAction)
                 {
                     ((Form)TopLevelControl).Close();
                     return;

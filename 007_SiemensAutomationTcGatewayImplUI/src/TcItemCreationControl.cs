@@ -103,7 +103,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
 
         private void SetItemNameTextBoxReadOnlyMode(TcGatewayClientType tcGatewayClientType)
         {
-            txtItemName.ReadOnly = tcGatewayClientType == TcGatewayClientType.TiaDesktop ? true : false;
+            txtItemName.ReadOnly = tcGatewayClientType == TcGatewayClientType.Standard ? true : false;
         }
 
         private void SetGarsatoTypeComboboxValues()

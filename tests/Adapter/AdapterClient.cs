@@ -38,12 +38,7 @@ public class AdapterClient : IDisposable
     public TcGatewayObject CreateItem(string name, byte[] content, string type = "T4TiaProject")
     {
         var ids = Adapter.GetItemIdAndRevisionId(type);
-        var item = new TcGatewayObject { Name = name, Type = VersionedObjectType.Project, GarsatoType = type, ArchiveFilePath = Archive(content) };
-        foreach (var id in ids)
-        {
-            item.ItemId = id.Key;
-            item.RevisionId = id.Value;
-        }
+        var item = new TcGatewayObject { Name = name, Type = VersionedObjectType.Project, GarsatoType = type, ArchiveFilePath = Archive(content), ItemId = ids["ItemId"], RevisionId = ids["RevisionId"] };
         Adapter.CreateItem(item);
         return item;
     }

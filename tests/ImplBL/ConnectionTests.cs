@@ -90,8 +90,8 @@ public class TcConnectionTests
             connector.PreConnectionCheck();
             connector.Connect(user("alice"), secure("alice-secret"));
             var adapter = RepositoryAdapterProvider.Instance.GetRepositoryAdapterInstance();
-            var ids = adapter.GetItemIdAndRevisionId("T4TiaProject").Single();
-            var item = new TcGatewayObject("Mixer", ids.Key, VersionedObjectType.Project, "T4TiaProject", ids.Value) { ArchiveFilePath = AdapterClient.Archive(new byte[] { 1 }) };
+            var ids = adapter.GetItemIdAndRevisionId("T4TiaProject");
+            var item = new TcGatewayObject("Mixer", ids["ItemId"], VersionedObjectType.Project, "T4TiaProject", ids["RevisionId"]) { ArchiveFilePath = AdapterClient.Archive(new byte[] { 1 }) };
             adapter.CreateItem(item);
             var search = context.DlcResolver.Get<ITcSearchManager>();
             Func<TcDatasetCacheStatus> status = () => search.GetItemRevisions(new TcItemInfo("Mixer", item.ItemId, "T4TiaProject"), "*", VersionedObjectType.Project).Single().CacheStatus;

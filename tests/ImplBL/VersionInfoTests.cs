@@ -44,9 +44,9 @@ public class VersionInfoTests
             Assert.Equal(new[] { "000017/A", "3", "False" }, new[] { VersionInfoElement.ItemIdRevisionIdDisplayName, VersionInfoElement.DatasetVersionId, VersionInfoElement.StoreFileVersions }.Select(e => service.Read(project, e)));
 
             service.Update(project, VersionInfoElement.RevisionId, "B");
-            service.Update(project, VersionInfoElement.CachedDatasetVersion, "3");
+            service.Update(project, VersionInfoElement.TcGatewayUpgradeInfo, "3");
             Assert.Equal("000017/B", service.Read(project, VersionInfoElement.ItemIdRevisionIdDisplayName));
-            Assert.Null(service.Read(project, VersionInfoElement.CachedDatasetVersion));
+            Assert.Null(service.Read(project, VersionInfoElement.TcGatewayUpgradeInfo));
 
             service.RemoveVersionInfoFromPersistence(project);
             Assert.False(service.IsTcAware(project));

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.FrameApplication.StatusBar;
 using Siemens.Automation.TcGateway.Basic;
@@ -16,7 +17,9 @@ public class StatusBarTests
     {
         ServerData.Use();
         var context = ImplBL.Context();
-        var feedback = FakeWorkflow.Add(context, "TcGatewayFeedbackMessageWorkflow.ITcGatewayFeebackMessageWorkflow");
+        var feedback = new Feedback();
+        context.DlcManager.Add("Siemens.Automation.CommonServices.FeedbackService", feedback);
+        Assembly.Load("Siemens.Automation.TcGateway.Impl.Workflow");
         var statusBar = context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.StatusBarIcon.TcGatewayStatusBarDlc");
         ((CommandProcessor)context.DlcResolver.Get<ICommandProcessor>()).AddTarget((ICommandTarget)statusBar);
         var icons = context.DlcResolver.Get<ITcGatewayUiCommonUtil>();
@@ -37,14 +40,12 @@ public class StatusBarTests
             icons.UpdateConnectionIcon();
             Assert.Equal(new[] { "Siemens.Automation.TcGateway.StatusServerDisconnected" }, tray.Icons);
 
-            var infos = feedback.Calls.Select(c => c.GetArg(0) + ": " + string.Join(",", ((MessageCellParameters)c.GetArg(1)).TextParameters)).ToList();
             Assert.Equal(new[]
             {
-                "TcGatewayToolBarConnectionIconDisconnectedTooltipInfo: Not connected to the repository",
-                "ServerInfo: http://localhost:7001 [alice] - Engineering / Designer",
-                "TcGatewayToolBarConnectionIconDisconnectedTooltipInfo: Not connected to the repository"
-            }, infos);
-            Assert.All(feedback.Calls, c => Assert.Equal("Siemens.Automation.TcGateway", c.GetArg(2)));
+                "Siemens.Automation.TcGateway, TcGatewayToolBarConnectionIconDisconnectedTooltipInfo: Not connected to the repository",
+                "Siemens.Automation.TcGateway, ServerInfo: http://localhost:7001 [alice] - Engineering / Designer",
+                "Siemens.Automation.TcGateway, TcGatewayToolBarConnectionIconDisconnectedTooltipInfo: Not connected to the repository"
+            }, feedback.Lines);
         }
         finally
         {

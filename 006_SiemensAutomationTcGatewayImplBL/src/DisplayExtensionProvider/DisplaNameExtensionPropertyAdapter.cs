@@ -36,7 +36,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.DisplayExtensionProvider
             {
                 // Read live on every access, so the value reflects the latest stored version info
                 // with no local copy.
-                return m_TcGatewayVersionInfoService.Read(m_ProjectOrLibraryObject, VersionInfoElement.DisplayNameExtension);
+                return m_TcGatewayVersionInfoService.Read(m_ProjectOrLibraryObject, VersionInfoElement.ItemIdRevisionIdDisplayName);
             }
 
             set

@@ -275,7 +275,8 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcGatewayVersionInfo
                 {VersionInfoElement.ItemIdRevisionIdDisplayName, itemId + "/" + revisionId},
                 {VersionInfoElement.IsVersioned, "1"},
                 {VersionInfoElement.DatasetVersionId, datasetVersionId},
-                {VersionInfoElement.MultiUserRevisionId, multiUserRevisionId}
+                {VersionInfoElement.MultiUserRevisionId, multiUserRevisionId},
+                {VersionInfoElement.IsModified, false.ToString()}
             };
         }
 

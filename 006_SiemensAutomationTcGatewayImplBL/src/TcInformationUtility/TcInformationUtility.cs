@@ -238,7 +238,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcInformationUtility
         {
             var isVersionStale = false;
             // from project read last saved version number
-            var versionNumberInProject = m_TcGatewayVersionInfoService.Value.Read(tiaProject, VersionInfoElement.DatasetRevisionIdWhenLastSaved);
+            var versionNumberInProject = m_TcGatewayVersionInfoService.Value.Read(tiaProject, VersionInfoElement.DatasetVersionId);
             // Only the server query is guarded; a failure while reading the project value
             // propagates to the caller.
             try

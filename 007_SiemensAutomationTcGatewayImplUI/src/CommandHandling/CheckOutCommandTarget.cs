@@ -140,20 +140,20 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
             else
             {
                 var preRequisites = m_StandardGarsatoCheckOutWorkflow.Value.ValidateCheckOutPreRequisites(tiaProject);
-                // A Canceled precheck ends the command silently, but the connection icon is still
+                // A Failed precheck ends the command silently, but the connection icon is still
                 // refreshed and Ok is still returned.
-                if (preRequisites != TcGatewayLockManagement.CheckOutPreRequisites.Canceled)
+                if (preRequisites != TcGatewayLockManagement.CheckOutPreRequisites.Failed)
                 {
                     // A stale dataset must be confirmed by the user; the dialog result replaces
-                    // the precheck value, so the workflow may receive Canceled or NoAction here.
-                    if (preRequisites == TcGatewayLockManagement.CheckOutPreRequisites.ForceCheckOut)
+                    // the precheck value, so the workflow may receive Failed or Passed here.
+                    if (preRequisites == TcGatewayLockManagement.CheckOutPreRequisites.PassedWithStaleDataSet)
                     {
                         var tcGatewayObject = tiaProject.GetTcGatewayObject();
                         preRequisites = ShowStaleDatasetDialog(tcGatewayObject);
                     }
 
                     // The (possibly dialog-adjusted) precheck state is passed on, leaving the
-                    // workflow to decide what Canceled means at this point.
+                    // workflow to decide what Failed means at this point.
                     m_StandardGarsatoCheckOutWorkflow.Value.PerformCheckOutFromGarsato(tiaProject, preRequisites);
                 }
             }
@@ -200,8 +200,8 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
 
         /// <summary>
         /// Maps the confirmation dialog outcome to a precheck state: closed without OK gives
-        /// Canceled, OK without confirming gives NoAction (the local copy is checked out), confirmed gives
-        /// ForceCheckOut (the latest version is fetched first).
+        /// Failed, OK without confirming gives Passed (the local copy is checked out), confirmed gives
+        /// PassedWithStaleDataSet (the latest version is fetched first).
         /// </summary>
         private TcGatewayLockManagement.CheckOutPreRequisites ShowStaleDatasetDialog(ITcGatewayObject tcGatewayObject)
         {
@@ -216,17 +216,17 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
             var dialogWindowHelper = new TcGatewayDialogWindowHelper();
             if (dialogWindowHelper.ShowDialog("Siemens.Automation.TcGateway.Impl.UI.ConfirmCheckOutDialog", dict, m_WorkingContext, null) != System.Windows.Forms.DialogResult.OK)
             {
-                return TcGatewayLockManagement.CheckOutPreRequisites.Canceled;
+                return TcGatewayLockManagement.CheckOutPreRequisites.Failed;
             }
 
             // Convert.ToBoolean is used because the dialog writes the answer back as an object; a
             // null entry converts to false.
             if (!Convert.ToBoolean(dict["ConfirmCheckOutUserResponse"]))
             {
-                return TcGatewayLockManagement.CheckOutPreRequisites.NoAction;
+                return TcGatewayLockManagement.CheckOutPreRequisites.Passed;
             }
 
-            return TcGatewayLockManagement.CheckOutPreRequisites.ForceCheckOut;
+            return TcGatewayLockManagement.CheckOutPreRequisites.PassedWithStaleDataSet;
         }
     }
 }

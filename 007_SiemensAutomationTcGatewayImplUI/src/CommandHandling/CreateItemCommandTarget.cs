@@ -219,7 +219,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
             var garsaToTypesAndSubtypes =
                 m_TcPropertiesCacheProvider.Value.GetCachedTypeAndSubTypes((Siemens.Automation.TcGateway.Basic.VersionedObjectType)currentVersionObjectype);
             // Any ID other than the multi-user one is treated as the standard client.
-            var tcGatewayClientType = commandId == "TcGateway.ContextMenu.MultiUserGarsatoCreateItem" ? TcGatewayClientType.MultiUser : TcGatewayClientType.Standard;
+            var tcGatewayClientType = commandId == "TcGateway.ContextMenu.MultiUserGarsatoCreateItem" ? TcGatewayClientType.Multiuser : TcGatewayClientType.Standard;
             var payloadObject = new NameObjectCollection
             {
                 {"Type", currentVersionObjectype},

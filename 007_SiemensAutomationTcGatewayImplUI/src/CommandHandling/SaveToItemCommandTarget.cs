@@ -108,7 +108,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
          var tcGatewayClientType = TcGatewayClientType.Standard;
          if (command.CommandID == "TcGateway.ContextMenu.MultiUserGarsatoSaveToItem")
          {
-            tcGatewayClientType = TcGatewayClientType.MultiUser;
+            tcGatewayClientType = TcGatewayClientType.Multiuser;
          }
 
          var tiaProject = m_TcGatewayUiCommonUtil.ResolveTiaProject(command.CommandObjects[0]);

@@ -95,7 +95,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.Common
                 m_CommandsEligibleForSettingIsModifiedFlag.Any(s => s == m_CurrentCommandId))
             {
                 // The flag is stored as text, true.ToString() giving "True".
-                m_TcGatewayVersionInfoService.Update(m_TiaProject, VersionInfoElement.MODIFIED, true.ToString());
+                m_TcGatewayVersionInfoService.Update(m_TiaProject, VersionInfoElement.IsModified, true.ToString());
             }
         }
         private void PerFormAutoCheckInAndUpdateConnectionIconOnSaveAs(object sender, EventArgs e)

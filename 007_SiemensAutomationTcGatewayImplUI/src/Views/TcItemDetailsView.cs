@@ -49,10 +49,10 @@ namespace Siemens.Automation.TcGateway.Impl.UI
                 }
                 control.PopulatePayloadWithUserInputData(customProperties);
                 var tiaProject = (ITiaProject)payload["TiaProject"];
-                var result = (TcGatewayClientType)payload["TcGatewayClientType"] == TcGatewayClientType.MultiUser
+                var result = (TcGatewayClientType)payload["TcGatewayClientType"] == TcGatewayClientType.Multiuser
                     ? WorkingContext.DlcResolver.Get<IMultiUserGarsatoCreateItemWorkflow>().CreateNewGarsatoItem(tiaProject, payload)
                     : WorkingContext.DlcResolver.Get<IStandardGarsatoCreateItemWorkflow>().CreateNewGarsatoItem(tiaProject, payload);
-                e.DialogResult = result == CreateNewItemReturnCodes.Backward ? DialogResult.None : DialogResult.OK;
+                e.DialogResult = result == CreateNewItemReturnCodes.Failed ? DialogResult.None : DialogResult.OK;
             };
             return control;
         }

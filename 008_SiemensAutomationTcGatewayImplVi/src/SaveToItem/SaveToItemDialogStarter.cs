@@ -59,8 +59,8 @@ namespace Siemens.Automation.TcGateway.Impl.ViewModel.SaveToItem
             // prefilling.
             if (m_TcGatewayVersionInfoService.IsTcAware(tiaProject))
             {
-                itemId = m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.TcItemId);
-                revisionId = m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.TcRevisionId);
+                itemId = m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.ItemId);
+                revisionId = m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.RevisionId);
             }
 
             var saveToItemDialogViewModel = m_TcGatewayViewModelFactory.CreateSaveToItemDialogViewModel(projectName, itemId, revisionId, tiaProject.GetVersionedObjectType(), tiaProject.WorkingContext);

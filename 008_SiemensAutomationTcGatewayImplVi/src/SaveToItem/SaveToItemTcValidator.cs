@@ -58,12 +58,12 @@ namespace Siemens.Automation.TcGateway.Impl.ViewModel.SaveToItem
         }
 
         /// <summary>
-        /// Any result other than False, including an undetermined one, blocks the save.
+        /// Any result other than No, including an undetermined one, blocks the save.
         /// </summary>
         private bool IsNotCheckedOutByDifferentUser()
         {
             var checkedOutResult = m_TcGatewayLockStateManager.IsCheckedOutByDifferentUser(m_TcGatewayObject, TcGatewayViewModelResources.SaveToItemDialogCaption(), false);
-            return checkedOutResult == CheckedOutByDifferentUser.False;
+            return checkedOutResult == CheckedOutByDifferentUser.No;
         }
 
         private bool TcCacheCompletePathLengthValidation()

@@ -121,7 +121,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.AutoCheckin
 
             // Any other lock state, including a lookup failure, ends the method without a prompt
             // or feedback.
-            if (lockStateCode == CheckOutByCurrentLoggedInUser.TrueByCurrentUser)
+            if (lockStateCode == CheckOutByCurrentLoggedInUser.Yes)
             {
                 //Step3 - Check if the AutoCheckInPref is Enabled.
                 if (m_TcGatewaySettingsReader.IsAutoCheckinPromptEnabled() &&
@@ -176,7 +176,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.AutoCheckin
         {
             // Global libraries get the library message; every other object type, projects
             // included, gets the project message.
-            string resourceId = currentVersionedObjectType == VersionedObjectType.GlobalLibrary
+            string resourceId = currentVersionedObjectType == VersionedObjectType.Library
                 ? TcGatewayWorkflowConstants.LibraryCheckInSuccess
                 : TcGatewayWorkflowConstants.ProjectCheckInSuccess;
             //Display in Info tab

@@ -18,7 +18,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
         /// <param name="isSilent">Flag to run this silently i.e. Any user prompts are shown while upgrading if isSilent is false. 
         /// Is this marked as "true", then user prompts are suppressed</param>
         /// <returns>Opened Tia Project or Tia project reference of Library.</returns>
-        ITiaProject OpenTiaProjectOrLibrary(string filePath, bool openInReadOnly, VersionedObjectType currentVersionedObjectType, bool tryUpgrade, bool isSilent = false);
+        ITiaProject OpenTiaProjectOrLibrary(string filePath, bool openInReadOnly, VersionedObjectType currentVersionedObjectType, bool tryUpgrade = false, bool isSilent = false);
 
         /// <summary>
         /// Closes the given project if it is not null.

@@ -24,6 +24,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato
     using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
     using Siemens.Automation.ProjectManager;
     using Siemens.Automation.Multiuser.UI.EditorUtilities;
+    using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
     #endregion
 
     /// <summary>
@@ -224,7 +225,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato
         {
             m_TcGatewayVersionInfoService.CreateOrUpdateExisting(tiaProject
                 , itemId, revisionId, datasetId, nextMultiUserRevisionId.ToString());
-            m_TcGatewayVersionInfoService.Update(tiaProject, VersionInfoElement.ProjectIsDirty, isModified.ToString());
+            m_TcGatewayVersionInfoService.Update(tiaProject, VersionInfoElement.IsModified, isModified.ToString());
 
         }
 
@@ -260,9 +261,9 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato
                 {
                     {VersionInfoElement.ItemId, previousTcgatewayObjToBeRollbackTo.ItemId},
                     {VersionInfoElement.RevisionId, previousTcgatewayObjToBeRollbackTo.RevisionId},
-                    {VersionInfoElement.DatasetId, previousTcgatewayObjToBeRollbackTo.DatasetRevisionId},
-                    {VersionInfoElement.MultiUserCurrentRevisionNumber, muServerProjectCurrentRevision.ToString()},
-                    {VersionInfoElement.ProjectIsDirty, isModifiedStateToBeRolledBackTo.ToString()}
+                    {VersionInfoElement.DatasetVersionId, previousTcgatewayObjToBeRollbackTo.DatasetRevisionId},
+                    {VersionInfoElement.MultiUserRevisionId, muServerProjectCurrentRevision.ToString()},
+                    {VersionInfoElement.IsModified, isModifiedStateToBeRolledBackTo.ToString()}
                 };
                 m_TcGatewayVersionInfoService.UpdateMultiple(primaryProject, kvdict);
             }
@@ -318,9 +319,9 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato
             var itemId = (versioningObjectProperties["ItemId"]).ToString();
             var clientType = (TcGatewayClientType)versioningObjectProperties["TcGatewayClientType"];
 
-            // The local cache folder check runs only for the Tc context client type. Other clients
+            // The local cache folder check runs only for the standard client type. Other clients
             // go straight to the path-length and server checks.
-            if ((clientType == TcGatewayClientType.TcGatewayClientTcContext)
+            if ((clientType == TcGatewayClientType.Standard)
                 && (CheckItemFolderExistsInLocalTcCache(caption, itemId)))
             {
                 return false;
@@ -349,7 +350,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato
             var itemId = versioningObjectProperties["ItemId"].ToString();
             var revisionId = versioningObjectProperties["RevisionId"].ToString();
 
-            if (tcGatewayClientType == TcGatewayClientType.TcGatewayClientTcContext
+            if (tcGatewayClientType == TcGatewayClientType.Standard
                 && CheckRevisionFolderExistsInLocalTcCache(caption, itemId, revisionId))
             {
                 return false;
@@ -382,7 +383,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato
             if (savedTiaProject == null)
             {
                 m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(feedbackCaption, s_SaveAsFailureCaption,
-                    parameters:new MessageCellParameters(parameters: Directory.GetParent(createItemKeyValueCollection["TcCacheCompletePath"].ToString()).FullName));
+                    messageCellParameters:new MessageCellParameters(parameters: Directory.GetParent(createItemKeyValueCollection["TcCacheCompletePath"].ToString()).FullName));
             }
             // We have to re-open the saveAsProject in read-write mode, as a row-rollback can remove write permissions
             if (savedTiaProject != null && savedTiaProject.IsReadOnly)

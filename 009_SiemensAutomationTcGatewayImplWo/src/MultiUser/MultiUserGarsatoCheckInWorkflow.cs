@@ -44,15 +44,15 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             }
 
             ITcGatewayObject tcObject = tiaproject.GetTcGatewayObject();
-            // NotApplicable means there is nothing to check in, or the state could not be found;
+            // Error means the state could not be found;
             // the passed flag lets the lock manager report that itself.
             CheckOutByCurrentLoggedInUser checkedOutByCurrentLoggedInUser = m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcObject, m_CheckInMessageCaption, true);
-            if (checkedOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.NotApplicable)
+            if (checkedOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.Error)
             {
                 return;
             }
 
-            if (checkedOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.False)
+            if (checkedOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.No)
             {
                 // The message id depends on the object type, so libraries and projects each get
                 // their own text.

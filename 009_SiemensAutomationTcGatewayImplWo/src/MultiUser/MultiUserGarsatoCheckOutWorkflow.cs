@@ -58,16 +58,16 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
 
             var checkoutStatus = m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcGatewayObject, m_CheckOutMessageBoxCaption);
             // Stops if the current user already holds the checkout or the status query failed.
-            if ((checkoutStatus == CheckOutByCurrentLoggedInUser.CheckException)
-                || (checkoutStatus == CheckOutByCurrentLoggedInUser.CurrentUserCheckout))
+            if ((checkoutStatus == CheckOutByCurrentLoggedInUser.Error)
+                || (checkoutStatus == CheckOutByCurrentLoggedInUser.Yes))
             {
                 return;
             }
 
             var checkedOutDiffereUserStatus = m_TcGatewayLockStateManager.IsCheckedOutByDifferentUser(tcGatewayObject, m_CheckOutMessageBoxCaption);
-            // Checkout continues only on this status value; every other result of the
+            // Checkout continues only when no other user holds the item; every other result of the
             // different-user query stops here.
-            if (checkedOutDiffereUserStatus != CheckedOutByDifferentUser.TcOperationException)
+            if (checkedOutDiffereUserStatus != CheckedOutByDifferentUser.No)
             {
                 return;
             }
@@ -113,7 +113,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
         {
             // Compares the stored dataset version with the server's latest as exact,
             // case-sensitive strings.
-            return (string.Equals(m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.GarsatoDatasetVersion), latestVerionNumber));
+            return (string.Equals(m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.DatasetVersionId), latestVerionNumber));
         }
         #endregion
 

@@ -22,6 +22,7 @@ using Siemens.Automation.TcGateway.Impl.Workflow.Utility;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
 using System.IO;
 using System.Reflection;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
 {
@@ -93,7 +94,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             // the whole operation.
             if (!m_TcSupport.PopulateItemRevisionIdIfEmpty(nameObjectCollection, m_CreateItemFeedbackCaption))
             {
-                return CreateNewItemReturnCodes.Cancelled;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             string newItemId = nameObjectCollection["ItemId"].ToString();
@@ -105,20 +106,20 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             {
                 m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_CreateItemFeedbackCaption, "ItemIdOrRevisionIdHasInvalidCharacters",
                         new MessageCellParameters(null, newItemId, newRevisionId));
-                return CreateNewItemReturnCodes.Cancelled;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             var tcGatewayObject = m_TcGatewayCommonUtils.GetTcGatewayObject(nameObjectCollection);
             m_TcSupport.FormTcCachePathAndAddToCollection(tcGatewayObject, nameObjectCollection);
             if (!m_TcSupport.ExecutePreItemCreationCheck(nameObjectCollection, m_CreateItemFeedbackCaption))
             {
-                return CreateNewItemReturnCodes.Cancelled;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             ILocalSession localSession = m_MultiUserApiWrapper.GetLocalSessionInstance(m_CreateItemFeedbackCaption);
             if (localSession == null)
             {
-                return CreateNewItemReturnCodes.Cancelled;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // Kept to detect afterwards whether the failed commit left the server revision
@@ -152,7 +153,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             tcGatewayObject.ArchiveFilePath = m_MultiUserApiWrapper.SaveAndArchiveServerProject(tempFolderPath, m_CreateItemFeedbackCaption);
             if (string.IsNullOrEmpty(tcGatewayObject.ArchiveFilePath) || (!File.Exists(tcGatewayObject.ArchiveFilePath)))
             {
-                return CreateNewItemReturnCodes.Cancelled;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // The previous server object is captured before creation so it can be restored on
@@ -173,7 +174,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             // A null result means an adapter error that was already shown to the user.
             if (versionInformation == null)
             {
-                return CreateNewItemReturnCodes.Cancelled;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // The version info is written before the commit so the committed project already
@@ -192,7 +193,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
                 {
                     DeleteCreatedItemAndRollBackVersionInfo(tcGatewayObject, previousTcGatewayObject, currentMuServerProjectVersion, isModifiedStateBeforeCreateItem);
                 }
-                return CreateNewItemReturnCodes.Failed;
+                return CreateNewItemReturnCodes.FailedInMuCommit;
             }
 
             DisplaySaveAsNewItemSuccessFeedbackMessage(tcGatewayObject);
@@ -207,10 +208,10 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             // separately rather than as a failure.
             if (!m_MultiUserApiWrapper.OpenLocalSessionProject(projectPath, m_CreateItemFeedbackCaption))
             {
-                return CreateNewItemReturnCodes.ProjectNotReloaded;
+                return CreateNewItemReturnCodes.FailedWithOpeningMuLocalsession;
             }
 
-            return CreateNewItemReturnCodes.Successful;
+            return CreateNewItemReturnCodes.Passed;
         }
 
         #endregion

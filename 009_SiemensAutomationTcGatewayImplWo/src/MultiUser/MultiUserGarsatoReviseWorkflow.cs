@@ -25,6 +25,7 @@ using Siemens.Automation.TcGateway.Impl.Workflow.MultiUser.Common;
 using Siemens.Automation.TcGateway.Workflow.MultiUser;
 using Siemens.Automation.TcGateway.Workflow.Resources;
 using Convert = System.Convert;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
 {
@@ -180,7 +181,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             m_TcSupport.PopulateItemRevisionTcCacheAndStarterFilePath(tiaProject, revisionTcGatewayObject, versioningObjectProperties);
 
             // version precreation checks
-            if (!m_TcSupport.ExecutePreRevisionCreationCheck(versioningObjectProperties, m_ReviseItemFeedbackCaption, TcGatewayClientType.Server))
+            if (!m_TcSupport.ExecutePreRevisionCreationCheck(versioningObjectProperties, m_ReviseItemFeedbackCaption, TcGatewayClientType.Multiuser))
                 return false;
 
             // A null local session means the multi user API could not provide one; nothing has
@@ -198,11 +199,11 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             // back on the next line reflects both the stored flag and any unsaved change.
             if (m_PrimaryProjectManager.PrimaryProject.IsModified)
             {
-                m_TcGatewayVersionInfoService.Update(tiaProject, VersionInfoElement.IsProjectModified, Boolean.TrueString);
+                m_TcGatewayVersionInfoService.Update(tiaProject, VersionInfoElement.IsModified, Boolean.TrueString);
             }
             // This flag is kept to restore the version info if the new revision has to be deleted
             // after a failed commit.
-            bool isModifiedStateBeforeReviseOperation = Boolean.Parse(m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.IsProjectModified));
+            bool isModifiedStateBeforeReviseOperation = Boolean.Parse(m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.IsModified));
 
             // Archive Project
             string tempFolderForArchive = m_TcGatewayCommonUtils.CreateTemporaryFolder();

@@ -23,6 +23,8 @@ using Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
 using System;
 using System.Collections.Generic;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
+using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
 {
@@ -162,8 +164,8 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             {
                 // The previous server revision and modified flag are read before anything changes,
                 // so a rollback can write them back.
-                previousMultiUserRevisionIdInVersionInfo = m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.MultiUserRevision);
-                previousIsModifiedStateInVersionInfo = Convert.ToBoolean(m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.IsProjectModified));
+                previousMultiUserRevisionIdInVersionInfo = m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.MultiUserRevisionId);
+                previousIsModifiedStateInVersionInfo = Convert.ToBoolean(m_TcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.IsModified));
             }
 
             bool isExplicitCheckOut;
@@ -176,7 +178,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             // version precreation checks
             if (IsStaleCheckRequiredForSaveToItem(tcGatewayObject, previousTcGatewayObject))
             {
-                if (!m_GarsatoSaveWorkflow.VersionPreCreationChecks(tiaProject, tcGatewayObject, m_SaveToItemFeedbackCaption, TcGatewayClientType.Server))
+                if (!m_GarsatoSaveWorkflow.VersionPreCreationChecks(tiaProject, tcGatewayObject, m_SaveToItemFeedbackCaption, TcGatewayClientType.Multiuser))
                 {
                     // A failed check releases the checkout made by this workflow before returning.
                     PerformCheckInIfExplicitlyCheckedOut(tcGatewayObject, isExplicitCheckOut);
@@ -197,7 +199,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             {
                 if (m_PrimaryProjectManager.PrimaryProject.IsModified)
                 {
-                    m_TcGatewayVersionInfoService.Update(tiaProject, VersionInfoElement.IsProjectModified, Boolean.TrueString);
+                    m_TcGatewayVersionInfoService.Update(tiaProject, VersionInfoElement.IsModified, Boolean.TrueString);
                     // The local copy is updated as well, so a rollback writes back true and does
                     // not lose the unsaved-change state.
                     previousIsModifiedStateInVersionInfo = true;
@@ -332,9 +334,9 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             {
                 {VersionInfoElement.ItemId, previousTcGatewayObject.ItemId},
                 {VersionInfoElement.RevisionId, previousTcGatewayObject.RevisionId},
-                {VersionInfoElement.DatasetRevisionId, previousTcGatewayObject.DatasetRevisionId},
-                {VersionInfoElement.MultiUserRevision, versionInfoMultiUserRevisionId },
-                {VersionInfoElement.IsProjectModified, versionInfoisModified.ToString() }
+                {VersionInfoElement.DatasetVersionId, previousTcGatewayObject.DatasetRevisionId},
+                {VersionInfoElement.MultiUserRevisionId, versionInfoMultiUserRevisionId },
+                {VersionInfoElement.IsModified, versionInfoisModified.ToString() }
             });
         }
 
@@ -391,7 +393,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
         }
 
         /// <summary>
-        /// Returns false when the item is not checked out in Garsato or a needed checkout fails;
+        /// Returns false when the lock state cannot be read or a needed checkout fails;
         /// the out flag is true only when this method checked the item out.
         /// </summary>
         private bool ValidateAndExplicitCheckoutIfRequired(ITcGatewayObject tcGatewayObject, out bool isExplicitCheckOut)
@@ -402,12 +404,12 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             CheckOutByCurrentLoggedInUser lATestState = m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcGatewayObject, m_SaveToItemFeedbackCaption, true);
 
             // This state ends the workflow without a checkout attempt.
-            if (lATestState == CheckOutByCurrentLoggedInUser.NotCheckedOutInGarsato)
+            if (lATestState == CheckOutByCurrentLoggedInUser.Error)
                 return false;
 
-            // An item that is checked out, but not by the current user, is checked out by this
+            // An item not checked out by the current user is checked out by this
             // method.
-            if (lATestState == CheckOutByCurrentLoggedInUser.NotCheckedOutByMe)
+            if (lATestState == CheckOutByCurrentLoggedInUser.No)
             {
                 if (!m_TcGatewayLockStateManager.CheckOut(tcGatewayObject, m_SaveToItemFeedbackCaption))
                     return false;

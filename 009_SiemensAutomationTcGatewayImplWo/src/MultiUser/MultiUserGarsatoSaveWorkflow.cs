@@ -18,6 +18,7 @@ using Siemens.Automation.TcGateway.Workflow.MultiUser;
 using Siemens.Automation.TcGateway.Workflow.Resources;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
 {
@@ -100,7 +101,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
 
             // The checks run before any archive is made, so a refused save leaves no temporary
             // folder behind.
-            if (!m_GarsatoSaveWorkflow.SavePrecreationChecks(tiaProject, tcGatewayObject, m_VersionCreationFeedBackMessageCaption, TcGatewayClientType.MultiUser))
+            if (!m_GarsatoSaveWorkflow.SavePrecreationChecks(tiaProject, tcGatewayObject, m_VersionCreationFeedBackMessageCaption, TcGatewayClientType.Multiuser))
             {
                 return;
             }
@@ -196,7 +197,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
                 {
                     { VersionInfoElement.DatasetVersionId, versionInfoDatsetVersionId}, 
                     { VersionInfoElement.MultiUserRevisionId, versionInfoMultiUserRevisionId}, 
-                    { VersionInfoElement.IsTcAwareProject, bool.TrueString }
+                    { VersionInfoElement.IsVersioned, "1" }
                 });
         }
 

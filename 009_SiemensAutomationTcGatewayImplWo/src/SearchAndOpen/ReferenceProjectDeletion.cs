@@ -13,6 +13,7 @@ using Siemens.Automation.CommonServices;
 
 using System.Diagnostics.CodeAnalysis;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen
 {

@@ -76,7 +76,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             var tiaProjectDirectoryPath = projectOrLibraryObject.DirectoryPath;
             var tiaProjectStarterFilePath = projectOrLibraryObject.StarterFilePath;
             var tcGatewayObject = projectOrLibraryObject.GetTcGatewayObject();
-            m_CurrentVersionedObjectType = tcGatewayObject.Type;
+            m_CurrentVersionedObjectType = (VersionedObjectType)tcGatewayObject.Type;
 
             // Nothing is changed before the lock and the confirmation pass, so a refusal at either
             // step leaves the project open and untouched.
@@ -136,12 +136,12 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
         {
             var isCheckedOutByCurrentUser = m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcGatewayObject, m_CancelCheckOutMessageCaption, true);
 
-            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.ApplicationError)
+            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.Error)
                 return false;
 
-            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.False)
+            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.No)
             {
-                var messageTag = tcGatewayObject.Type == VersionedObjectType.Library
+                var messageTag = tcGatewayObject.Type == Siemens.Automation.TcGateway.Basic.VersionedObjectType.Library
                     ? "LibraryNotCheckedOutByCurrentUser"
                     : "ProjectNotCheckedOutByCurrentUser";
                 m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_CancelCheckOutMessageCaption, messageTag);

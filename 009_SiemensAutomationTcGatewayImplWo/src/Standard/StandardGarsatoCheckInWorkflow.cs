@@ -71,7 +71,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 
             // Pre-creation checks run only for modified work and before the silent save, so a
             // refusal leaves unsaved changes untouched.
-            if (isProjectModified && !this.m_GarsatoSaveWorkflow.VersionPreCreationChecks(tiaProject, tcGatewayObject, this.m_CheckInMessageCaption, Siemens.Automation.TcGateway.BL.Enum.Common.TcGatewayClientType.Rich))
+            if (isProjectModified && !this.m_GarsatoSaveWorkflow.VersionPreCreationChecks(tiaProject, tcGatewayObject, this.m_CheckInMessageCaption, Siemens.Automation.TcGateway.BL.Enum.Common.TcGatewayClientType.Standard))
             {
                 return;
             }
@@ -110,7 +110,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 {
                     return;
                 }
-                DisplaySaveOperationSuccessFeedbackMessageInInfoTab(tcGatewayObject.Type);
+                DisplaySaveOperationSuccessFeedbackMessageInInfoTab((VersionedObjectType)tcGatewayObject.Type);
             }
 
 
@@ -119,22 +119,22 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             {
                 return;
             }
-            DisplaySuccessCheckInFeedbackMessageInInfoTab(tcGatewayObject.Type);
+            DisplaySuccessCheckInFeedbackMessageInInfoTab((VersionedObjectType)tcGatewayObject.Type);
         }
 
         /// <summary>
-        /// True only when the current user holds the lock; Cancel returns false without a message
+        /// True only when the current user holds the lock; Error returns false without a message
         /// because the lock manager already handled it.
         /// </summary>
         private bool IsCheckedOutByCurrentLoggedInUser(ITcGatewayObject tcGatewayObject)
         {
             var checkOutByCurrentLoggedInUser = this.m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcGatewayObject, this.m_CheckInMessageCaption, true);
-            if (checkOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.Cancel)
+            if (checkOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.Error)
             {
                 return false;
             }
 
-            if (checkOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.NotCheckedOut)
+            if (checkOutByCurrentLoggedInUser == CheckOutByCurrentLoggedInUser.No)
             {
                 var message = tcGatewayObject.Type == Basic.VersionedObjectType.Library ? "LibraryNotCheckedOutByCurrentUser" : "ProjectNotCheckedOutByCurrentUser";
                 this.m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(this.m_CheckInMessageCaption, message);
@@ -155,7 +155,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 return null;
             }
 
-            var reOpenedProject = this.m_OpenCloseManager.OpenTiaProjectOrLibrary(fileName, true, tcGatewayObject.Type);
+            var reOpenedProject = this.m_OpenCloseManager.OpenTiaProjectOrLibrary(fileName, true, (VersionedObjectType)tcGatewayObject.Type);
             return reOpenedProject;
         }
 

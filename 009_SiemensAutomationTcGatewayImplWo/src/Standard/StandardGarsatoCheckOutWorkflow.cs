@@ -21,8 +21,8 @@ using VersionInformation = Siemens.Automation.TcGateway.Basic.IVersionInformatio
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 {
     /// <summary>
-    /// Checks a project or library out: validation chooses between reopening for write (NoAction)
-    /// and replacing the local copy with the latest stored version (ForceCheckOut) before taking
+    /// Checks a project or library out: validation chooses between reopening for write (Passed)
+    /// and replacing the local copy with the latest stored version (PassedWithStaleDataSet) before taking
     /// the lock.
     /// </summary>
     internal class StandardGarsatoCheckOutWorkflow : IStandardGarsatoCheckOutWorkflow
@@ -58,7 +58,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
         }
 
         /// <summary>
-        /// Any state other than NotCheckedOut for the current user, including already checked out,
+        /// Any state other than No for the current user, including already checked out,
         /// cancels; the lock manager is asked not to prompt (false).
         /// </summary>
         CheckOutPreRequisites IStandardGarsatoCheckOutWorkflow.ValidateCheckOutPreRequisites(ITiaProject projectOrLibraryObject)
@@ -70,34 +70,34 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 
             var tcGatewayObject = ProjectBasicExtensions.GetTcGatewayObject(projectOrLibraryObject);
 
-            if (this.m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcGatewayObject, this.m_CheckOutMessageCaption, false) != CheckOutByCurrentLoggedInUser.NotCheckedOut)
+            if (this.m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcGatewayObject, this.m_CheckOutMessageCaption, false) != CheckOutByCurrentLoggedInUser.No)
             {
-                return CheckOutPreRequisites.Canceled;
+                return CheckOutPreRequisites.Failed;
             }
             // Only projects are refused when the primary project is open as a reference; libraries
             // skip this check.
             if (!projectOrLibraryObject.IsLibrary && this.m_TcGatewayCommonUtils.IsPrimaryProjectOpenedAsReferenceProject())
             {
                 this.m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(this.m_CheckOutMessageCaption, "ReferenceProjectOpenedInfo");
-                return CheckOutPreRequisites.Canceled;
+                return CheckOutPreRequisites.Failed;
             }
 
-            if (this.m_TcGatewayLockStateManager.IsCheckedOutByDifferentUser(tcGatewayObject, this.m_CheckOutMessageCaption, false) != CheckedOutByDifferentUser.NotCheckedOut)
+            if (this.m_TcGatewayLockStateManager.IsCheckedOutByDifferentUser(tcGatewayObject, this.m_CheckOutMessageCaption, false) != CheckedOutByDifferentUser.No)
             {
-                return CheckOutPreRequisites.Canceled;
+                return CheckOutPreRequisites.Failed;
             }
 
             //latest version check
             if (Convert.ToBoolean(this.m_TcGatewayVersionInfoService.Read(projectOrLibraryObject, VersionInfoElement.IsSandbox)))
             {
-                return CheckOutPreRequisites.ForceCheckOut;
+                return CheckOutPreRequisites.PassedWithStaleDataSet;
             }
 
             return this.IsCurrentAndLatestVersionAreMatched(projectOrLibraryObject, tcGatewayObject);
         }
 
         /// <summary>
-        /// Canceled returns false without touching the project; the lock is taken only after the
+        /// Failed returns false without touching the project; the lock is taken only after the
         /// project reopens successfully, so a failed fetch or reopen never leaves a lock behind.
         /// </summary>
         bool IStandardGarsatoCheckOutWorkflow.PerformCheckOutFromGarsato(ITiaProject projectOrLibraryObject, CheckOutPreRequisites checkOutPreRequisites)
@@ -107,7 +107,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 throw new ArgumentNullException(nameof(projectOrLibraryObject));
             }
 
-            if (checkOutPreRequisites == CheckOutPreRequisites.Canceled)
+            if (checkOutPreRequisites == CheckOutPreRequisites.Failed)
             {
                 return false;
             }
@@ -115,7 +115,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             VersionedObjectType curreVersionedObjectType = ProjectBasicExtensions.GetVersionedObjectType(projectOrLibraryObject);
             var tcGatewayObject = ProjectBasicExtensions.GetTcGatewayObject(projectOrLibraryObject);
 
-            if (checkOutPreRequisites == CheckOutPreRequisites.ForceCheckOut)
+            if (checkOutPreRequisites == CheckOutPreRequisites.PassedWithStaleDataSet)
             {
                 // Passing false reopens the fetched copy in write mode, as a checkout needs.
                 if (!this.FetchLatestFromGarsaToAndOpen(tcGatewayObject, projectOrLibraryObject, false))
@@ -138,7 +138,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 
         /// <summary>
         /// Compares the locally stored dataset version id with the latest stored one; for example
-        /// local "3" and latest "4" give ForceCheckOut, equal values give NoAction.
+        /// local "3" and latest "4" give PassedWithStaleDataSet, equal values give Passed.
         /// </summary>
         private CheckOutPreRequisites IsCurrentAndLatestVersionAreMatched(ITiaProject tiaProject, BasicRepresentation.ITcGatewayObject tcGatewayObject)
         {
@@ -149,15 +149,15 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             var latestVersion = this.m_TcGatewayWorkFlowCommonUtil.AdapterExceptionWrapper(() => { return this.m_TcInformationUtility.GetLatestVersionNumber(tcGatewayObject); }, this.m_CheckOutMessageCaption);
             if (latestVersion == null)
             {
-                return CheckOutPreRequisites.Canceled;
+                return CheckOutPreRequisites.Failed;
             }
 
             // localVersion must be non-null here, otherwise Equals throws.
             if (!localVersion.Equals(latestVersion))
             {
-                return CheckOutPreRequisites.ForceCheckOut;
+                return CheckOutPreRequisites.PassedWithStaleDataSet;
             }
-            return CheckOutPreRequisites.NoAction;
+            return CheckOutPreRequisites.Passed;
         }
 
         /// <summary>
@@ -234,11 +234,11 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             // Version info is written straight into the folder without opening the project, so it
             // is in place before the open below; the key is reset to "1" for the fresh copy.
             this.m_TcGatewayVersionInfoService.CreateWithoutOpeningPersistence(
-                from: projectDirectoryPath,
+                projectPath: projectDirectoryPath,
                 itemId: tcGatewayObject.ItemId,
                 revisionId: tcGatewayObject.RevisionId,
                 datasetVersionId: fetchedItemVersionInfo.DatasetVersionId,
-                datasetVersionKey: "1");
+                multiUserRevisionId: "1");
 
             // open the tc aware project\library within the cache
             return this.m_OpenCloseManager.OpenTiaProjectOrLibrary(tiaProject.StarterFilePath, isOpenedInReadMode, curreVersionedObjectType, true, false) != null;
@@ -299,10 +299,10 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             var parameterNameArray = new NameObjectCollection() { { "TcGatewayObject", tcGatewayObject } };
 
             var fetchGarsaToCommandResult = this.m_TcGatewayCommonUtils.CreateAndExecuteCommand(
-                commandId: "TcGateway.BL.Fetch",
-                parameters: null,
-                parameterNames: parameterNameArray,
-                strategy: CommandProcessingStrategy.CallMethod);
+                "TcGateway.BL.Fetch",
+                null,
+                parameterNameArray,
+                CommandProcessingStrategy.CallMethod);
             // Only Error is treated as failure; any other code whose return value is not
             // IVersionInformation also yields null through the as cast.
             if (fetchGarsaToCommandResult.ReturnCode == CommandReturnCodes.Error)

@@ -22,6 +22,8 @@ using Siemens.Automation.TcGateway.Workflow.Resources;
 using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
+using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 {
@@ -159,7 +161,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 
             // Only projects are checked for being opened as a reference project; libraries skip
             // this check.
-            if (versionedObjectType == VersionedObjectType.TiaProject && 
+            if (versionedObjectType == VersionedObjectType.Project && 
                 m_TcSupport.IsPrimaryProjectOpenedAsReferenceProject(m_CreateItemFeedbackCaption))
             {
                 return false;
@@ -189,11 +191,11 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 throw new ArgumentNullException(nameof(tiaProjectForTcNewItem));
             }
 
-            // Fills in a revision id when the caller left it empty; if that fails, Backward
+            // Fills in a revision id when the caller left it empty; if that fails, Failed
             // returns the user to the previous dialog step.
             if (!m_TcSupport.PopulateItemRevisionIdIfEmpty(createItemKeyValueCollection, m_CreateItemFeedbackCaption))
             {
-                return CreateNewItemReturnCodes.Backward;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // Both keys must be present after the populate step, or the indexer result is null and
@@ -210,7 +212,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                     m_CreateItemFeedbackCaption,
                     "ItemIdOrRevisionIdHasInvalidCharacters",
                     new MessageCellParameters(null, itemId, revisionId));
-                return CreateNewItemReturnCodes.Backward;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             var tcGatewayObject = m_TcGatewayCommonUtils.GetTcGatewayObject(createItemKeyValueCollection);
@@ -222,7 +224,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             // Pre item creation checks
             if (!m_TcSupport.ExecutePreItemCreationCheck(createItemKeyValueCollection, m_CreateItemFeedbackCaption))
             {
-                return CreateNewItemReturnCodes.Backward;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // Stays null for a project that is not Garsato-aware; auto check-in below only runs
@@ -250,7 +252,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             ITiaProject createItemTiaProject = m_TcSupport.PerformSaveAsToTcCachePath(tiaProjectForTcNewItem, createItemKeyValueCollection, m_CreateItemFeedbackCaption);
             if (createItemTiaProject == null)
             {
-                return CreateNewItemReturnCodes.Backward;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // The archive of the copy is what gets uploaded; a path that does not exist on disk
@@ -263,7 +265,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 // Rollback is needed here because the save-as already succeeded and left a new
                 // copy in the cache.
                 m_TcSupport.RollBackItemCreation(createItemTiaProject, createItemKeyValueCollection, isExistingTiaProjectOpenedInReadOnlyMode);
-                return CreateNewItemReturnCodes.Backward;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // On an AdapterException this call has already shown the error and rolled back, and
@@ -277,7 +279,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             // upload.
             if (returnedVersionInformationForNewlyCreatedItem == null)
             {
-                return CreateNewItemReturnCodes.Backward;
+                return CreateNewItemReturnCodes.Failed;
             }
 
             // Creating or updating version xml
@@ -289,11 +291,11 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 "1",
                 false);
 
-            // If checkout fails the item already exists in Garsato, so Forward is returned
-            // rather than Backward and no rollback is done.
+            // If checkout fails the item already exists in Garsato, so Passed is returned
+            // rather than Failed and no rollback is done.
             if (!m_TcGatewayLockStateManager.CheckOut(tcGatewayObject, m_CreateItemFeedbackCaption))
             {
-                return CreateNewItemReturnCodes.Forward;
+                return CreateNewItemReturnCodes.Passed;
             }
 
             // The type comes from the original project, which has the same type as the saved copy.
@@ -307,7 +309,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 m_TcGatewayAutocheckinWorkflow.AutoCheckin(projectOrLibraryObjectTcGatewayObject);
             }
 
-            return CreateNewItemReturnCodes.Forward;
+            return CreateNewItemReturnCodes.Passed;
         }
 
         #endregion IStandardGarsatoCreateItemWorkflow interface methods
@@ -359,7 +361,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
         private void DisplaySaveAsNewItemSuccessFeedbackMessage(VersionedObjectType versionedObjectType, ITcGatewayObject tcGatewayObject)
         {
             // Any object type other than a project gets the library message.
-            string feedbackMessage = versionedObjectType == VersionedObjectType.TiaProject ?
+            string feedbackMessage = versionedObjectType == VersionedObjectType.Project ?
                 "GarsatoCreateProjectSuccess" : "GarsatoCreateLibrarySuccess";
             m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(TcGatewayWorkflowResources.SaveAsNewItemCaption(), feedbackMessage, null, null);
             m_TcGatewayFeebackMessageWorkflow.DisplayMessageInInfoTab(

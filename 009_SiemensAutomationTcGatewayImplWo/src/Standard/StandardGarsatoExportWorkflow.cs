@@ -58,14 +58,14 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             // Read before a possible reopen so the reported path is the exported copy's starter
             // file.
             string exportedStarterFilePath = savedAsTcAwareTiaProject.StarterFilePath;
-            VersionedObjectType currVersionedObjectType = savedAsTcAwareTiaProject.IsLibrary ? VersionedObjectType.Library : VersionedObjectType.TiaProject;
-            bool isTiaProject = (currVersionedObjectType == VersionedObjectType.TiaProject);
+            VersionedObjectType currVersionedObjectType = savedAsTcAwareTiaProject.IsLibrary ? VersionedObjectType.Library : VersionedObjectType.Project;
+            bool isTiaProject = (currVersionedObjectType == VersionedObjectType.Project);
 
             // A read-only copy is reopened writable first, so its version info can be removed and
             // saved.
             if (savedAsTcAwareTiaProject.IsReadOnly)
             {
-                savedAsTcAwareTiaProject = ReOpenSilently(savedAsTcAwareTiaProject.StarterFilePath, savedAsTcAwareTiaProject, false, savedAsTcAwareTiaProject.IsLibrary ? VersionedObjectType.Library : VersionedObjectType.TiaProject);
+                savedAsTcAwareTiaProject = ReOpenSilently(savedAsTcAwareTiaProject.StarterFilePath, savedAsTcAwareTiaProject, false, savedAsTcAwareTiaProject.IsLibrary ? VersionedObjectType.Library : VersionedObjectType.Project);
             }
 
             // Removing the version info cuts the exported copy's link to Garsato before it is
@@ -115,7 +115,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             // twice.
             m_OpenCloseManager.Close(projectToBeClosed);
             // Projects open in project mode; libraries open with this flag set to false.
-            bool isOpenInTiaMode = (versionedObjectType == VersionedObjectType.TiaProject);
+            bool isOpenInTiaMode = (versionedObjectType == VersionedObjectType.Project);
             return m_OpenCloseManager.OpenTiaProjectOrLibrary(projectToBeOpenedStarterFilePath, projectToBeOpenedReadMode, versionedObjectType, false, isOpenInTiaMode);
         }
 
@@ -126,7 +126,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
         /// <param name="exportedProjectPath">The exported project path.</param>
         private void DisplayExportSuccessFeedbackMessage(VersionedObjectType currVersionedObjectType, string exportedProjectPath)
         {
-            string successMessageId = currVersionedObjectType == VersionedObjectType.TiaProject ? "ProjectExportSuccess" : "LibraryExportSuccess";
+            string successMessageId = currVersionedObjectType == VersionedObjectType.Project ? "ProjectExportSuccess" : "LibraryExportSuccess";
             // The exported starter path fills the message placeholder.
             m_TcGatewayFeebackMessageWorkflow.DisplayMessageInInfoTab(successMessageId, new MessageCellParameters(null, exportedProjectPath), null);
         }

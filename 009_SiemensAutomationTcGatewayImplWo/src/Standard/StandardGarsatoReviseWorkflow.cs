@@ -19,6 +19,8 @@ using Siemens.Automation.TcGateway.Workflow.Resources;
 using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
+using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 {
@@ -198,7 +200,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             m_TcSupport.PopulateItemRevisionTcCacheAndStarterFilePath(projectOrLibraryObject, revisionTcGatewayObject, versioningObjectProperties);
 
             // Pre revision creation checks
-            if (!m_TcSupport.ExecutePreRevisionCreationCheck(versioningObjectProperties, m_ReviseItemFeedbackCaption, TcGatewayClientType.None))
+            if (!m_TcSupport.ExecutePreRevisionCreationCheck(versioningObjectProperties, m_ReviseItemFeedbackCaption, TcGatewayClientType.Standard))
             {
                 return false;
             }
@@ -258,9 +260,9 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 projectOrLibraryObject,
                 revisionTcGatewayObject.ItemId,
                 revisionTcGatewayObject.RevisionId,
-                numberOfRevisions: 1,
-                revisionCounter: "1",
-                isItem: false);
+                nextMultiUserRevisionId: 1,
+                datasetId: "1",
+                isModified: false);
 
             // check out latest revision
             if (!m_TcGatewayLockStateManager.CheckOut(revisionTcGatewayObject, m_ReviseItemFeedbackCaption))
@@ -306,7 +308,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 
             // Only projects are checked for being opened as a reference project; libraries skip
             // this check.
-            if (versionedObjectType == VersionedObjectType.TiaProject &&
+            if (versionedObjectType == VersionedObjectType.Project &&
                 m_TcSupport.IsPrimaryProjectOpenedAsReferenceProject(m_ReviseItemFeedbackCaption))
             {
                 return false;

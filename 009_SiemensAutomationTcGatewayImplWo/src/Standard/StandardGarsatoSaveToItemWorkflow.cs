@@ -24,6 +24,7 @@ using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
 using ISettingsService = Siemens.Automation.CommonServices.SettingsService.ISettingsService;
 using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 {
@@ -265,12 +266,12 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
          isCheckedOutExplicit = false;
          switch (m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(saveToItemTcGatewayObject, m_SaveToItemFeedbackCaption, true))
          {
-            // Checked out by someone else: the save cannot proceed.
-            case CheckOutByCurrentLoggedInUser.No:
+            // The lock state could not be read: the save cannot proceed.
+            case CheckOutByCurrentLoggedInUser.Error:
                PerformRollback(savedAsProjectStarterFilePath, tiaProject, existingTcCacheProjectFolderBackedUpPath,
                   openedTiaProjectStarterFilePath, openedTiaProjecttVersionedType, isCheckedOutExplicit, null);
                return false;
-            case CheckOutByCurrentLoggedInUser.NotCheckedOut:
+            case CheckOutByCurrentLoggedInUser.No:
                if (!m_TcGatewayLockStateManager.CheckOut(saveToItemTcGatewayObject, m_SaveToItemFeedbackCaption))
                {
                   PerformRollback(savedAsProjectStarterFilePath, tiaProject, existingTcCacheProjectFolderBackedUpPath,
@@ -305,7 +306,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             return true;
          }
 
-         var preWorkFlowSuccess = m_GarsatoSaveWorkflow.VersionPreCreationChecks(tiaProject, openedTiaProjectTcGatewayObject, m_SaveToItemFeedbackCaption, TcGatewayClientType.Default);
+         var preWorkFlowSuccess = m_GarsatoSaveWorkflow.VersionPreCreationChecks(tiaProject, openedTiaProjectTcGatewayObject, m_SaveToItemFeedbackCaption, TcGatewayClientType.Standard);
          // Rewrites the modified flag captured at the start, after the checks run, so they cannot
          // leave a different value in the version info.
          m_TcGatewayVersionInfoService.Update(tiaProject, VersionInfoElement.IsModified, isTcAwareOpenedProjectModified.ToString());

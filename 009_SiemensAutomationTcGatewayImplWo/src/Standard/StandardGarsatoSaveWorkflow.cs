@@ -47,7 +47,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 
          var tcGatewayObject = tiaProject.GetTcGatewayObject();
          // On a failed check nothing has been saved or archived, so returning needs no cleanup.
-         if (!m_GarsatoSaveWorkflow.SavePrecreationChecks(tiaProject, tcGatewayObject, m_VersionCreationFeedBackMessageCaption, TcGatewayClientType.Default))
+         if (!m_GarsatoSaveWorkflow.SavePrecreationChecks(tiaProject, tcGatewayObject, m_VersionCreationFeedBackMessageCaption, TcGatewayClientType.Standard))
             return;
          tcGatewayObject.ArchiveFilePath = SaveAndArchiveStandardProject(tiaProject);
          // An empty archive path means archiving failed; no version is created and there is no
@@ -59,7 +59,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
          m_TcGatewayCommonUtils.DeleteFile(tcGatewayObject.ArchiveFilePath);
          if (!createVersionSuccess)
             return;
-         DisplaySaveOperationSuccessFeedbackMessageInInfoTab(tcGatewayObject.Type);
+         DisplaySaveOperationSuccessFeedbackMessageInInfoTab((VersionedObjectType)tcGatewayObject.Type);
       }
 
       private void DisplaySaveOperationSuccessFeedbackMessageInInfoTab(VersionedObjectType versionedObjectType)

@@ -108,18 +108,18 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.TcGatewayLockManagement
                 // someone else holds the lock.
                 if (m_TcGatewayLockStateManagerBl.IsCheckOutByCurrentLoggedInUser(tcGatewayObject) == false)
                 {
-                    return CheckOutByCurrentLoggedInUser.NotByCurrentUser;
+                    return CheckOutByCurrentLoggedInUser.No;
                 }
                 // Silent mode suppresses only the informational message; errors below are still
                 // shown.
                 if (!isSilent)
                 {
-                    string checkOutMessageId = tcGatewayObject.Type == VersionedObjectType.TcLibrary
+                    string checkOutMessageId = tcGatewayObject.Type == VersionedObjectType.Library
                         ? "LibraryCheckedOutByCurrentUser"
                         : "ProjectCheckedOutByCurrentUser";
                     m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(messageCaption, checkOutMessageId);
                 }
-                return CheckOutByCurrentLoggedInUser.ByCurrentUser;
+                return CheckOutByCurrentLoggedInUser.Yes;
             }
             catch (AdapterException exception)
             {
@@ -139,7 +139,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.TcGatewayLockManagement
                 // The business layer reports a lock by another user by throwing AdapterWarning, so
                 // a normal return means no other user holds it.
                 m_TcGatewayLockStateManagerBl.IsCheckOutByDifferentUser(tcGatewayObject);
-                return CheckedOutByDifferentUser.NotByDifferentUser;
+                return CheckedOutByDifferentUser.No;
             }
             catch (AdapterWarning exception)
             {
@@ -148,7 +148,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.TcGatewayLockManagement
                 if (isSerachOpenScenario)
                 {
                     string goingToBeOpenInReadMeOnlyText = ResourceManager.GetString("ProjectGoingToBeOpenInReadMode");
-                    if (tcGatewayObject.Type == VersionedObjectType.TcLibrary)
+                    if (tcGatewayObject.Type == VersionedObjectType.Library)
                     {
                         goingToBeOpenInReadMeOnlyText = ResourceManager.GetString("LibraryGoingToBeOpenInReadMode");
                     }
@@ -165,7 +165,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.TcGatewayLockManagement
                     }
                 }
                 m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(exception, messageCaption);
-                return CheckedOutByDifferentUser.ByDifferentUser;
+                return CheckedOutByDifferentUser.Yes;
             }
             catch (AdapterException exception)
             {

@@ -9,7 +9,6 @@ using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.CommonServices.SettingsService;
 using System.IO;
 using Siemens.Automation.CommonServices;
-using Siemens.Automation.TcGateway.Workflow.Utility;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Utility
 {

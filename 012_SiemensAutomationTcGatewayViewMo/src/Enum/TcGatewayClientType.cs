@@ -7,13 +7,6 @@ namespace Siemens.Automation.TcGateway.ViewModel.Enum
         /// Selects the kind of client the save dialog works against.
         /// </summary>
         Standard,
-        Multiuser,
-        Default,
-        MultiUser,
-        None,
-        Rich,
-        Server,
-        TcGatewayClientTcContext,
-        TiaDesktop
+        Multiuser
     }
 }

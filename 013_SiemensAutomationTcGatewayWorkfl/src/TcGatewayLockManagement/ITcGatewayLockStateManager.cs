@@ -13,19 +13,7 @@ namespace Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement
 
         Yes,
 
-        No,
-        False,
-        ApplicationError,
-        ByCurrentUser,
-        Cancel,
-        CheckException,
-        CurrentUserCheckout,
-        NotApplicable,
-        NotByCurrentUser,
-        NotCheckedOut,
-        NotCheckedOutByMe,
-        NotCheckedOutInGarsato,
-        TrueByCurrentUser
+        No
     }
 
     /// <summary>
@@ -37,12 +25,7 @@ namespace Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement
 
         Yes,
 
-        No,
-        False,
-        ByDifferentUser,
-        NotByDifferentUser,
-        NotCheckedOut,
-        TcOperationException
+        No
     }
 
     /// <summary>
@@ -58,12 +41,7 @@ namespace Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement
         /// <summary>
         /// The prerequisites passed, but the dataset is stale.
         /// </summary>
-        PassedWithStaleDataSet,
-        Canceled,
-        Cancelled,
-        ForceCheckOut,
-        NoAction,
-        Stale
+        PassedWithStaleDataSet
     }
 
     /// <summary>

@@ -6,13 +6,6 @@ namespace Siemens.Automation.TcGateway.BL.Enum.Common
     internal enum TcGatewayClientType
     {
         Standard,
-        Multiuser,
-        Default,
-        MultiUser,
-        None,
-        Rich,
-        Server,
-        TcGatewayClientTcContext,
-        TiaDesktop
+        Multiuser
     }
 }

@@ -7,6 +7,7 @@ using Siemens.Automation.TcGateway.Impl.Workflow.Common;
 using Siemens.Automation.TcGateway.Workflow.Common;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using AdapterException = Siemens.Automation.TcGateway.Basic.AdapterException;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato.Fetch
 {

@@ -11,6 +11,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato.Revision
     using Siemens.Automation.TcGateway.Workflow.Garsato;
     using Siemens.Automation.TcGateway.Workflow.Garsato.Revision;
     using Siemens.Automation.CommonServices;
+    using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
     /// <summary>
     /// The Garsato create new revision helper.

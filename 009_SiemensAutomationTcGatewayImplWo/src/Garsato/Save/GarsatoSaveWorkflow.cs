@@ -82,7 +82,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato.Save
         {
             if (m_TcInformationUtility.CheckForDatasetVersionStale(tiaProject, tcGatewayObject))
             {
-                var messageTag = tcGatewayClientType == TcGatewayClientType.MultiUser
+                var messageTag = tcGatewayClientType == TcGatewayClientType.Multiuser
                     ? "MultiUserStaleDatasetOnSave"
                     : "StandardStaleDatasetOnSave";
                 if (
@@ -146,18 +146,18 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato.Save
         #region private methods
 
         /// <summary>
-        /// Maps the three-state lock result to a bool. ApplicationError returns false without a
+        /// Maps the three-state lock result to a bool. Error returns false without a
         /// message here, because the lock manager is handed the caption and is left to report it.
-        /// False shows a message that names a library or a project.
+        /// No shows a message that names a library or a project.
         /// </summary>
         private bool IsCheckedOutByCurrentLoggedInUser(ITcGatewayObject tcGatewayObject, MultiLanguageString feedbackMsgCaption)
         {
             var isCheckedOutByCurrentUser = m_TcGatewayLockStateManager.IsCheckedOutByCurrentLoggedInUser(tcGatewayObject, feedbackMsgCaption, true);
 
-            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.ApplicationError)
+            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.Error)
                 return false;
 
-            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.False)
+            if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.No)
             {
                 var messageTag = tcGatewayObject.Type == VersionedObjectType.Library
                     ? "LibraryNotCheckedOutByCurrentUser"
@@ -178,7 +178,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato.Save
         {
             var versionInformation = new System.Collections.Generic.Dictionary<VersionInfoElement, string>
             {
-                {VersionInfoElement.DataSetVersionId, newVersionInformation.DatasetVersionId},
+                {VersionInfoElement.DatasetVersionId, newVersionInformation.DatasetVersionId},
                 {VersionInfoElement.IsModified, false.ToString()},
             };
             m_TcGatewayVersionInfoService.UpdateMultiple(tiaProject, versionInformation);

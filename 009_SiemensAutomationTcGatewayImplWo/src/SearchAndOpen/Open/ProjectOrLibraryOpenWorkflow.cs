@@ -93,7 +93,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open
 			bool shouldTryUpdateVersionInfo = false;
 			switch (calculatedOpeningAction)
 			{
-				case OpenAction.GetLatestVersion:
+				case OpenAction.FetchAndOpen:
 					if (!FetchLatestDatasetAndUpdateTcCache(tcGatewayObject, projectDirectoryPath))
 					{
 						return false;
@@ -138,7 +138,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open
 
 		MultiLanguageString GetProjectOrLibraryOpenCaption(VersionedObjectType versionedObjectType)
 		{
-			if (versionedObjectType == VersionedObjectType.GlobalLibraryFile)
+			if (versionedObjectType == VersionedObjectType.Library)
 			{
 				return TcGatewayWorkflowResources.OpenGlobalLibraryCaption();
 			}
@@ -230,7 +230,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open
 			{
 				// The message names the object kind before the path, for example "Project
 				// C:\cache\x.ap".
-				var textCaption = versionedObjectType == VersionedObjectType.GlobalLibraryFile ? "GlobalLibrary" : "Project";
+				var textCaption = versionedObjectType == VersionedObjectType.Library ? "GlobalLibrary" : "Project";
 				m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_OpenProjectOrLibraryCaption, "FileLockError", new MessageCellParameters(null, textCaption + " " + path), null);
 				isLocked = true;
 			}
@@ -314,16 +314,16 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open
 			}
 
 			// When the latest version was not fetched, old version-info persistence is converted
-			// into the current format, keeping its modified date as the version.
+			// into the current format, keeping its dataset version id.
 			if (!isLatestFetchedFromTc)
 			{
 				if (m_TcGatewayVersionInfoService.IsOldVersionInfoPersistenceAvailable(projectOrLibraryPath))
 				{
 					string modifiedDate = m_TcGatewayVersionInfoService.ReadWithoutOpeningPersistence(projectOrLibraryPath,
-																									  VersionInfoElement.ModifiedDate);
+																									  VersionInfoElement.DatasetVersionId);
 					if (string.IsNullOrEmpty(modifiedDate))
 					{
-						// An empty stored date aborts the open instead of writing empty version
+						// An empty stored version aborts the open instead of writing empty version
 						// info.
 						return null;
 					}
@@ -340,7 +340,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open
 				}
 			}
 
-			return m_OpenCloseManager.OpenTiaProjectOrLibrary(starterFileInfo.StarterFilePath, shouldReadOnlyMode, tcGatewayObject.Type);
+			return m_OpenCloseManager.OpenTiaProjectOrLibrary(starterFileInfo.StarterFilePath, shouldReadOnlyMode, (TcGateway.BL.Enum.Common.VersionedObjectType)tcGatewayObject.Type);
 		}
 	}
 }

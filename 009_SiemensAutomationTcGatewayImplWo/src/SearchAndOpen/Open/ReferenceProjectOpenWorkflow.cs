@@ -13,6 +13,7 @@ using Siemens.Automation.TcGateway.Workflow.Resources;
 using Siemens.Automation.TcGateway.Workflow.SearchAndOpen.Open;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
+using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open
 {

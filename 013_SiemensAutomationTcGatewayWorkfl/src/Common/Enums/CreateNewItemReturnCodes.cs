@@ -17,11 +17,6 @@ namespace Siemens.Automation.TcGateway.Workflow.Common.Enums
         /// </summary>
         FailedInMuCommit = 2,
 
-        FailedWithOpeningMuLocalsession = 3,
-        Backward = 4,
-        Forward = 5,
-        Cancelled = 6,
-        ProjectNotReloaded = 7,
-        Successful = 8
+        FailedWithOpeningMuLocalsession = 3
     }
 }

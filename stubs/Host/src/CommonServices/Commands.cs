@@ -1,5 +1,6 @@
 // Stand-in for the host framework's command contracts (Siemens.Automation.CommonServices): commands
-// created and executed through a command processor, which hands each to the first target responsible.
+// created and executed through a command processor, which hands each to the first target responsible;
+// the host's own command targets derive from one base.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -199,9 +200,13 @@ namespace Siemens.Automation.CommonServices
             return command;
         }
 
+        /// <summary>The host's own targets (projects, global libraries, multiuser) come first.</summary>
         bool IDlc.Attach(IWorkingContext workingContext)
         {
             WorkingContext = workingContext;
+            AddTarget(new ProjectManager.CommandAPI.ProjectCommandTarget(workingContext));
+            AddTarget(new UserProjectManagement.BL.GlobalLibrary.GlobalLibraryCommandTarget(workingContext));
+            AddTarget(new Multiuser.Workflow.BL.CommandHandling.MultiuserCommandTarget(workingContext));
             return true;
         }
 
@@ -235,6 +240,64 @@ namespace Siemens.Automation.CommonServices
         IWorkingContext IDlc.WorkingContext
         {
             get { return WorkingContext; }
+        }
+    }
+
+    /// <summary>A target of the host's own commands: each id it answers has its handler.</summary>
+    public abstract class HostCommandTarget : ICommandTarget
+    {
+        protected HostCommandTarget(IWorkingContext workingContext)
+        {
+            WorkingContext = (WorkingContext)workingContext;
+        }
+
+        protected WorkingContext WorkingContext { get; }
+
+        protected Dictionary<string, Func<ICommand, CommandResult>> Handlers { get; } = new Dictionary<string, Func<ICommand, CommandResult>>();
+
+        protected static object Argument(ICommand command, string name)
+        {
+            return command.Arguments == null ? null : command.Arguments[name];
+        }
+
+        protected static CommandResult Done(object returnValue)
+        {
+            return new CommandResult(CommandReturnCodes.Done) { ReturnValue = returnValue };
+        }
+
+        protected static CommandResult Failed(string messageId, string parameter)
+        {
+            return new CommandResult(CommandReturnCodes.Error) { Exception = new UserException("Siemens.Automation.CommonServices", messageId, parameter) };
+        }
+
+        public bool IsResponsible(ICommand command)
+        {
+            return Handlers.ContainsKey(command.CommandID);
+        }
+
+        public CommandResult Execute(ICommand command)
+        {
+            return Handlers[command.CommandID](command);
+        }
+
+        public bool UpdateCommandUI(ICommand command, ICommandUIUpdate updateUi)
+        {
+            return true;
+        }
+
+        public TargetUndoBehavior GetUndoBehavior(ICommand command)
+        {
+            return TargetUndoBehavior.NoUndo;
+        }
+
+        public string CreateMacro(ICommand command)
+        {
+            return null;
+        }
+
+        public void GetDescription(ICommand command, out MultiLanguageString simpleDescription, out MultiLanguageString detailedDescription, out MultiLanguageString tooltipText)
+        {
+            simpleDescription = detailedDescription = tooltipText = null;
         }
     }
 

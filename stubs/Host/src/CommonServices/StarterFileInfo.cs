@@ -1,7 +1,10 @@
 // Stand-in for the host framework's starter file look-up (Siemens.Automation.CommonServices): the
-// starter file of a project or library is the first file, by name, directly in its folder.
+// starter file of a project or library is the first file, by name, directly in its folder; a folder
+// without one (or not there yet) has the one it would get: the folder's name with the host's project
+// (or library) extension, unless the caller wants an exception.
 using System.IO;
 using System.Linq;
+using Siemens.Automation.ProjectManager;
 
 namespace Siemens.Automation.CommonServices
 {
@@ -31,7 +34,8 @@ namespace Siemens.Automation.CommonServices
                 {
                     throw new FileNotFoundException("No starter file in " + param.DirectoryPath);
                 }
-                return null;
+                var directoryPath = param.DirectoryPath.TrimEnd('/', '\\');
+                starterFile = Path.Combine(directoryPath, Path.GetFileName(directoryPath) + (param.IsLibrary ? ".al" : ".ap") + TiaProjectManager.Version);
             }
             return new Info { StarterFilePath = starterFile, ProjectPath = param.DirectoryPath };
         }

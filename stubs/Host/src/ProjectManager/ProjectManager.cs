@@ -1,7 +1,7 @@
 // Stand-in for the host framework's project manager (Siemens.Automation.ProjectManager): a project (or
 // library) is a folder with its starter file and its own working context; the project manager keeps the
-// opened projects and archives a project folder to a zip file (.zap), leaving out what the persistence
-// plug-ins exclude, and retrieves it.
+// opened projects, copies a project folder for a save as or an upgrade, and archives a project folder to a
+// zip file (.zap), leaving out what the persistence plug-ins exclude, and retrieves it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -157,7 +157,8 @@ namespace Siemens.Automation.ProjectManager
             get { return Path.GetDirectoryName(StarterFilePath); }
         }
 
-        public string StarterFilePath { get; }
+        /// <summary>Changed by a save as, which points the project at its copy.</summary>
+        public string StarterFilePath { get; set; }
 
         public bool IsLibrary { get; }
 
@@ -219,7 +220,66 @@ namespace Siemens.Automation.ProjectManager
     /// </summary>
     public class TiaProjectManager : ITiaProjectManager
     {
+        /// <summary>The host's version: the number that ends the extension of its starter files.</summary>
+        public const int Version = 15;
+
         public List<ITiaProject> Projects { get; } = new List<ITiaProject>();
+
+        /// <summary>Opens the starter file as a project or library of the application; it leaves the list when it closes.</summary>
+        public TiaProject Open(WorkingContext applicationContext, string starterFilePath, bool isLibrary, bool isReadOnly)
+        {
+            var project = new TiaProject(applicationContext, starterFilePath, isLibrary, isReadOnly);
+            Projects.Add(project);
+            project.Closed += (sender, e) => Projects.Remove(project);
+            return project;
+        }
+
+        /// <summary>
+        /// The starter file in the folder (null if none). Asked to upgrade, a starter file of an older
+        /// version is first upgraded: the folder is copied to "&lt;folder&gt;_V&lt;Version&gt;" beside it, whose
+        /// starter file, with the host's version in its name and extension, is answered.
+        /// </summary>
+        public static string FindStarterFile(string directoryPath, bool upgrade)
+        {
+            var info = StarterFileInfo.FromDirectoryPath(new StarterFileInfoParam { DirectoryPath = directoryPath });
+            if (!File.Exists(info.StarterFilePath) || !upgrade)
+            {
+                return File.Exists(info.StarterFilePath) ? info.StarterFilePath : null;
+            }
+            var extension = Path.GetExtension(info.StarterFilePath);
+            var digits = new string(extension.Where(char.IsDigit).ToArray());
+            if (digits.Length == 0 || int.Parse(digits) >= Version)
+            {
+                return info.StarterFilePath;
+            }
+            var name = Path.GetFileNameWithoutExtension(info.StarterFilePath) + "_V" + Version;
+            var upgraded = Path.Combine(Path.GetDirectoryName(info.ProjectPath.TrimEnd('/', '\\')), name, name + extension.TrimEnd(digits.ToCharArray()) + Version);
+            CopyProjectFolder(info.StarterFilePath, upgraded);
+            return upgraded;
+        }
+
+        /// <summary>Copies the project's folder to the new starter file's folder and points the project there, telling SavingAs before and SavedAs after.</summary>
+        public static void SaveAs(TiaProject project, string newStarterFilePath)
+        {
+            project.RaiseSaveAs(false);
+            CopyProjectFolder(project.StarterFilePath, newStarterFilePath);
+            project.StarterFilePath = newStarterFilePath;
+            project.IsModified = false;
+            project.RaiseSaveAs(true);
+        }
+
+        /// <summary>Copies the files of the starter file's folder to the new one's, the starter file under its new name.</summary>
+        private static void CopyProjectFolder(string starterFilePath, string newStarterFilePath)
+        {
+            var source = Path.GetDirectoryName(starterFilePath);
+            var target = Path.GetDirectoryName(newStarterFilePath);
+            foreach (var file in Directory.GetFiles(source, "*", SearchOption.AllDirectories))
+            {
+                var copy = file == starterFilePath ? newStarterFilePath : Path.Combine(target, file.Substring(source.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                File.Copy(file, copy, true);
+            }
+        }
 
         public IEnumerable<ITiaProject> OpenedProjects
         {

@@ -1,10 +1,13 @@
 // Stand-in for the host framework's global libraries (Siemens.Automation.UserProjectManagement.BL.GlobalLibrary):
 // the library manager keeps the available libraries; the library command data make the library commands
-// with their values as named arguments.
+// with their values as named arguments, which the host's library commands (open, close, save as) carry out
+// on library folders.
 using System.Collections.Generic;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.CommonServices.CommandHandling;
+using Siemens.Automation.ProjectManager;
+using Siemens.Automation.ProjectManager.CommandAPI;
 
 namespace Siemens.Automation.UserProjectManagement.BL.GlobalLibrary
 {
@@ -121,6 +124,65 @@ namespace Siemens.Automation.UserProjectManagement.BL.GlobalLibrary
             {
                 { "TargetDirectoryPath", TargetDirectoryPath }
             });
+        }
+    }
+
+    /// <summary>
+    /// Opening a library opens its folder's starter file (asked to, an older one upgraded first) as a
+    /// library project and lists it as an opened user library; closing closes that project and drops
+    /// the library; save as copies the library's folder as a project's save as does.
+    /// </summary>
+    public class GlobalLibraryCommandTarget : HostCommandTarget
+    {
+        public GlobalLibraryCommandTarget(IWorkingContext workingContext)
+            : base(workingContext)
+        {
+            Handlers.Add("Library.OpenGlobalLibrary", Open);
+            Handlers.Add("Library.CloseGlobalLibrary", Close);
+            Handlers.Add("Library.SaveAsGlobalLibrary", SaveAs);
+        }
+
+        private GlobalLibraryManager LibraryManager
+        {
+            get { return (GlobalLibraryManager)GlobalLibraryManagerAccess.LoadFromWorkingContext(WorkingContext); }
+        }
+
+        private CommandResult Open(ICommand command)
+        {
+            var directoryPath = (string)Argument(command, "LibraryDirectoryPath");
+            var starterFilePath = TiaProjectManager.FindStarterFile(directoryPath, (UpgradeDecision?)Argument(command, "UpgradeDecision") == UpgradeDecision.AskUser);
+            if (starterFilePath == null)
+            {
+                return Failed("LibraryNotFound", directoryPath);
+            }
+            var readOnly = (bool)Argument(command, "OpenReadOnly");
+            var projectManager = (TiaProjectManager)WorkingContext.DlcManager.Load("Siemens.Automation.ProjectManager.TiaProjectManager");
+            var project = projectManager.Open(WorkingContext, starterFilePath, true, readOnly);
+            var library = new GlobalLibrary { LibraryType = GlobalLibraryType.UserLibrary, IsOpened = true, IsReadOnly = readOnly, LibraryFullPath = starterFilePath, EnvironmentRootObject = project };
+            LibraryManager.Libraries.Add(library);
+            return Done(library);
+        }
+
+        private CommandResult Close(ICommand command)
+        {
+            var library = (GlobalLibrary)command.CommandObjects[0];
+            ((ITiaProject)library.EnvironmentRootObject).Close(new CloseProjectParams { Silent = true });
+            library.IsOpened = false;
+            LibraryManager.Libraries.Remove(library);
+            return Done(true);
+        }
+
+        private CommandResult SaveAs(ICommand command)
+        {
+            var library = (GlobalLibrary)command.CommandObjects[0];
+            var newLibraryPath = (string)Argument(command, "TargetDirectoryPath") ?? ProjectCommandTarget.AskForPath(command.CommandID);
+            if (newLibraryPath == null)
+            {
+                return new CommandResult(CommandReturnCodes.Canceled);
+            }
+            TiaProjectManager.SaveAs((TiaProject)library.EnvironmentRootObject, newLibraryPath);
+            library.LibraryFullPath = newLibraryPath;
+            return Done(library);
         }
     }
 }

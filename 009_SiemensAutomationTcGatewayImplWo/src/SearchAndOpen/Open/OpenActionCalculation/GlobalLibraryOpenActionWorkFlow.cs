@@ -55,8 +55,8 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
         #region Interface Implementation
 
         /// <summary>
-        /// Abort always comes with errorInCalculateOpenAction set, except when the calculator
-        /// itself returns Abort. isCloseProjectOrLibrary is true only when open copies were closed
+        /// Cancel always comes with errorInCalculateOpenAction set, except when the calculator
+        /// itself returns Cancel. isCloseProjectOrLibrary is true only when open copies were closed
         /// here.
         /// </summary>
         OpenAction IGlobalLibraryOpenActionWorkFlow.CalculateOpenAction(ITcGatewayObject tcGatewayObject, string openingLibraryLocalPath, bool checkOutMode, out bool isCloseProjectOrLibrary,
@@ -79,7 +79,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
                     {
                         m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_OpenGlobalLibraryCaption, "OpeningSameLibraryInfo");
                         errorInCalculateOpenAction = true;
-                        return OpenAction.Abort;
+                        return OpenAction.Cancel;
                     }
 
                     openedSameLibraryList.Add(globalLibrary);
@@ -93,8 +93,8 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
                 return m_OpenActionCalculator.GetProjectOrLibraryOpeningAction(openingLibraryLocalPath, tcGatewayObject);
             }
             OpenAction openAction = m_OpenActionCalculator.GetProjectOrLibraryOpeningAction(openingLibraryLocalPath, tcGatewayObject, true);
-            // OpenLocalCopy here means keep the already-open copy, so nothing is closed.
-            if (openAction == OpenAction.Abort || openAction == OpenAction.OpenLocalCopy)
+            // NoAction here means keep the already-open copy, so nothing is closed.
+            if (openAction == OpenAction.Cancel || openAction == OpenAction.NoAction)
             {
                 return openAction;
             }
@@ -104,7 +104,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
             if (!CloseGlobalLibrariesAndPerformAutoCheckInIfRequired(openedSameLibraryList, checkOutMode))
             {
                 errorInCalculateOpenAction = true;
-                return OpenAction.Abort;
+                return OpenAction.Cancel;
             }
 
             isCloseProjectOrLibrary = true;

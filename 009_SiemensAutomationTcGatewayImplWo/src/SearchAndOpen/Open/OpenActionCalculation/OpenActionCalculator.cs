@@ -96,15 +96,15 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
                 catch (UnauthorizedAccessException)
                 {
                     m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_OpenProjectOrLibraryCaption, "FolderUseError", new MessageCellParameters(null, projectTcCacheDirectory));
-                    return OpenAction.Abort;
+                    return OpenAction.Cancel;
                 }
                 catch (IOException)
                 {
                     m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_OpenProjectOrLibraryCaption, "FolderUseError", new MessageCellParameters(null, projectTcCacheDirectory));
-                    return OpenAction.Abort;
+                    return OpenAction.Cancel;
                 }
             }
-            return OpenAction.OpenFromGarsato;
+            return OpenAction.FetchAndOpen;
         }
 
 
@@ -127,18 +127,18 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
             switch (m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_OpenProjectOrLibraryCaption, "OpenProjectOrLibraryDecisionText", new MessageCellParameters(parameters: new object[] { messageText, buttonText })))
             {
                 case ConfirmationResult.Yes:
-                    return OpenAction.OpenFromGarsato;
+                    return OpenAction.FetchAndOpen;
                 case ConfirmationResult.No:
                     if (isSameObject)
                     {
-                        return OpenAction.OpenLocalCopy;
+                        return OpenAction.NoAction;
                     }
 
-                    return OpenAction.SearchAndOpen;
+                    return OpenAction.OpenLocalCopy;
                 case ConfirmationResult.Cancel:
-                    return OpenAction.Abort;
+                    return OpenAction.Cancel;
                 default:
-                    return OpenAction.Abort;
+                    return OpenAction.Cancel;
             }
         }
 
@@ -154,7 +154,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
             // wrapper, aborts rather than guessing.
             if (String.IsNullOrEmpty(latestDatasetVersionId))
             {
-                return OpenAction.Abort;
+                return OpenAction.Cancel;
             }
             // Throws NullReferenceException if the cache holds no dataset version, since Equals is
             // called on the value read from it.
@@ -163,16 +163,16 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
                 // Reopening an unchanged, already-open object is refused with an info message.
                 if (isSameProjectAlreadyOpen)
                 {
-                    string messageId = tcGatewayObject.Type == VersionedObjectType.GlobalLibrary ? "OpeningSameLibraryInfo" : "OpeningSameProjectInfo";
+                    string messageId = tcGatewayObject.Type == VersionedObjectType.Library ? "OpeningSameLibraryInfo" : "OpeningSameProjectInfo";
                     m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_OpenProjectOrLibraryCaption, messageId);
-                    return OpenAction.Abort;
+                    return OpenAction.Cancel;
                 }
                 else
                 {
-                    return OpenAction.SearchAndOpen;
+                    return OpenAction.OpenLocalCopy;
                 }
             }
-            return OpenAction.OpenFromGarsato;
+            return OpenAction.FetchAndOpen;
         }
 
         private string GetLatestDatasetVersionId(ITcGatewayObject tcGatewayObject)

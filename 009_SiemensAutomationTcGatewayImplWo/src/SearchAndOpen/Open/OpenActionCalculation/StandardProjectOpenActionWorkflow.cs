@@ -63,7 +63,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
             {
                 m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_OpenStandardProjectCaption, "OpeningSameProjectInfo");
                 errorInCalculateOpenAction = true;
-                return OpenAction.Abort;
+                return OpenAction.Cancel;
             }
 
             // This check applies even when a different project is being opened; any open server
@@ -71,10 +71,10 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open.OpenActi
             if (IsMultiUserServerViewOpened(primaryProject.WorkingContext))
             {
                 errorInCalculateOpenAction = true;
-                return OpenAction.Abort;
+                return OpenAction.Cancel;
             }
             OpenAction openAction = m_OpenActionCalculator.GetProjectOrLibraryOpeningAction(openingProjectLocalPath, tcGatewayObject, isSameProjectAlreadyOpen);
-            if (openAction == OpenAction.Abort || openAction == OpenAction.OpenLocalCopy)
+            if (openAction == OpenAction.Cancel || openAction == OpenAction.NoAction)
             {
                 return openAction;
             }

@@ -14,12 +14,6 @@ namespace Siemens.Automation.TcGateway.Workflow.SearchAndOpen.Open.OpenActionCal
 
         NoAction = 2,
 
-        Cancel = 3,
-        Abort = 4,
-        GetLatestVersion = 5,
-        OpenFromGarsato = 6,
-        SearchAndOpen = 7,
-        AlreadyOpen = 8,
-        OpenFromLocalDir = 9
+        Cancel = 3
     }
 }

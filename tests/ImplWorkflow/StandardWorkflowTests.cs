@@ -1,0 +1,367 @@
+using System;
+using System.IO;
+using System.Linq;
+using Siemens.Automation.Basics;
+using Siemens.Automation.CommonServices;
+using Siemens.Automation.FrameApplication;
+using Siemens.Automation.ProjectManager;
+using Siemens.Automation.TcGateway.Basic;
+using Siemens.Automation.TcGateway.BL;
+using Siemens.Automation.TcGateway.BL.TcGatewayArchive;
+using Siemens.Automation.TcGateway.BL.TcGatewayVersionInfo;
+using Siemens.Automation.TcGateway.BL.Utility;
+using Siemens.Automation.CommonServices.FeedbackService;
+using Siemens.Automation.CommonServices.SettingsService;
+using Siemens.Automation.ProjectManager.CommandAPI;
+using Siemens.Automation.UserProjectManagement.BL.GlobalLibrary;
+using Siemens.Automation.TcGateway.Workflow.AutoCheckin;
+using Siemens.Automation.TcGateway.Workflow.SearchAndOpen.Open;
+using Siemens.Automation.TcGateway.Workflow.SearchAndOpen.Open.OpenActionCalculation;
+using Siemens.Automation.TcGateway.Impl.BL;
+using Siemens.Automation.TcGateway.Impl.UI;
+using Siemens.Automation.TcGateway.Impl.Workflow.Common;
+using Siemens.Automation.TcGateway.Workflow.Standard;
+using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
+using Xunit;
+
+/// <summary>The standard (not multiuser) repository jobs on a project, with the real back end and the server stand-in.</summary>
+[Collection("Back end")]
+public class StandardWorkflowTests
+{
+    private static IGatewayAdapter Adapter
+    {
+        get { return RepositoryAdapterProvider.Instance.GetRepositoryAdapterInstance(); }
+    }
+
+    /// <summary>Runs the command on the project through the add-in's target of the class, the user acting in each dialog (by default pressing OK).</summary>
+    private static void Run(Session session, string targetClass, string commandId, object project, Action<DialogFrame> act = null)
+    {
+        var target = (ICommandTarget)session.Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.CommandHandling." + targetClass);
+        EventHandler user = (sender, e) => (act ?? (frame => frame.PressButton("OK")))((DialogFrame)sender);
+        DialogFrame.Showing += user;
+        try
+        {
+            target.Execute(new Command(commandId, new[] { project }, null));
+        }
+        finally
+        {
+            DialogFrame.Showing -= user;
+        }
+    }
+
+    /// <summary>The primary project, saved as a new item (job 7), as the user confirms the dialog with the ids the server gives.</summary>
+    private static ITiaProject NewItem(Session session, string name)
+    {
+        Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", session.NewProject(name), frame =>
+        {
+            // The plant is a required custom property.
+            ((TcItemCreationControl)frame.Control).GetCustomPropertyGridData().SelectMany(p => p.MappedPropertiesList).Single(p => p.IsRequired).Value = "AMB";
+            frame.PressButton("OK");
+        });
+        return session.Get<IPrimaryProjectManager>().PrimaryProject;
+    }
+
+    [Fact]
+    public void SaveAsNewItemOpensTheCopyInTheCacheCheckedOut()
+    {
+        using (var session = new Session())
+        {
+            var copy = NewItem(session, "Mixer");
+            var item = copy.GetTcGatewayObject();
+
+            Assert.Equal(Path.Combine(session.Folder, "cache", "TC", item.ItemId, item.RevisionId, "Mixer", "Mixer.ap15"), copy.StarterFilePath);
+            Assert.False(copy.IsReadOnly);
+            Assert.Equal("1", item.DatasetRevisionId);
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal(new[] { "GarsatoCreateProjectSuccess", "ItemCreationSuccessInfoTabMessage" }, session.Feedback.Messages.Skip(session.Feedback.Messages.Count - 2));
+        }
+    }
+
+    private static string Last(Session session, int count = 1)
+    {
+        return string.Join(",", session.Feedback.Messages.Skip(session.Feedback.Messages.Count - count));
+    }
+
+    private static string Stored(Session session, ITiaProject project, VersionInfoElement element)
+    {
+        return session.Get<ITcGatewayVersionInfoService>().Read(project, element);
+    }
+
+    [Fact]
+    public void SaveAsNewRevisionOpensTheRevisionCheckedOutAndChecksThePreviousOneIn()
+    {
+        using (var session = new Session())
+        {
+            var previous = NewItem(session, "Conveyor").GetTcGatewayObject();
+            Run(session, "ReviseItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoReviseItem", session.Get<IPrimaryProjectManager>().PrimaryProject);
+
+            var revision = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            var item = revision.GetTcGatewayObject();
+            Assert.Equal(new[] { previous.ItemId, "B", "1" }, new[] { item.ItemId, item.RevisionId, item.DatasetRevisionId });
+            Assert.Equal(Path.Combine(session.Folder, "cache", "TC", item.ItemId, "B", "Conveyor", "Conveyor.ap15"), revision.StarterFilePath);
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.False(Adapter.IsCheckOutByCurrentLoggedInUser(previous));
+            Assert.Equal("ItemRevisionSuccessInfoTabMessage,ProjectCheckInSuccess", Last(session, 2));
+        }
+    }
+
+    [Fact]
+    public void SaveCreatesTheNextVersionOnlyWhileCheckedOut()
+    {
+        using (var session = new Session())
+        {
+            var project = (TiaProject)NewItem(session, "Dryer");
+            var item = project.GetTcGatewayObject();
+            var save = session.Get<IStandardGarsatoSaveWorkflow>();
+            project.IsModified = true;
+
+            save.SaveToGarsato(project);
+            Assert.Equal(new[] { "2", "False" }, new[] { Stored(session, project, VersionInfoElement.DatasetVersionId), Stored(session, project, VersionInfoElement.IsModified) });
+            Assert.Equal("2", Adapter.GetLatestVersionNumber(item).DatasetVersionId);
+            Assert.Equal("ProjectGarsatoSaveSuccess", Last(session));
+
+            Adapter.CheckIn(item);
+            save.SaveToGarsato(project);
+            Assert.Equal("2", Adapter.GetLatestVersionNumber(item).DatasetVersionId);
+            Assert.Equal("ProjectNotCheckedOutByCurrentUser", Last(session));
+        }
+    }
+
+    [Fact]
+    public void CheckInSavesTheChangesAsAVersionAndReopensTheProjectReadOnly()
+    {
+        using (var session = new Session())
+        {
+            var project = (TiaProject)NewItem(session, "Press");
+            var item = project.GetTcGatewayObject();
+            project.IsModified = true;
+
+            session.Get<IStandardGarsatoCheckInWorkflow>().CheckInToGarsato(project);
+
+            var reopened = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.Equal(project.StarterFilePath, reopened.StarterFilePath);
+            Assert.True(reopened.IsReadOnly);
+            Assert.Equal("2", Stored(session, reopened, VersionInfoElement.DatasetVersionId));
+            Assert.False(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal("ProjectGarsatoSaveSuccess,ProjectCheckInSuccess", Last(session, 2));
+        }
+    }
+
+    [Fact]
+    public void CheckOutOfAStaleCopyFetchesTheLatestVersionWhenTheUserConfirms()
+    {
+        using (var session = new Session())
+        {
+            var project = NewItem(session, "Mill");
+            var item = project.GetTcGatewayObject();
+            session.Get<IStandardGarsatoCheckInWorkflow>().CheckInToGarsato(project);
+            var readOnly = session.Get<IPrimaryProjectManager>().PrimaryProject;
+
+            // Someone stores version 2 meanwhile.
+            File.WriteAllText(readOnly.StarterFilePath, "version 2");
+            Adapter.CheckOut(item);
+            item.ArchiveFilePath = session.Get<ITcGatewayArchiveManager>().Archive(readOnly);
+            Adapter.CreateVersion(item);
+            Adapter.CheckIn(item);
+            File.Delete(item.ArchiveFilePath);
+            File.WriteAllText(readOnly.StarterFilePath, "version 1");
+
+            Run(session, "CheckOutCommandTarget", "TcGateway.ContextMenu.StandardCheckOut", readOnly, frame =>
+            {
+                ((ConfirmCheckOutControl)frame.Control).Confirmation.Checked = true;
+                frame.PressButton("OK");
+            });
+
+            var checkedOut = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.False(checkedOut.IsReadOnly);
+            Assert.Equal("version 2", File.ReadAllText(checkedOut.StarterFilePath));
+            Assert.Equal("2", Stored(session, checkedOut, VersionInfoElement.DatasetVersionId));
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal("ProjectCheckOutSuccess", Last(session));
+        }
+    }
+
+    [Fact]
+    public void CancelCheckOutDropsTheLocalChangesForTheStoredVersion()
+    {
+        using (var session = new Session())
+        {
+            var project = NewItem(session, "Lathe");
+            var item = project.GetTcGatewayObject();
+            File.WriteAllText(project.StarterFilePath, "changed");
+
+            Assert.True(session.Get<IStandardGarsatoCancelCheckOutWorkflow>().PerformCancelCheckOutFromGarsato(project));
+
+            var reopened = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.True(reopened.IsReadOnly);
+            Assert.Equal("Lathe", File.ReadAllText(reopened.StarterFilePath));
+            Assert.Equal("1", Stored(session, reopened, VersionInfoElement.DatasetVersionId));
+            Assert.False(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal("CancelCheckOutConfirmationOkCancel,ProjectCancelCheckOutSuccess", Last(session, 2));
+        }
+    }
+
+    [Fact]
+    public void OpenFetchesTheRevisionIntoTheCacheAndChecksItOutButRefusesTheSameUnchangedProject()
+    {
+        using (var session = new Session())
+        {
+            var created = NewItem(session, "Pump");
+            var item = new TcGatewayObject("Pump", created.GetTcGatewayObject().ItemId, VersionedObjectType.Project, "T4TiaProject", "A");
+            session.Get<IStandardGarsatoCheckInWorkflow>().CheckInToGarsato(created);
+            session.Execute(new CloseProjectCommandData());
+            Directory.Delete(created.DirectoryPath, true);
+            var open = session.Get<IProjectOrLibraryOpenWorkflow>();
+            var actions = session.Get<IStandardProjectOpenActionWorkflow>();
+            bool close, error;
+
+            var directory = open.ValidateAndGetProjectTcCacheDirectoryPath(item);
+            var action = actions.CalculateOpenAction(item, directory, out close, out error);
+            Assert.Equal(OpenAction.FetchAndOpen, action);
+            Assert.True(open.Open(action, item, directory, true));
+
+            var opened = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.Equal(Path.Combine(directory, "Pump.ap15"), opened.StarterFilePath);
+            Assert.False(opened.IsReadOnly);
+            Assert.Equal("1", Stored(session, opened, VersionInfoElement.DatasetVersionId));
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+
+            Assert.Equal(OpenAction.Cancel, actions.CalculateOpenAction(item, directory, out close, out error));
+            Assert.Equal("OpeningSameProjectInfo", Last(session));
+        }
+    }
+
+    [Fact]
+    public void ExportLeavesACopyWithoutVersionInfoAndReopensTheOriginal()
+    {
+        using (var session = new Session())
+        {
+            var project = NewItem(session, "Fan");
+            var original = project.StarterFilePath;
+            var export = Path.Combine(session.Folder, "export", "Fan", "Fan.ap15");
+
+            Run(session, "ExportCommandTarget", "TcGateway.ContextMenu.StandardExport", project, frame =>
+            {
+                // The host's own save-as dialog.
+                ((NameObjectCollection)frame.Payload)["NewProjectPath"] = export;
+                frame.DialogResult = System.Windows.Forms.DialogResult.OK;
+            });
+
+            Assert.True(File.Exists(export));
+            Assert.False(Directory.Exists(Path.Combine(session.Folder, "export", "Fan", "UserFiles", "TcGateway")));
+            Assert.Equal(original, session.Get<IPrimaryProjectManager>().PrimaryProject.StarterFilePath);
+            Assert.Equal("ProjectExportSuccess", Last(session));
+        }
+    }
+
+    [Fact]
+    public void ClosingACheckedOutProjectChecksItIn()
+    {
+        using (var session = new Session())
+        {
+            var project = NewItem(session, "Valve");
+            var context = (WorkingContext)project.WorkingContext;
+            context.DlcManager.Register("ReferenceProjectDeletion", typeof(Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.ReferenceProjectDeletion));
+            context.DlcManager.Register("TiaProjectEventHandler", typeof(Siemens.Automation.TcGateway.Impl.UI.Common.TiaProjectEventHandler));
+            context.DlcManager.Load("TiaProjectEventHandler");
+
+            session.Execute(new CloseProjectCommandData());
+
+            Assert.Null(session.Get<IPrimaryProjectManager>().PrimaryProject);
+            Assert.False(Adapter.IsCheckOutByCurrentLoggedInUser(project.GetTcGatewayObject()));
+            Assert.Equal("ProjectCheckInSuccess", Last(session));
+        }
+    }
+
+    [Fact]
+    public void ClosingTheApplicationChecksInTheCheckedOutLibrariesTheUserConfirms()
+    {
+        TcGatewayObject item;
+        using (var session = new Session())
+        {
+            var directory = Directory.CreateDirectory(Path.Combine(session.Folder, "cache", "TC", "Parts")).FullName;
+            File.WriteAllText(Path.Combine(directory, "Parts.al15"), "parts");
+            var ids = Adapter.GetItemIdAndRevisionId("T4TiaLibrary");
+            item = new TcGatewayObject("Parts", ids["ItemId"], VersionedObjectType.Library, "T4TiaLibrary", ids["RevisionId"]) { ArchiveFilePath = session.Get<ITcGatewayArchiveManager>().Archive(session.NewProject("Parts", ".al15")) };
+            Adapter.CreateItem(item);
+            File.Delete(item.ArchiveFilePath);
+            Adapter.CheckOut(item);
+            session.Get<ITcGatewayVersionInfoService>().CreateWithoutOpeningPersistence(directory, item.ItemId, item.RevisionId, "1", "1");
+            session.Execute(new OpenGlobalLibraryCommandData(directory, false, false));
+            session.Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.TcGatewayUiDlc");
+            session.Get<ISettingsService>().SetValue("TcGatwaySettingsNode/AutoCheckinCheckBoxSettingAdapter", true);
+
+            session.Feedback.ConfirmationResult = ConfirmationResult.No;
+            session.Get<IGlobalLibraryAutoCheckinWorkflow>().GlobalLibrariesAutoCheckinOnApllicationClose();
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal("AutoCheckinConfirmation", Last(session));
+            session.Feedback.ConfirmationResult = ConfirmationResult.Yes;
+        }
+        using (var alice = new AdapterClient("alice", "alice-secret"))
+        {
+            Assert.False(alice.Adapter.IsCheckOutByCurrentLoggedInUser(item));
+        }
+    }
+
+    [Fact]
+    public void AnOlderProjectIsUpgradedInPlaceWhenOpened()
+    {
+        using (var session = new Session(connect: false))
+        {
+            var old = session.NewProject("Boiler", ".ap14");
+            var revision = Path.GetDirectoryName(old.DirectoryPath);
+            session.Get<ITcGatewayVersionInfoService>().CreateOrUpdateExisting(old, "000099", "A", "3", "1");
+            session.Execute(new CloseProjectCommandData());
+
+            var upgraded = session.Get<IOpenCloseManager>().OpenTiaProjectOrLibrary(old.StarterFilePath, false, Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType.Project, true);
+
+            Assert.Equal(Path.Combine(revision, "Boiler", "Boiler.ap15"), upgraded.StarterFilePath);
+            Assert.Same(upgraded, session.Get<IPrimaryProjectManager>().PrimaryProject);
+            Assert.Equal(new[] { "Boiler" }, Directory.GetDirectories(revision).Select(Path.GetFileName));
+            Assert.Equal(new[] { "Boiler.ap15" }, Directory.GetFiles(upgraded.DirectoryPath).Select(Path.GetFileName));
+            Assert.Equal("3", Stored(session, upgraded, VersionInfoElement.DatasetVersionId));
+        }
+    }
+
+    [Fact]
+    public void SaveToAnExistingItemStoresTheProjectAsItsNextVersion()
+    {
+        using (var session = new Session())
+        {
+            var item = NewItem(session, "Gear").GetTcGatewayObject();
+            Adapter.CheckIn(item);
+            var project = session.NewProject("Housing");
+
+            Run(session, "SaveToItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoSaveToItem", project, frame =>
+            {
+                frame.Control.Controls.Find("m_TxtbItemId", true)[0].Text = item.ItemId;
+                frame.Control.Controls.Find("m_TxtbRevisionId", true)[0].Text = item.RevisionId;
+                frame.PressButton("OK");
+            });
+
+            var saved = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.Equal(Path.Combine(session.Folder, "cache", "TC", item.ItemId, item.RevisionId, "Housing", "Housing.ap15"), saved.StarterFilePath);
+            Assert.Equal(new[] { item.ItemId, "2" }, new[] { Stored(session, saved, VersionInfoElement.ItemId), Stored(session, saved, VersionInfoElement.DatasetVersionId) });
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal("SaveToItemSuccessInfoTabMessage", Last(session));
+        }
+    }
+
+    [Fact]
+    public void ARevisionOpensAsAReadOnlyReferenceBesideThePrimaryProject()
+    {
+        using (var session = new Session())
+        {
+            var primary = NewItem(session, "Crane");
+            var item = primary.GetTcGatewayObject();
+
+            Assert.True(session.Get<IReferenceProjectOpenWorkflow>().Open(item));
+
+            var reference = session.Get<ITiaProjectManager>().OpenedProjects.Single(p => p != primary);
+            Assert.Equal(Path.Combine(session.Folder, "cache", "RF", item.ItemId, item.RevisionId, "Crane", "Crane.ap15"), reference.StarterFilePath);
+            Assert.True(reference.IsReadOnly);
+            Assert.Same(primary, session.Get<IPrimaryProjectManager>().PrimaryProject);
+            Assert.Equal(item.ItemId, Stored(session, reference, VersionInfoElement.ItemId));
+        }
+    }
+}
