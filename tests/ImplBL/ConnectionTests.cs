@@ -18,10 +18,11 @@ using Xunit;
 
 internal static class ImplBL
 {
-    /// <summary>An application context with the Impl.BL DLC attached, as the host has it at start.</summary>
+    /// <summary>An application context with its own settings and the Impl.BL DLC attached, as the host has it at start.</summary>
     public static WorkingContext Context()
     {
         var context = new WorkingContext();
+        context.DlcManager.Add("Siemens.Automation.CommonServices.SettingsService", new SettingsStore(Path.Combine(ServerData.Folder, Guid.NewGuid().ToString("N"))));
         context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.BL.TcGatewayBusinessLogicDlc");
         return context;
     }

@@ -15,6 +15,7 @@ public class SettingsPageTests
     public SettingsPageTests()
     {
         Directory.CreateDirectory(folder);
+        context.DlcManager.Add("Siemens.Automation.CommonServices.SettingsService", new SettingsStore(folder));
     }
 
     /// <summary>The cache path's adapter on the settings page, as the settings editor finds it.</summary>

@@ -17,11 +17,10 @@ using Xunit;
 [Collection("Back end")]
 public class ConnectionWorkflowTests
 {
-    /// <summary>The status bar's icons, its target added to the command processor.</summary>
+    /// <summary>The status bar's icons.</summary>
     private static IconTrayManager StatusBar(Session session)
     {
         var statusBar = session.Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.StatusBarIcon.TcGatewayStatusBarDlc");
-        ((CommandProcessor)session.Get<ICommandProcessor>()).AddTarget((ICommandTarget)statusBar);
         var tray = new IconTrayManager();
         ((IIconTrayNotifications)statusBar).OnCreated(tray);
         return tray;

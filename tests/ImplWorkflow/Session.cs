@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using System.Security;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.CommonServices.CommandHandling;
 using Siemens.Automation.CommonServices.FeedbackService;
 using Siemens.Automation.CommonServices.SettingsService;
+using Siemens.Automation.FrameApplication;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.ProjectManager.CommandAPI;
 using Siemens.Automation.TcGateway.Basic;
@@ -38,21 +38,19 @@ internal class Feedback : IFeedbackService, IFeedbackContext, IFeedbackResult
     }
 }
 
-/// <summary>The host with the add-in's business logic and workflows, a cache folder in the settings, and (unless asked not to) alice connected behind the licence check.</summary>
+/// <summary>The host with the add-in attached as the host attaches it, its own settings file with a cache folder, and (unless asked not to) alice connected behind the licence check.</summary>
 internal sealed class Session : IDisposable
 {
-    public readonly WorkingContext Context = ImplBL.Context();
+    public readonly WorkingContext Context = new WorkingContext();
     public readonly Feedback Feedback = new Feedback();
     public readonly string Folder = Directory.CreateDirectory(Path.Combine(ServerData.Folder, Guid.NewGuid().ToString("N").Substring(0, 8))).FullName;
 
     public Session(bool connect = true)
     {
         ServerData.Use();
-        Assembly.Load("Siemens.Automation.TcGateway.Impl.Workflow");
-        Assembly.Load("Siemens.Automation.TcGateway.Impl.UI");
-        Assembly.Load("Siemens.Automation.TcGateway.Impl.ViewModel");
         Context.DlcManager.Add("Siemens.Automation.CommonServices.FeedbackService", Feedback);
-        ((CommandProcessor)Get<ICommandProcessor>()).AddTarget((ICommandTarget)Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.BL.TcGatewayBusinessLogicDlc"));
+        Context.DlcManager.Add("Siemens.Automation.CommonServices.SettingsService", new SettingsStore(Path.Combine(Folder, "settings")));
+        AddIns.AttachTcGateway(Context);
         Get<ISettingsService>().SetValue("TcGatwaySettingsNode/TcCachePathTextBoxSettingAdapter", Path.Combine(Folder, "cache"));
         if (connect)
         {

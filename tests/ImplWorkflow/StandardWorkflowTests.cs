@@ -33,15 +33,16 @@ public class StandardWorkflowTests
         get { return RepositoryAdapterProvider.Instance.GetRepositoryAdapterInstance(); }
     }
 
-    /// <summary>Runs the command on the project through the add-in's target of the class, the user acting in each dialog (by default pressing OK).</summary>
-    private static void Run(Session session, string targetClass, string commandId, object project, Action<DialogFrame> act = null)
+    /// <summary>Runs the command on the project through the command processor, as the host does, up to the add-in's target of the class, the user acting in each dialog (by default pressing OK).</summary>
+    internal static void Run(Session session, string targetClass, string commandId, object project, Action<DialogFrame> act = null)
     {
-        var target = (ICommandTarget)session.Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.CommandHandling." + targetClass);
+        var command = new Command(commandId, new[] { project }, null);
+        Assert.True(((ICommandTarget)session.Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.CommandHandling." + targetClass)).IsResponsible(command));
         EventHandler user = (sender, e) => (act ?? (frame => frame.PressButton("OK")))((DialogFrame)sender);
         DialogFrame.Showing += user;
         try
         {
-            target.Execute(new Command(commandId, new[] { project }, null));
+            session.Get<ICommandProcessor>().Execute(command);
         }
         finally
         {
@@ -52,13 +53,15 @@ public class StandardWorkflowTests
     /// <summary>The primary project, saved as a new item (job 7), as the user confirms the dialog with the ids the server gives.</summary>
     private static ITiaProject NewItem(Session session, string name)
     {
-        Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", session.NewProject(name), frame =>
-        {
-            // The plant is a required custom property.
-            ((TcItemCreationControl)frame.Control).GetCustomPropertyGridData().SelectMany(p => p.MappedPropertiesList).Single(p => p.IsRequired).Value = "AMB";
-            frame.PressButton("OK");
-        });
+        Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", session.NewProject(name), ConfirmNewItem);
         return session.Get<IPrimaryProjectManager>().PrimaryProject;
+    }
+
+    /// <summary>The create item dialog confirmed with the ids the server gives and the required plant.</summary>
+    internal static void ConfirmNewItem(DialogFrame frame)
+    {
+        ((TcItemCreationControl)frame.Control).GetCustomPropertyGridData().SelectMany(p => p.MappedPropertiesList).Single(p => p.IsRequired).Value = "AMB";
+        frame.PressButton("OK");
     }
 
     [Fact]
@@ -232,6 +235,42 @@ public class StandardWorkflowTests
     }
 
     [Fact]
+    public void OpeningALibraryWhoseVersionIsNewerClosesTheOpenCopyFirstAndChecksItIn()
+    {
+        using (var session = new Session())
+        {
+            var archives = session.Get<ITcGatewayArchiveManager>();
+            var ids = Adapter.GetItemIdAndRevisionId("T4TiaLibrary");
+            var item = new TcGatewayObject("Valves", ids["ItemId"], VersionedObjectType.Library, "T4TiaLibrary", ids["RevisionId"]) { ArchiveFilePath = archives.Archive(session.NewProject("Valves", ".al15")) };
+            Adapter.CreateItem(item);
+            File.Delete(item.ArchiveFilePath);
+            session.Execute(new CloseProjectCommandData());
+            var open = session.Get<IProjectOrLibraryOpenWorkflow>();
+            var actions = session.Get<IGlobalLibraryOpenActionWorkFlow>();
+            var directory = open.ValidateAndGetProjectTcCacheDirectoryPath(item);
+            bool close, error;
+            Assert.True(open.Open(actions.CalculateOpenAction(item, directory, true, out close, out error), item, directory, true));
+            var library = session.Get<ITiaProjectManager>().OpenedProjects.Single();
+
+            // Version 2 is stored meanwhile.
+            item.ArchiveFilePath = archives.Archive(library);
+            Adapter.CreateVersion(item);
+            File.Delete(item.ArchiveFilePath);
+
+            var action = actions.CalculateOpenAction(item, directory, false, out close, out error);
+            Assert.Equal(new object[] { OpenAction.FetchAndOpen, true, false }, new object[] { action, close, error });
+            Assert.Empty(session.Get<ITiaProjectManager>().OpenedProjects);
+            Assert.False(Adapter.IsCheckOutByCurrentLoggedInUser(item));
+            Assert.Equal("LibraryCheckInSuccess", Last(session));
+
+            Assert.True(open.Open(action, item, directory, false));
+            var reopened = session.Get<ITiaProjectManager>().OpenedProjects.Single();
+            Assert.True(reopened.IsLibrary && reopened.IsReadOnly);
+            Assert.Equal("2", Stored(session, reopened, VersionInfoElement.DatasetVersionId));
+        }
+    }
+
+    [Fact]
     public void ExportLeavesACopyWithoutVersionInfoAndReopensTheOriginal()
     {
         using (var session = new Session())
@@ -260,10 +299,6 @@ public class StandardWorkflowTests
         using (var session = new Session())
         {
             var project = NewItem(session, "Valve");
-            var context = (WorkingContext)project.WorkingContext;
-            context.DlcManager.Register("ReferenceProjectDeletion", typeof(Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.ReferenceProjectDeletion));
-            context.DlcManager.Register("TiaProjectEventHandler", typeof(Siemens.Automation.TcGateway.Impl.UI.Common.TiaProjectEventHandler));
-            context.DlcManager.Load("TiaProjectEventHandler");
 
             session.Execute(new CloseProjectCommandData());
 
@@ -288,7 +323,6 @@ public class StandardWorkflowTests
             Adapter.CheckOut(item);
             session.Get<ITcGatewayVersionInfoService>().CreateWithoutOpeningPersistence(directory, item.ItemId, item.RevisionId, "1", "1");
             session.Execute(new OpenGlobalLibraryCommandData(directory, false, false));
-            session.Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.TcGatewayUiDlc");
             session.Get<ISettingsService>().SetValue("TcGatwaySettingsNode/AutoCheckinCheckBoxSettingAdapter", true);
 
             session.Feedback.ConfirmationResult = ConfirmationResult.No;

@@ -211,7 +211,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             // Garsato revision has been created.
             revisionTcGatewayObject.ArchiveFilePath = m_MultiUserApiWrapper.SaveAndArchiveServerProject(tempFolderForArchive, m_ReviseItemFeedbackCaption);
 
-            if (string.IsNullOrEmpty(revisionTcGatewayObject.ArchiveFilePath) && !File.Exists(revisionTcGatewayObject.ArchiveFilePath))
+            if (string.IsNullOrEmpty(revisionTcGatewayObject.ArchiveFilePath) || !File.Exists(revisionTcGatewayObject.ArchiveFilePath))
                 return false;
 
             // The project's current gateway object is the previous revision; it is null when the

@@ -2,6 +2,7 @@
 // a DLC id is a registered id, a host service id or a class's full name; a class is looked up in the
 // loaded assemblies, then in the installation folder's assembly whose name is the longest prefix of the id.
 // A context with a parent (a project's) loads only the ids registered in it and leaves the others to the parent.
+// The application context tells of each project context made below it (where add-ins register their project DLCs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -39,6 +40,18 @@ namespace Siemens.Automation.Basics
         public string Scope { get; }
 
         public event EventHandler WorkingContextClosingEvent;
+
+        /// <summary>Told of each project context made below this one, its project in it.</summary>
+        public event Action<WorkingContext> ProjectContextCreated;
+
+        internal void OnProjectContextCreated(WorkingContext projectContext)
+        {
+            var handler = ProjectContextCreated;
+            if (handler != null)
+            {
+                handler(projectContext);
+            }
+        }
 
         public object GetService(string serviceId)
         {
@@ -181,7 +194,7 @@ namespace Siemens.Automation.Basics
             return id ?? (m_Parent == null ? null : m_Parent.FindRegistered(type));
         }
 
-        private Type FindType(string dlcId)
+        internal Type FindType(string dlcId)
         {
             Type type;
             if (m_Registered.TryGetValue(dlcId, out type))

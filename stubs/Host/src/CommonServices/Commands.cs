@@ -1,5 +1,6 @@
 // Stand-in for the host framework's command contracts (Siemens.Automation.CommonServices): commands
-// created and executed through a command processor, which hands each to the first target responsible;
+// created and executed through a command processor, which hands each to the first target responsible
+// (and asks it whether the command's menu item is enabled);
 // the host's own command targets derive from one base.
 using System;
 using System.Collections;
@@ -198,6 +199,19 @@ namespace Siemens.Automation.CommonServices
                 m_Running.Pop();
             }
             return command;
+        }
+
+        /// <summary>Whether the command's menu item is enabled: asked of the first target responsible for it; true with none.</summary>
+        public bool IsEnabled(ICommand command)
+        {
+            var target = m_Targets.FirstOrDefault(t => t.IsResponsible(command));
+            var update = new CommandUIUpdate { Enabled = true };
+            return target == null || !target.UpdateCommandUI(command, update) || update.Enabled;
+        }
+
+        private sealed class CommandUIUpdate : ICommandUIUpdate
+        {
+            public bool Enabled { get; set; }
         }
 
         /// <summary>The host's own targets (projects, global libraries, multiuser) come first.</summary>

@@ -1,7 +1,7 @@
 // Stand-in for the host framework's multiuser parts (Siemens.Automation.Multiuser.*): the server-project
 // command data make the multiuser commands with their values as named arguments; the host's multiuser
-// commands treat the primary project as the local session of a server project whose revision the host
-// counts; the editor utilities know no multiuser project yet.
+// commands open a project folder as the local session of a server project whose revision the host counts,
+// and the editor utilities tell such a session apart by the session its project's context holds.
 using System.Collections.Generic;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
@@ -16,14 +16,17 @@ namespace Siemens.Automation.Multiuser.UI.EditorUtilities
 {
     public static class EditorUtilitiesFactory
     {
+        /// <summary>Whether the primary project is a local session.</summary>
         public static bool IsMultiuserProjectOpened(IWorkingContext workingContext)
         {
-            return false;
+            var primaryProject = workingContext.DlcResolver.Get<IPrimaryProjectManager>().PrimaryProject;
+            return primaryProject != null && IsServerProjectPersistenceContext(primaryProject.WorkingContext);
         }
 
+        /// <summary>Whether the context is that of a project opened as a local session.</summary>
         public static bool IsServerProjectPersistenceContext(IWorkingContext workingContext)
         {
-            return false;
+            return ((WorkingContext)workingContext).DlcManager.FindLoaded(typeof(ILocalSession)) != null;
         }
     }
 }
@@ -109,10 +112,10 @@ namespace Siemens.Automation.Multiuser.Workflow.BL.CommandHandling
     }
 
     /// <summary>
-    /// The primary project is the local session of its folder's server project (revision 1 at first).
+    /// Opening the working project opens the folder as the primary project and as the local session of
+    /// the folder's server project (revision 1 at first), which the project's context then holds.
     /// Archiving archives the primary project's folder into the target folder; finishing the session
-    /// (changes complete) commits it, which counts the server revision up, and closes the project;
-    /// opening the working project opens the session's folder again as the primary project.
+    /// (changes complete) commits it, which counts the server revision up, and closes the project.
     /// </summary>
     public class MultiuserCommandTarget : HostCommandTarget
     {
@@ -124,7 +127,7 @@ namespace Siemens.Automation.Multiuser.Workflow.BL.CommandHandling
             Handlers.Add("Common.MU.CurrentLocalSession", command => Done(Session(PrimaryProject)));
             Handlers.Add("MU.ArchiveServerProject", Archive);
             Handlers.Add("MU.CloseServerProject", Commit);
-            Handlers.Add("MU.OpenWorkingProject", Reopen);
+            Handlers.Add("MU.OpenWorkingProject", Open);
         }
 
         private ITiaProject PrimaryProject
@@ -132,14 +135,10 @@ namespace Siemens.Automation.Multiuser.Workflow.BL.CommandHandling
             get { return WorkingContext.DlcResolver.Get<IPrimaryProjectManager>().PrimaryProject; }
         }
 
-        private LocalSession Session(ITiaProject project)
+        /// <summary>The project's local session; null if it is none.</summary>
+        private static LocalSession Session(ITiaProject project)
         {
-            LocalSession session;
-            if (!m_Sessions.TryGetValue(project.DirectoryPath, out session))
-            {
-                m_Sessions[project.DirectoryPath] = session = new LocalSession { ServerProjectRevision = 1 };
-            }
-            return session;
+            return (LocalSession)((WorkingContext)project.WorkingContext).DlcManager.FindLoaded(typeof(ILocalSession));
         }
 
         private CommandResult Archive(ICommand command)
@@ -158,10 +157,21 @@ namespace Siemens.Automation.Multiuser.Workflow.BL.CommandHandling
             return Done(null);
         }
 
-        private CommandResult Reopen(ICommand command)
+        private CommandResult Open(ICommand command)
         {
-            var open = new OpenProjectCommandData((string)Argument(command, "ServerSessionPath")) { Silent = true, UpgradeDecision = UpgradeDecision.UseCurrentVersionAndDontAskAgain };
-            return open.Execute(WorkingContext.DlcResolver.Get<ICommandProcessor>());
+            var directoryPath = (string)Argument(command, "ServerSessionPath");
+            var open = new OpenProjectCommandData(directoryPath) { Silent = true, UpgradeDecision = UpgradeDecision.UseCurrentVersionAndDontAskAgain };
+            var result = open.Execute(WorkingContext.DlcResolver.Get<ICommandProcessor>());
+            if (result.ReturnCode == CommandReturnCodes.Done)
+            {
+                LocalSession session;
+                if (!m_Sessions.TryGetValue(directoryPath, out session))
+                {
+                    m_Sessions[directoryPath] = session = new LocalSession { ServerProjectRevision = 1 };
+                }
+                ((WorkingContext)((TiaProject)result.ReturnValue).WorkingContext).DlcManager.Add(typeof(ILocalSession).FullName, session);
+            }
+            return result;
         }
 
         private sealed class LocalSession : ILocalSession

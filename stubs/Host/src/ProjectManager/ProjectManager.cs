@@ -231,6 +231,7 @@ namespace Siemens.Automation.ProjectManager
             var project = new TiaProject(applicationContext, starterFilePath, isLibrary, isReadOnly);
             Projects.Add(project);
             project.Closed += (sender, e) => Projects.Remove(project);
+            applicationContext.OnProjectContextCreated((WorkingContext)project.WorkingContext);
             return project;
         }
 

@@ -1,6 +1,12 @@
 // Stand-in for the host framework's settings service (Siemens.Automation.CommonServices.SettingsService):
-// the values are kept in memory by their paths.
+// the values are kept by their paths in "settings.xml" in the folder that the environment setting
+// TCGATEWAY_HOST_SETTINGS names (default "HostSettings" beside the host's assemblies), read when the
+// service starts and written on each change.
+using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace Siemens.Automation.CommonServices.SettingsService
 {
@@ -13,6 +19,25 @@ namespace Siemens.Automation.CommonServices.SettingsService
     public class SettingsStore : ISettingsService
     {
         private readonly Dictionary<string, object> m_Values = new Dictionary<string, object>();
+        private readonly string m_File;
+
+        public SettingsStore()
+            : this(Environment.GetEnvironmentVariable("TCGATEWAY_HOST_SETTINGS")
+                ?? Path.Combine(Path.GetDirectoryName(new Uri(typeof(SettingsStore).Assembly.CodeBase).LocalPath), "HostSettings"))
+        {
+        }
+
+        public SettingsStore(string folder)
+        {
+            m_File = Path.Combine(folder, "settings.xml");
+            if (File.Exists(m_File))
+            {
+                foreach (var setting in XDocument.Load(m_File).Root.Elements("setting"))
+                {
+                    m_Values[(string)setting.Attribute("path")] = Convert.ChangeType(setting.Value, Type.GetType((string)setting.Attribute("type"), true));
+                }
+            }
+        }
 
         public T GetValue<T>(string settingPath)
         {
@@ -23,6 +48,9 @@ namespace Siemens.Automation.CommonServices.SettingsService
         public void SetValue<T>(string settingPath, T value)
         {
             m_Values[settingPath] = value;
+            Directory.CreateDirectory(Path.GetDirectoryName(m_File));
+            new XElement("settings", m_Values.Where(v => v.Value != null).Select(v =>
+                new XElement("setting", new XAttribute("path", v.Key), new XAttribute("type", v.Value.GetType().FullName), v.Value))).Save(m_File);
         }
     }
 }
