@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Siemens.Automation.Basics;
+using Siemens.Automation.Basics.Browsing;
+using Siemens.Automation.Basics.DataBinding;
+using Siemens.Automation.CommonServices.GenericBrowser.Extensions;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.BL;
 using Siemens.Automation.TcGateway.BL.TcGatewayArchive;
@@ -83,5 +86,43 @@ public class VersionInfoTests
         {
             File.Delete(archive);
         }
+    }
+
+    /// <summary>A project's root as the project tree browses it.</summary>
+    private class ProjectRoot : IBrowsable, IBrowsableTypeInfo, IWorkingContextProvider
+    {
+        public ProjectRoot(IWorkingContext workingContext, string typeName) { WorkingContext = workingContext; TypeName = typeName; }
+        public IWorkingContext WorkingContext { get; }
+        public string TypeName { get; }
+        public bool IsLink => false;
+        public bool IsDeleted => false;
+        public bool SupportsMultiRelationQuery => false;
+        public IBrowsableTypeInfo GetBrowsableType() => this;
+        public IBrowsableCollection GetRelatedObjects(string[] relationNames, IBrowsingFilter filter, IBrowsingSorter sorter, string[] preloadAttributes, BrowsableCollectionBehavior collectionBehavior) => null;
+        public IBrowsableTypeInfo[] GetBaseTypes() => new IBrowsableTypeInfo[0];
+        public string GetNameOfNameAttribute() => null;
+        public MultiLanguageString GetLocalizedTypeName(bool plural) => null;
+        public MultiLanguageString GetLocalizedAttributeName(string attributeName) => null;
+        public ImageResource GetIcon() => null;
+    }
+
+    [Fact]
+    public void TheProjectTreeShowsTheVersioningStateAndTheItemRevisionSuffix()
+    {
+        var project = Project("Tree");
+        var service = context.DlcResolver.Get<ITcGatewayVersionInfoService>();
+        service.CreateOrUpdateExisting(project, "000018", "A", "1", "1");
+        var provider = (IGenericPropertyAdapterProvider)context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.BL.DisplayExtensionProvider.VersioningStateProviderDlc");
+        var root = new ProjectRoot(project.WorkingContext, "Siemens.Automation.DomainModel.ProjectData");
+
+        var state = provider.GetPropertyAdapter("VersioningState", root);
+        int changes = 0;
+        state.PropertyChanged += (sender, e) => changes++;
+        Assert.Equal("000018/A", provider.GetPropertyAdapter("TcGateway.ExternalIdentificationData.DisplayNameExtension", root).PropertyValue);
+        Assert.Equal(1, state.PropertyValue);
+        Assert.Null(provider.GetPropertyAdapter("VersioningState", new ProjectRoot(project.WorkingContext, "Siemens.Automation.DomainModel.DeviceData")));
+
+        service.RemoveVersionInfoFromPersistence(project);
+        Assert.Equal(new object[] { 0, 1 }, new object[] { state.PropertyValue, changes });
     }
 }

@@ -181,7 +181,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.DisplayExtensionProvider
         private int GetVersioningState(ITiaProject tiaProject, ITcGatewayVersionInfoService tcGatewayVersionInfoService)
         {
 
-            var versioningState = tcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.VersionState);
+            var versioningState = tcGatewayVersionInfoService.Read(tiaProject, VersionInfoElement.IsVersioned);
             if (!string.IsNullOrEmpty(versioningState))
             {
                 return Convert.ToInt32(versioningState);
