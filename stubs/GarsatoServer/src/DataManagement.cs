@@ -46,8 +46,6 @@ namespace Garsato.Server
                 DataObject revision = NewRevision(item, p.RevId, p.RevisionAttributes);
                 revision["object_desc"] = p.Description;
                 AddReference(folder, relationType, item.Uid);
-                response.ServiceData.AddCreatedObject(Model(item));
-                response.ServiceData.AddCreatedObject(Model(revision));
                 return new CreateItemsOutput { Item = Model(item), ItemRev = Model(revision) };
             }).ToArray();
             return response;
@@ -74,7 +72,6 @@ namespace Garsato.Server
                 {
                     revision["object_desc"] = i.Description;
                 }
-                response.ServiceData.AddCreatedObject(Model(revision));
                 return Model(revision);
             }).ToArray();
             return response;
@@ -90,7 +87,6 @@ namespace Garsato.Server
                 dataset["object_type"] = p.Type;
                 dataset.SetReference("ref_list", new string[0], true);
                 AddReference(Stored(p.Container), p.RelationType, dataset.Uid);
-                response.ServiceData.AddCreatedObject(Model(dataset));
                 return Model(dataset);
             }).ToArray();
             return response;
@@ -105,13 +101,10 @@ namespace Garsato.Server
                 DataObject dataObject = Stored(modelObject);
                 if (CheckedOutByOther(dataObject) != null)
                 {
-                    serviceData.AddPartialError(dataObject.Uid, 515024, "The object is checked out by " + CheckedOutByOther(dataObject) + ".");
+                    serviceData.AddPartialError("The object is checked out by " + CheckedOutByOther(dataObject) + ".");
                     continue;
                 }
-                foreach (string uid in Delete(dataObject))
-                {
-                    serviceData.AddDeletedObject(uid);
-                }
+                Delete(dataObject);
             }
             return serviceData;
         }
@@ -218,15 +211,14 @@ namespace Garsato.Server
             dataObject.SetReference(name, dataObject.Values(name).Concat(new[] { uid }).ToList(), true);
         }
 
-        private IEnumerable<string> Delete(DataObject dataObject)
+        private void Delete(DataObject dataObject)
         {
-            List<string> deleted = new List<string>();
             foreach (string held in new[] { "revision_list", "IMAN_specification", "ref_list" }.SelectMany(dataObject.Values).ToList())
             {
                 DataObject heldObject = repository.Get(held);
                 if (heldObject != null)
                 {
-                    deleted.AddRange(Delete(heldObject));
+                    Delete(heldObject);
                 }
             }
             if (dataObject["relative_path"] != null)
@@ -238,8 +230,6 @@ namespace Garsato.Server
             {
                 property.Values.Remove(dataObject.Uid);
             }
-            deleted.Add(dataObject.Uid);
-            return deleted;
         }
     }
 }

@@ -26,12 +26,11 @@ namespace Garsato.Server
             }).ToArray();
         }
 
-        public byte[] Upload(string ticket, byte[] content)
+        public void Upload(string ticket, byte[] content)
         {
             string file = VolumeFile(Ticket(ticket, "w").RelativePath);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllBytes(file, content);
-            return content;
         }
 
         /// <summary>The written files become the dataset's next version.</summary>
@@ -52,9 +51,7 @@ namespace Garsato.Server
                 AddReference(datasetObject, "ref_list", file.Uid);
             }
             datasetObject["last_mod_date"] = DateTime.UtcNow.ToString("s");
-            ServiceData serviceData = new ServiceData();
-            serviceData.AddUpdatedObject(Model(datasetObject));
-            return serviceData;
+            return new ServiceData();
         }
 
         public Hashtable GetFileReadTickets(ModelObject[] files)

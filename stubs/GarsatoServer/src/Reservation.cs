@@ -57,11 +57,7 @@ namespace Garsato.Server
                 string error = other != null ? "The object is checked out by " + other + "." : change(dataObject);
                 if (error != null)
                 {
-                    serviceData.AddPartialError(dataObject.Uid, 32009, error);
-                }
-                else
-                {
-                    serviceData.AddUpdatedObject(Model(dataObject));
+                    serviceData.AddPartialError(error);
                 }
             }
             return serviceData;

@@ -17,16 +17,14 @@ namespace Garsato.Server
 
         public ServiceData AssignOrRemoveObjects(ModelObject[] projects, ModelObject[] objectsToAssign)
         {
-            ServiceData serviceData = new ServiceData();
             foreach (DataObject dataObject in objectsToAssign.Select(Stored))
             {
                 foreach (DataObject project in projects.Select(Stored))
                 {
                     AddReference(dataObject, "project_list", project.Uid);
                 }
-                serviceData.AddUpdatedObject(Model(dataObject));
             }
-            return serviceData;
+            return new ServiceData();
         }
 
         public LovValuesResponse GetInitialLOVValues(string typeName, string propertyName)
