@@ -193,9 +193,12 @@ namespace Siemens.Automation.TcGateway.TcAdapter
             return Load(Load(m_SessionInfo.User).GetProperty("home_folder").ModelObjectValue);
         }
 
+        /// <summary>
+        /// The item whose id is exactly the given one: the query takes wildcards and ignores case.
+        /// </summary>
         private ModelObject FindItem(string itemId)
         {
-            return m_QueryManagement.FindItems(itemId, null, null).FirstOrDefault();
+            return m_QueryManagement.FindItems(itemId, null, null).FirstOrDefault(i => i.GetProperty("item_id").StringValue == itemId);
         }
 
         private ModelObject GetItem(string itemId)

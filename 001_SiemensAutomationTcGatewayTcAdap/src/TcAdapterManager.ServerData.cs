@@ -46,9 +46,18 @@ namespace Siemens.Automation.TcGateway.TcAdapter
             });
         }
 
+        /// <summary>
+        /// The revision id after the item's latest one or, without an item id, the first revision id of a new item of the type.
+        /// </summary>
         public IVersionInformation GetNextRevisionId(ITcGatewayObject tcGatewayObject)
         {
-            return Call(() => new VersionInformation { ItemId = tcGatewayObject.ItemId, UniqueRevisionId = m_DataManagement.GenerateRevisionId(GetItem(tcGatewayObject.ItemId)) });
+            return Call(() => new VersionInformation
+            {
+                ItemId = tcGatewayObject.ItemId,
+                UniqueRevisionId = string.IsNullOrEmpty(tcGatewayObject.ItemId)
+                    ? m_DataManagement.GenerateItemIdAndRevisionId(tcGatewayObject.GarsatoType).RevIds[0]
+                    : m_DataManagement.GenerateRevisionId(GetItem(tcGatewayObject.ItemId)),
+            });
         }
 
         public IVersionInformation GetLatestVersionNumber(ITcGatewayObject tcGatewayObject)
@@ -115,7 +124,7 @@ namespace Siemens.Automation.TcGateway.TcAdapter
         }
 
         /// <summary>
-        /// For each type the properties that the mapping preference maps, grouped by mapping level.
+        /// For each type the properties that the mapping preference maps, grouped by mapping level, each with its list of values.
         /// </summary>
         public Dictionary<string, List<ITcAdditionalProperties>> GetMappingPropertiesForAllTypes()
         {
@@ -139,6 +148,7 @@ namespace Siemens.Automation.TcGateway.TcAdapter
                             IsRequired = descriptor.IsRequired,
                             PropertyType = (TcMappedAttributeType)Enum.Parse(typeof(TcMappedAttributeType), "PROP_" + descriptor.ValueType, true),
                             MaxFieldLength = descriptor.MaxLength,
+                            LovAttributeValue = descriptor.LovUsage == null ? null : FetchLovData(type.Key, descriptor.Name),
                         }));
                     return (ITcAdditionalProperties)additionalProperties;
                 }).ToList()));
@@ -238,7 +248,8 @@ namespace Siemens.Automation.TcGateway.TcAdapter
                 // "None", or the user who has it checked out.
                 Status = CheckedOutUser(modelObject) == null ? "None" : Load(modelObject.GetProperty("checked_out_user").ModelObjectValue).GetProperty("user_id").StringValue,
                 Description = TryGetValue(modelObject, "object_desc") as string,
-                DisplayName = modelObject.GetProperty("object_name").StringValue,
+                // The display name of the object's type, shown as its type.
+                DisplayName = (string)m_DataManagement.GetTypeAndSubtypes(modelObject.SoaType.Name)[modelObject.SoaType.Name],
                 IsDataset = isDataset,
             };
         }

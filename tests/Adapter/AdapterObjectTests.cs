@@ -93,7 +93,9 @@ public class AdapterObjectTests : IClassFixture<AdapterObjectTests.Alice>
         Assert.Equal(new[] { item.ItemId, "A" }, new[] { found.ItemId, revision.TcGatewayObject.RevisionId });
         Assert.Equal(GarsatoStatus.NoCheckOut, revision.DatasetStatus);
         Assert.Equal(new[] { false, true }, properties.Select(p => p.IsDataset));
-        Assert.Equal("alice", alice.Adapter.GetItemObjectProperties(found).OwningUser);
+        var itemProperties = alice.Adapter.GetItemObjectProperties(found);
+        Assert.Equal(new[] { "TIA Project", "TIA Project Revision", "TIA Dataset" }, new[] { itemProperties }.Concat(properties).Select(p => p.DisplayName));
+        Assert.Equal("alice", itemProperties.OwningUser);
         Assert.Equal(TcReadWriteAccess.Write, properties[0].ReadWriteAccess);
     }
 
@@ -121,6 +123,7 @@ public class AdapterObjectTests : IClassFixture<AdapterObjectTests.Alice>
 
         Assert.Contains(item.ItemId, Assert.Throws<AdapterException>(() => alice.Adapter.CreateItem(item)).Message);
         Assert.Contains("The TCItem does not exist.", Assert.Throws<AdapterException>(() => alice.Adapter.FetchObject(new TcGatewayObject { ItemId = "none", RevisionId = "A" })).Message);
+        Assert.False(alice.Adapter.IsItemExists(item.ItemId.Substring(0, 5) + "*"));
         Assert.Contains("TCItemRevision does not exist.", Assert.Throws<AdapterException>(() => alice.Adapter.FetchObject(new TcGatewayObject { ItemId = item.ItemId, RevisionId = "Z" })).Message);
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using Siemens.Automation.Basics;
+using Siemens.Automation.Basics.DataBinding;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.FrameApplication;
 using Siemens.Automation.ProjectManager;
@@ -22,6 +23,7 @@ using Siemens.Automation.TcGateway.Impl.UI;
 using Siemens.Automation.TcGateway.Impl.Workflow.Common;
 using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
+using Siemens.Automation.UI.Controls.Grid;
 using Xunit;
 
 /// <summary>The standard (not multiuser) repository jobs on a project, with the real back end and the server stand-in.</summary>
@@ -69,9 +71,20 @@ public class StandardWorkflowTests
     {
         using (var session = new Session())
         {
-            var copy = NewItem(session, "Mixer");
+            var itemId = "MIXER-" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", session.NewProject("Mixer"), frame =>
+            {
+                // The user types the item id and leaves the revision id empty; the plant is picked from its list, the line is a range.
+                frame.Control.Controls.Find("txtItemId", true)[0].Text = itemId;
+                var values = ((Grid)frame.Control.Controls.Find("m_CustomPropertiesGridPanel", true)[0].Controls[0]).Body.GridData.Rows.Cast<IPropertyContainer>().Select(r => r[TcGatewayUiConstants.CustomPropertyPropertyValue]).ToList();
+                Assert.Equal(new object[] { "AMB", "CHD" }, values[0].TypeConverter.GetStandardValues(null).Cast<object>());
+                Assert.Equal(new[] { false, true }, new[] { "150", "99" }.Select(v => ((IPropertyValidateValue)values[1]).ValidateValue(v, null, null, new Siemens.Automation.Basics.DataBinding.ErrorInfo())));
+                ConfirmNewItem(frame);
+            });
+            var copy = session.Get<IPrimaryProjectManager>().PrimaryProject;
             var item = copy.GetTcGatewayObject();
 
+            Assert.Equal(new[] { itemId, "A" }, new[] { item.ItemId, item.RevisionId });
             Assert.Equal(Path.Combine(session.Folder, "cache", "TC", item.ItemId, item.RevisionId, "Mixer", "Mixer.ap15"), copy.StarterFilePath);
             Assert.False(copy.IsReadOnly);
             Assert.Equal("1", item.DatasetRevisionId);
