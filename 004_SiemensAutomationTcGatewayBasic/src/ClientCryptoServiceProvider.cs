@@ -26,7 +26,8 @@ namespace Siemens.Automation.TcGateway.Basic
 
 		public byte[] EncryptSecureString(SecureString secureString)
 		{
-			byte[] plain = Encoding.UTF8.GetBytes(new SecureStringConverter().ConvertToString(secureString));
+			// A password left untouched in the connect dialog (null) is sent as the empty one.
+			byte[] plain = Encoding.UTF8.GetBytes(secureString == null ? string.Empty : new SecureStringConverter().ConvertToString(secureString));
 			using (ICryptoTransform encryptor = m_Aes.CreateEncryptor())
 			{
 				return encryptor.TransformFinalBlock(plain, 0, plain.Length);

@@ -39,6 +39,9 @@ public class ConnectionWorkflowTests
             Assert.False(connect.PerformConnectPreCheck());
             session.Get<ITcConnector>().PreConnectionCheck();
             Assert.False(connect.ConnectToGarsato(Session.User("alice"), Session.Password("wrong")));
+            // The password left untouched in the connect dialog is null.
+            Assert.False(connect.ConnectToGarsato(Session.User("alice"), null));
+            Assert.Equal(session.Feedback.Lines[session.Feedback.Lines.Count - 2], session.Feedback.Lines.Last());
             Assert.Null(settings.GetValue<string>("TcRepositoryAdapter/UserName"));
 
             Assert.True(connect.ConnectToGarsato(Session.User("alice"), Session.Password("alice-secret")));
