@@ -38,12 +38,15 @@ public class SdkTests
     }
 
     [Fact]
-    public void ServerRefusesWrongPasswordsAndUnsupportedOperationsByName()
+    public void ServerRefusesWrongPasswordsAndUnsupportedOrFailingOperationsByName()
     {
         GetTCSessionInfoResponse session;
         Assert.Throws<ServiceException>(() => LogIn("alice", "wrong", "", out session));
         Connection connection = LogIn("alice", "alice-secret", "", out session);
         Assert.Contains("GetEffectiveACLInfo", Assert.Throws<ServiceException>(() => IRMService.getService(connection).GetEffectiveACLInfo(new ModelObject[0])).Message);
+        // Also where the binding stub casts the answer without a check, and for a fault inside the server.
+        Assert.Contains("AddChildGroups", Assert.Throws<ServiceException>(() => GroupManagementService.getService(connection).AddChildGroups(new Garsato.Services.Strong.Administration._2017_05.GroupManagement.AddChildGroupsToGroupStructure[0])).Message);
+        Assert.Contains("GetPreferences", Assert.Throws<ServiceException>(() => PreferenceManagementService.getService(connection).GetPreferences(null, false)).Message);
     }
 
     [Fact]

@@ -1,6 +1,5 @@
 // Stand-in for the Garsato Core services (outside code): how each of their operations is sent.
 using System;
-using Garsato.Schemas.Soa._2006_03.Exceptions;
 using Garsato.Soa.Internal.Client;
 
 namespace Garsato.Services.Strong.Core
@@ -12,10 +11,7 @@ namespace Garsato.Services.Strong.Core
             try
             {
                 sender.PushRequestId();
-                object response = sender.Invoke2(portName, operationName, interfaceType, body);
-                if (response is ServiceException)
-                    throw (ServiceException)response;
-                return response;
+                return sender.Invoke2(portName, operationName, interfaceType, body);
             }
             finally
             {

@@ -2,6 +2,7 @@
 // the in-process server stand-in, loaded by name; it answers each operation of this connection.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Garsato.Schemas.Soa._2006_03.Exceptions;
 using Garsato.Soa.Client;
 
@@ -31,8 +32,9 @@ namespace Garsato.Soa.Internal.Client
         }
 
         /// <summary>
-        /// Hands the operation to the server and returns its answer; a refusal comes back as the
-        /// ServiceException value.
+        /// Hands the operation to the server and returns its answer; a refusal is thrown as the
+        /// server's ServiceException, a fault inside the server as a ServiceException that names the
+        /// operation.
         /// </summary>
         public object Invoke2(string portName, string operationName, Type interfaceType, object[] body)
         {
@@ -44,9 +46,9 @@ namespace Garsato.Soa.Internal.Client
             {
                 return server.Invoke(connection, portName, operationName, interfaceType, body);
             }
-            catch (ServiceException e)
+            catch (TargetInvocationException e)
             {
-                return e;
+                throw new ServiceException("The operation " + operationName + " of " + portName + " failed: " + e.InnerException.Message);
             }
         }
     }
