@@ -135,7 +135,7 @@ public class TcServerProxyTests
     }
 
     [Fact]
-    public void EnvironmentsAreFoundByNameUrlAndVersion()
+    public void EnvironmentsAreFoundByNameUrlAndVersionAlsoThroughTheBindingInFmsHomeLib()
     {
         string home = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
         Directory.CreateDirectory(home);
@@ -153,6 +153,26 @@ public class TcServerProxyTests
         Assert.Equal("Test99999", names(info.GetEnvironmentsForURL("HTTP://test:7001/tc")));
         Assert.Equal("Prod1,Test99999", names(info.GetEnvironments()));
         Assert.Equal("Test99999", names(info.GetEnvsForVersion("12.*")));
+
+        // A program whose folder lacks the binding finds it in FMS_HOME's lib folder.
+        string app = Directory.CreateDirectory(Path.Combine(home, "app")).FullName, bin = AppDomain.CurrentDomain.BaseDirectory;
+        Directory.CreateDirectory(Path.Combine(home, "lib"));
+        File.Copy(Path.Combine(bin, "TcServerNetBinding4064.dll"), Path.Combine(home, "lib", "TcServerNetBinding4064.dll"));
+        foreach (string assembly in new[] { "Garsato.Net.TcServerProxy.dll", "Tests.dll" })
+        {
+            File.Copy(Path.Combine(bin, assembly), Path.Combine(app, assembly));
+        }
+        AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup { ApplicationBase = app });
+        program.DoCallBack(LoadEnvironments);
+        Assert.Equal("http://prod:7001/tc", program.GetData("url"));
+        AppDomain.Unload(program);
         Directory.Delete(home, true);
+    }
+
+    static void LoadEnvironments()
+    {
+        var info = new EnvironmentInfoWrapper();
+        info.LoadAllEnvironments();
+        AppDomain.CurrentDomain.SetData("url", info.GetEnvironment("Prod").GetService("TcServer").GetProperty("url"));
     }
 }

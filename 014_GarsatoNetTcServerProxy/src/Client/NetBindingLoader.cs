@@ -122,8 +122,8 @@ namespace Garsato.Net.TcServerProxy.Client
             }
             catch (Exception)
             {
-                //Modify environment Path variable
-                String envVar = System.Environment.GetEnvironmentVariable("Path");
+                //Modify environment Path variable (named PATH under Mono on Linux, where names are case-sensitive)
+                String envVar = System.Environment.GetEnvironmentVariable("Path") ?? System.Environment.GetEnvironmentVariable("PATH");
                 String fmsHome = System.Environment.GetEnvironmentVariable("FMS_HOME");
 
                 if (fmsHome != null)
