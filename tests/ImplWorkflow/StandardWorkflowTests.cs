@@ -19,7 +19,6 @@ using Siemens.Automation.TcGateway.Workflow.SearchAndOpen.Open;
 using Siemens.Automation.TcGateway.Workflow.SearchAndOpen.Open.OpenActionCalculation;
 using Siemens.Automation.TcGateway.Impl.BL;
 using Siemens.Automation.TcGateway.Impl.UI;
-using Siemens.Automation.TcGateway.Impl.Workflow.Common;
 using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
 using Xunit;
@@ -340,20 +339,24 @@ public class StandardWorkflowTests
     [Fact]
     public void AnOlderProjectIsUpgradedInPlaceWhenOpened()
     {
-        using (var session = new Session(connect: false))
+        using (var session = new Session())
         {
-            var old = session.NewProject("Boiler", ".ap14");
-            var revision = Path.GetDirectoryName(old.DirectoryPath);
-            session.Get<ITcGatewayVersionInfoService>().CreateOrUpdateExisting(old, "000099", "A", "3", "1");
+            var ids = Adapter.GetItemIdAndRevisionId("T4TiaProject");
+            var item = new TcGatewayObject("Boiler", ids["ItemId"], VersionedObjectType.Project, "T4TiaProject", ids["RevisionId"]) { ArchiveFilePath = session.Get<ITcGatewayArchiveManager>().Archive(session.NewProject("Boiler", ".ap14")) };
+            Adapter.CreateItem(item);
+            File.Delete(item.ArchiveFilePath);
             session.Execute(new CloseProjectCommandData());
+            var open = session.Get<IProjectOrLibraryOpenWorkflow>();
+            var directory = open.ValidateAndGetProjectTcCacheDirectoryPath(item);
+            bool close, error;
 
-            var upgraded = session.Get<IOpenCloseManager>().OpenTiaProjectOrLibrary(old.StarterFilePath, false, Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType.Project, true);
+            Assert.True(open.Open(session.Get<IStandardProjectOpenActionWorkflow>().CalculateOpenAction(item, directory, out close, out error), item, directory, true));
 
-            Assert.Equal(Path.Combine(revision, "Boiler", "Boiler.ap15"), upgraded.StarterFilePath);
-            Assert.Same(upgraded, session.Get<IPrimaryProjectManager>().PrimaryProject);
-            Assert.Equal(new[] { "Boiler" }, Directory.GetDirectories(revision).Select(Path.GetFileName));
-            Assert.Equal(new[] { "Boiler.ap15" }, Directory.GetFiles(upgraded.DirectoryPath).Select(Path.GetFileName));
-            Assert.Equal("3", Stored(session, upgraded, VersionInfoElement.DatasetVersionId));
+            var upgraded = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.Equal(Path.Combine(directory, "Boiler.ap15"), upgraded.StarterFilePath);
+            Assert.Equal(new[] { "Boiler" }, Directory.GetDirectories(Path.GetDirectoryName(directory)).Select(Path.GetFileName));
+            Assert.Equal(new[] { "Boiler.ap15" }, Directory.GetFiles(directory).Select(Path.GetFileName));
+            Assert.Equal("1", Stored(session, upgraded, VersionInfoElement.DatasetVersionId));
         }
     }
 
