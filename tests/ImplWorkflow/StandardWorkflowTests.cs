@@ -150,7 +150,7 @@ public class StandardWorkflowTests
     }
 
     [Fact]
-    public void CheckOutOfAStaleCopyFetchesTheLatestVersionWhenTheUserConfirms()
+    public void CheckOutOfAStaleCopyFetchesTheLatestVersionOnlyWhenTheUserConfirms()
     {
         using (var session = new Session())
         {
@@ -167,6 +167,11 @@ public class StandardWorkflowTests
             Adapter.CheckIn(item);
             File.Delete(item.ArchiveFilePath);
             File.WriteAllText(readOnly.StarterFilePath, "version 1");
+
+            // OK without confirming checks nothing out.
+            Run(session, "CheckOutCommandTarget", "TcGateway.ContextMenu.StandardCheckOut", readOnly);
+            Assert.True(session.Get<IPrimaryProjectManager>().PrimaryProject.IsReadOnly);
+            Assert.False(Adapter.IsCheckOutByCurrentLoggedInUser(item));
 
             Run(session, "CheckOutCommandTarget", "TcGateway.ContextMenu.StandardCheckOut", readOnly, frame =>
             {

@@ -145,7 +145,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
                 if (preRequisites != TcGatewayLockManagement.CheckOutPreRequisites.Failed)
                 {
                     // A stale dataset must be confirmed by the user; the dialog result replaces
-                    // the precheck value, so the workflow may receive Failed or Passed here.
+                    // the precheck value, so the workflow may receive Failed here.
                     if (preRequisites == TcGatewayLockManagement.CheckOutPreRequisites.PassedWithStaleDataSet)
                     {
                         var tcGatewayObject = tiaProject.GetTcGatewayObject();
@@ -200,8 +200,8 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
 
         /// <summary>
         /// Maps the confirmation dialog outcome to a precheck state: closed without OK gives
-        /// Failed, OK without confirming gives Passed (the local copy is checked out), confirmed gives
-        /// PassedWithStaleDataSet (the latest version is fetched first).
+        /// Failed, OK without confirming gives Failed too (no check-out), confirmed gives
+        /// PassedWithStaleDataSet so the lock proceeds.
         /// </summary>
         private TcGatewayLockManagement.CheckOutPreRequisites ShowStaleDatasetDialog(ITcGatewayObject tcGatewayObject)
         {
@@ -223,7 +223,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
             // null entry converts to false.
             if (!Convert.ToBoolean(dict["ConfirmCheckOutUserResponse"]))
             {
-                return TcGatewayLockManagement.CheckOutPreRequisites.Passed;
+                return TcGatewayLockManagement.CheckOutPreRequisites.Failed;
             }
 
             return TcGatewayLockManagement.CheckOutPreRequisites.PassedWithStaleDataSet;
