@@ -1,4 +1,6 @@
+using System;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Siemens.Automation.Basics;
@@ -23,6 +25,27 @@ public class AdapterHostTests
         dlc.PreDetach();
         dlc.Detach();
         Assert.True(host.WaitForExit(10000));
+    }
+
+    [Fact]
+    public void AReadyFileLeftByAKilledHostOfTheSameIdIsNotTakenForTheNewHost()
+    {
+        // A killed host's ready file for each of the next process ids.
+        var last = int.Parse(File.ReadAllText("/proc/loadavg").Split(' ', '/').Last());
+        var stale = Enumerable.Range(last + 1, 300).Select(id => Path.Combine(Path.GetTempPath(), "Siemens.Automation-mono." + id + ".IGatewayAdapter.ready")).ToList();
+        stale.ForEach(file => File.WriteAllText(file, ""));
+        stale.ForEach(file => File.SetLastWriteTime(file, DateTime.Now.AddMinutes(-1)));
+        try
+        {
+            using (var alice = new AdapterClient("alice", "alice-secret"))
+            {
+                Assert.True(alice.Adapter.IsConnected);
+            }
+        }
+        finally
+        {
+            stale.ForEach(File.Delete);
+        }
     }
 
     [Fact]

@@ -181,7 +181,8 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 			var readyFile = ReadyFile(PortName(process, s_DefaultAppDomainId), Service.ServiceName(type));
 			var stopwatch = Stopwatch.StartNew();
 			while (!process.HasExited && (millisecondsTimeout < 0 || stopwatch.ElapsedMilliseconds < millisecondsTimeout)) {
-				if (File.Exists(readyFile)) {
+				// A ready file written before this process started is left by an earlier one with the same id.
+				if (File.Exists(readyFile) && File.GetLastWriteTime(readyFile) >= process.StartTime) {
 					return true;
 				}
 				Thread.Sleep(20);
