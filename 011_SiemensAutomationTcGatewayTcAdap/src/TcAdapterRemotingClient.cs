@@ -145,41 +145,180 @@ namespace Siemens.Automation.TcGateway.TcAdapterProxy
             }
         }
 
-        public bool Disconnect() => m_Remote != null && !m_HostProcess.HasExited && Call(a => a.Disconnect());
-        public bool Connect(Dictionary<string, string> connectionParameters, byte[] encryptedPassword) => Call(a => a.Connect(connectionParameters, encryptedPassword));
-        public Dictionary<string, string> ConnectionCredentials => Call(a => a.ConnectionCredentials);
-        public bool IsTcServerUTF8Enabled() => Call(a => a.IsTcServerUTF8Enabled());
-        public byte[] GetPublicKey() => Call(a => a.GetPublicKey());
-        public void SetDecryptionKey(byte[] encryptedSymmectricKey) => Call(a => a.SetDecryptionKey(encryptedSymmectricKey));
-        public IVersionInformation CreateItem(ITcGatewayObject itemObject) => Call(a => a.CreateItem(itemObject));
-        public IVersionInformation CreateVersion(ITcGatewayObject versionObject) => Call(a => a.CreateVersion(versionObject));
-        public IVersionInformation Revise(ITcGatewayObject revisionObject) => Call(a => a.Revise(revisionObject));
-        public IVersionInformation FetchObject(ITcGatewayObject versionObject) => Call(a => a.FetchObject(versionObject));
-        public bool IsItemExists(string itemId) => Call(a => a.IsItemExists(itemId));
-        public bool IsRevisionExists(string itemId, string revisionId) => Call(a => a.IsRevisionExists(itemId, revisionId));
-        public void DeleteItem(ITcGatewayObject tcGatewayObjectToBeDeleted) => Call(a => a.DeleteItem(tcGatewayObjectToBeDeleted));
-        public void DeleteItemRevision(ITcGatewayObject tcGatewayObjectToBeDeleted) => Call(a => a.DeleteItemRevision(tcGatewayObjectToBeDeleted));
-        public string DeleteLatestDatasetVersion(ITcGatewayObject tcGatewayObject) => Call(a => a.DeleteLatestDatasetVersion(tcGatewayObject));
-        public ITcGatewayObject CheckOut(ITcGatewayObject selectedObjectToBeCheckedOut) => Call(a => a.CheckOut(selectedObjectToBeCheckedOut));
-        public ITcGatewayObject CheckIn(ITcGatewayObject selectedObjectToBeCheckedIn) => Call(a => a.CheckIn(selectedObjectToBeCheckedIn));
-        public ITcGatewayObject CancelCheckOut(ITcGatewayObject selectedObjectToBeCancelCheckOut) => Call(a => a.CancelCheckOut(selectedObjectToBeCancelCheckOut));
-        public bool IsCheckOutByCurrentLoggedInUser(ITcGatewayObject tcGatewayObject) => Call(a => a.IsCheckOutByCurrentLoggedInUser(tcGatewayObject));
-        public bool IsCheckOutByDifferentUser(ITcGatewayObject tcGatewayObject) => Call(a => a.IsCheckOutByDifferentUser(tcGatewayObject));
-        public IGarsatoFolder GetGarsaToFolderHierarchy(IGarsatoFolder currentFolder) => Call(a => a.GetGarsaToFolderHierarchy(currentFolder));
-        public Dictionary<string, string> GetProjects() => Call(a => a.GetProjects());
-        public Dictionary<string, string> GetItemIdAndRevisionId(string itemTypeOfVersionedObject) => Call(a => a.GetItemIdAndRevisionId(itemTypeOfVersionedObject));
-        public IVersionInformation GetNextRevisionId(ITcGatewayObject tcGatewayObject) => Call(a => a.GetNextRevisionId(tcGatewayObject));
-        public IVersionInformation GetLatestVersionNumber(ITcGatewayObject tcGatewayObject) => Call(a => a.GetLatestVersionNumber(tcGatewayObject));
-        public List<ITcGatewayObject> GetSearchResult(ITcGatewaySearchParams searchParams) => Call(a => a.GetSearchResult(searchParams));
-        public List<ITcGatewaySearchObject> GetSearchResultDetails(ITcGatewayObject itemTcGatewayObject, string revisionSearchParam) => Call(a => a.GetSearchResultDetails(itemTcGatewayObject, revisionSearchParam));
-        public ITcGatewayObjectProperties GetItemObjectProperties(ITcGatewayObject itemTcGatewayObject) => Call(a => a.GetItemObjectProperties(itemTcGatewayObject));
-        public List<ITcGatewayObjectProperties> GetRevisionAndDatasetObjectProperties(ITcGatewayObject itemTcGatewayObject) => Call(a => a.GetRevisionAndDatasetObjectProperties(itemTcGatewayObject));
-        public Dictionary<string, string> GetTypeAndSubtypes(string type) => Call(a => a.GetTypeAndSubtypes(type));
-        public Dictionary<string, List<ITcAdditionalProperties>> GetMappingPropertiesForAllTypes() => Call(a => a.GetMappingPropertiesForAllTypes());
-        public ITcPropertyListOfValues FetchLovData(string garsatoObjectType, string propertyName) => Call(a => a.FetchLovData(garsatoObjectType, propertyName));
-        public List<ITcAdditionalProperties> GetValuesOfMappedProperties(ITcGatewayObject tcObject) => Call(a => a.GetValuesOfMappedProperties(tcObject));
-        public IVersionInformation GetRevisionInformation(ITcGatewayObject tcGatewayObject) => Call(a => a.GetRevisionInformation(tcGatewayObject));
-        public void ValidateSaveToItemObject(ITcGatewayObject tcGatewayObject) => Call(a => a.ValidateSaveToItemObject(tcGatewayObject));
+        public bool Disconnect()
+        {
+            return m_Remote != null && !m_HostProcess.HasExited && Call(a => a.Disconnect());
+        }
+
+        public bool Connect(Dictionary<string, string> connectionParameters, byte[] encryptedPassword)
+        {
+            return Call(a => a.Connect(connectionParameters, encryptedPassword));
+        }
+
+        public Dictionary<string, string> ConnectionCredentials
+        {
+            get { return Call(a => a.ConnectionCredentials); }
+        }
+
+        public bool IsTcServerUTF8Enabled()
+        {
+            return Call(a => a.IsTcServerUTF8Enabled());
+        }
+
+        public byte[] GetPublicKey()
+        {
+            return Call(a => a.GetPublicKey());
+        }
+
+        public void SetDecryptionKey(byte[] encryptedSymmectricKey)
+        {
+            Call(a => a.SetDecryptionKey(encryptedSymmectricKey));
+        }
+
+        public IVersionInformation CreateItem(ITcGatewayObject itemObject)
+        {
+            return Call(a => a.CreateItem(itemObject));
+        }
+
+        public IVersionInformation CreateVersion(ITcGatewayObject versionObject)
+        {
+            return Call(a => a.CreateVersion(versionObject));
+        }
+
+        public IVersionInformation Revise(ITcGatewayObject revisionObject)
+        {
+            return Call(a => a.Revise(revisionObject));
+        }
+
+        public IVersionInformation FetchObject(ITcGatewayObject versionObject)
+        {
+            return Call(a => a.FetchObject(versionObject));
+        }
+
+        public bool IsItemExists(string itemId)
+        {
+            return Call(a => a.IsItemExists(itemId));
+        }
+
+        public bool IsRevisionExists(string itemId, string revisionId)
+        {
+            return Call(a => a.IsRevisionExists(itemId, revisionId));
+        }
+
+        public void DeleteItem(ITcGatewayObject tcGatewayObjectToBeDeleted)
+        {
+            Call(a => a.DeleteItem(tcGatewayObjectToBeDeleted));
+        }
+
+        public void DeleteItemRevision(ITcGatewayObject tcGatewayObjectToBeDeleted)
+        {
+            Call(a => a.DeleteItemRevision(tcGatewayObjectToBeDeleted));
+        }
+
+        public string DeleteLatestDatasetVersion(ITcGatewayObject tcGatewayObject)
+        {
+            return Call(a => a.DeleteLatestDatasetVersion(tcGatewayObject));
+        }
+
+        public ITcGatewayObject CheckOut(ITcGatewayObject selectedObjectToBeCheckedOut)
+        {
+            return Call(a => a.CheckOut(selectedObjectToBeCheckedOut));
+        }
+
+        public ITcGatewayObject CheckIn(ITcGatewayObject selectedObjectToBeCheckedIn)
+        {
+            return Call(a => a.CheckIn(selectedObjectToBeCheckedIn));
+        }
+
+        public ITcGatewayObject CancelCheckOut(ITcGatewayObject selectedObjectToBeCancelCheckOut)
+        {
+            return Call(a => a.CancelCheckOut(selectedObjectToBeCancelCheckOut));
+        }
+
+        public bool IsCheckOutByCurrentLoggedInUser(ITcGatewayObject tcGatewayObject)
+        {
+            return Call(a => a.IsCheckOutByCurrentLoggedInUser(tcGatewayObject));
+        }
+
+        public bool IsCheckOutByDifferentUser(ITcGatewayObject tcGatewayObject)
+        {
+            return Call(a => a.IsCheckOutByDifferentUser(tcGatewayObject));
+        }
+
+        public IGarsatoFolder GetGarsaToFolderHierarchy(IGarsatoFolder currentFolder)
+        {
+            return Call(a => a.GetGarsaToFolderHierarchy(currentFolder));
+        }
+
+        public Dictionary<string, string> GetProjects()
+        {
+            return Call(a => a.GetProjects());
+        }
+
+        public Dictionary<string, string> GetItemIdAndRevisionId(string itemTypeOfVersionedObject)
+        {
+            return Call(a => a.GetItemIdAndRevisionId(itemTypeOfVersionedObject));
+        }
+
+        public IVersionInformation GetNextRevisionId(ITcGatewayObject tcGatewayObject)
+        {
+            return Call(a => a.GetNextRevisionId(tcGatewayObject));
+        }
+
+        public IVersionInformation GetLatestVersionNumber(ITcGatewayObject tcGatewayObject)
+        {
+            return Call(a => a.GetLatestVersionNumber(tcGatewayObject));
+        }
+
+        public List<ITcGatewayObject> GetSearchResult(ITcGatewaySearchParams searchParams)
+        {
+            return Call(a => a.GetSearchResult(searchParams));
+        }
+
+        public List<ITcGatewaySearchObject> GetSearchResultDetails(ITcGatewayObject itemTcGatewayObject, string revisionSearchParam)
+        {
+            return Call(a => a.GetSearchResultDetails(itemTcGatewayObject, revisionSearchParam));
+        }
+
+        public ITcGatewayObjectProperties GetItemObjectProperties(ITcGatewayObject itemTcGatewayObject)
+        {
+            return Call(a => a.GetItemObjectProperties(itemTcGatewayObject));
+        }
+
+        public List<ITcGatewayObjectProperties> GetRevisionAndDatasetObjectProperties(ITcGatewayObject itemTcGatewayObject)
+        {
+            return Call(a => a.GetRevisionAndDatasetObjectProperties(itemTcGatewayObject));
+        }
+
+        public Dictionary<string, string> GetTypeAndSubtypes(string type)
+        {
+            return Call(a => a.GetTypeAndSubtypes(type));
+        }
+
+        public Dictionary<string, List<ITcAdditionalProperties>> GetMappingPropertiesForAllTypes()
+        {
+            return Call(a => a.GetMappingPropertiesForAllTypes());
+        }
+
+        public ITcPropertyListOfValues FetchLovData(string garsatoObjectType, string propertyName)
+        {
+            return Call(a => a.FetchLovData(garsatoObjectType, propertyName));
+        }
+
+        public List<ITcAdditionalProperties> GetValuesOfMappedProperties(ITcGatewayObject tcObject)
+        {
+            return Call(a => a.GetValuesOfMappedProperties(tcObject));
+        }
+
+        public IVersionInformation GetRevisionInformation(ITcGatewayObject tcGatewayObject)
+        {
+            return Call(a => a.GetRevisionInformation(tcGatewayObject));
+        }
+
+        public void ValidateSaveToItemObject(ITcGatewayObject tcGatewayObject)
+        {
+            Call(a => a.ValidateSaveToItemObject(tcGatewayObject));
+        }
 
         #endregion
     }
