@@ -1,5 +1,6 @@
 using Siemens.Automation.Basics;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.ViewModel.Connect;
 using Siemens.Automation.TcGateway.ViewModel.SaveToItem;
 

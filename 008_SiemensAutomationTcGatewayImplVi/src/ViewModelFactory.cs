@@ -1,6 +1,7 @@
 using System;
 using Siemens.Automation.Basics;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.ViewModel.SaveToItem;
 using Siemens.Automation.TcGateway.BL.TcGatewayValidators;
 using Siemens.Automation.TcGateway.ViewModel.Connect;

@@ -347,7 +347,7 @@ public class StandardWorkflowTests
             session.Get<ITcGatewayVersionInfoService>().CreateOrUpdateExisting(old, "000099", "A", "3", "1");
             session.Execute(new CloseProjectCommandData());
 
-            var upgraded = session.Get<IOpenCloseManager>().OpenTiaProjectOrLibrary(old.StarterFilePath, false, Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType.Project, true);
+            var upgraded = session.Get<IOpenCloseManager>().OpenTiaProjectOrLibrary(old.StarterFilePath, false, VersionedObjectType.Project, true);
 
             Assert.Equal(Path.Combine(revision, "Boiler", "Boiler.ap15"), upgraded.StarterFilePath);
             Assert.Same(upgraded, session.Get<IPrimaryProjectManager>().PrimaryProject);

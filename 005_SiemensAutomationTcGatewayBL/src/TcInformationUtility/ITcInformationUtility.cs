@@ -3,7 +3,6 @@ using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.BL.TcSearch;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
 using Siemens.Automation.TcGateway.Basic;
-using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 
 
 namespace Siemens.Automation.TcGateway.BL.TcInformationUtility

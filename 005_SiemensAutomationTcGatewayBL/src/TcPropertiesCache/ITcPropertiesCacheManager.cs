@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
-using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.BL.TcPropertiesCache
 {

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
-using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
-using GarsatoStatus = Siemens.Automation.TcGateway.Basic.GarsatoStatus;
-using TcDatasetCacheStatus = Siemens.Automation.TcGateway.Basic.TcDatasetCacheStatus;
 
 namespace Siemens.Automation.TcGateway.BL.TcSearch
 {

@@ -44,7 +44,7 @@ namespace Siemens.Automation.TcGateway.BL.Utility
         /// Get ITcGateway object using versioning object properties like projectName, item number and revision Id
         /// </summary>
         ITcGatewayObject GetTcGatewayObject(string projectName, string itemId, string revisionId,
-            Enum.Common.VersionedObjectType versionedObjectType);
+            VersionedObjectType versionedObjectType);
 
         /// <summary>
         /// Combine TIA UserTemp folder path with given fileName

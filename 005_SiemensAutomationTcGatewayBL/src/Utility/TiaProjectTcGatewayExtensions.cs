@@ -33,7 +33,7 @@ namespace Siemens.Automation.TcGateway.BL.Utility
             var versionInfoService = tiaProject.WorkingContext.DlcResolver.Get<ITcGatewayVersionInfoService>();
 
             ITcGatewayObject tcGatewayObject = new TcGatewayObject();
-            tcGatewayObject.Type = (VersionedObjectType)tiaProject.GetVersionedObjectType();
+            tcGatewayObject.Type = tiaProject.GetVersionedObjectType();
             tcGatewayObject.Name = tiaProject.Name;
             // Each element is read separately, so a project without stored version details yields
             // whatever Read returns for a missing element.
@@ -48,11 +48,11 @@ namespace Siemens.Automation.TcGateway.BL.Utility
         /// <summary>
         /// A global library maps to Library and every other project maps to Project.
         /// </summary>
-        internal static Enum.Common.VersionedObjectType GetVersionedObjectType(this ITiaProject tiaProject)
+        internal static VersionedObjectType GetVersionedObjectType(this ITiaProject tiaProject)
         {
             return tiaProject.IsLibrary
-                ? Enum.Common.VersionedObjectType.Library
-                : Enum.Common.VersionedObjectType.Project;
+                ? VersionedObjectType.Library
+                : VersionedObjectType.Project;
         }
     }
 }

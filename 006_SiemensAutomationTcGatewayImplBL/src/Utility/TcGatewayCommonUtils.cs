@@ -10,7 +10,7 @@ using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.Utility;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
-using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
+using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 
 namespace Siemens.Automation.TcGateway.Impl.BL.Utility
@@ -235,7 +235,7 @@ namespace Siemens.Automation.TcGateway.Impl.BL.Utility
             return new TcGatewayObject
             {
                 Name = projectName,
-                Type = (Siemens.Automation.TcGateway.Basic.VersionedObjectType)versionedObjectType,
+                Type = versionedObjectType,
                 ItemId = itemId,
                 RevisionId = revisionId
             };

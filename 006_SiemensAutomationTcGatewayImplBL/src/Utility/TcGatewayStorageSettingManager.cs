@@ -1,6 +1,7 @@
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices.SettingsService;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.Utility;
 
 namespace Siemens.Automation.TcGateway.Impl.BL.Utility

@@ -6,6 +6,7 @@ using Siemens.Automation.CommonServices;
 using Siemens.Automation.FrameApplication;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.TcPropertiesCache;
 using Siemens.Automation.TcGateway.BL.Utility;
 using Siemens.Automation.TcGateway.Impl.UI;
@@ -217,7 +218,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI.CommandHandling
         private void ShowNewItemCreationDialog(ITiaProject tiaProject, VersionedObjectType currentVersionObjectype, string commandId)
         {
             var garsaToTypesAndSubtypes =
-                m_TcPropertiesCacheProvider.Value.GetCachedTypeAndSubTypes((Siemens.Automation.TcGateway.Basic.VersionedObjectType)currentVersionObjectype);
+                m_TcPropertiesCacheProvider.Value.GetCachedTypeAndSubTypes(currentVersionObjectype);
             // Any ID other than the multi-user one is treated as the standard client.
             var tcGatewayClientType = commandId == "TcGateway.ContextMenu.MultiUserGarsatoCreateItem" ? TcGatewayClientType.Multiuser : TcGatewayClientType.Standard;
             var payloadObject = new NameObjectCollection

@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Siemens.Automation.Basics;
 using Siemens.Automation.Basics.DataBinding;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.TcGatewayValidators;
 using Siemens.Automation.TcGateway.ViewModel.Resources;
 using Siemens.Automation.TcGateway.ViewModel.SaveToItem;

@@ -38,9 +38,9 @@ namespace Siemens.Automation.TcGateway.Impl.ViewModel.SaveToItem
             m_TcGatewayFeebackMessageWorkflow = tcGatewayFeebackMessageWorkflow;
         }
 
-        bool ISaveToItemTcValidator.PerformSaveToItemValidations(string projectName, string itemId, string revisionId, BL.Enum.Common.VersionedObjectType versionedObjectType)
+        bool ISaveToItemTcValidator.PerformSaveToItemValidations(string projectName, string itemId, string revisionId, VersionedObjectType versionedObjectType)
         {
-            m_TcGatewayObject = new TcGatewayObject { Name = projectName, ItemId = itemId, RevisionId = revisionId, Type = (Basic.VersionedObjectType)versionedObjectType };
+            m_TcGatewayObject = new TcGatewayObject { Name = projectName, ItemId = itemId, RevisionId = revisionId, Type = versionedObjectType };
             // Order matters: the cheap local path check runs before the server calls, and && stops
             // at the first failure so only one message is shown.
             return TcCacheCompletePathLengthValidation() && TiaObjectExistInGarsato() && IsNotCheckedOutByDifferentUser();

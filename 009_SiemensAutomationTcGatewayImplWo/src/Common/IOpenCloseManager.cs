@@ -1,5 +1,6 @@
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
 {

@@ -5,6 +5,7 @@ using Siemens.Automation.Basics.Extensions;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.CommonServices.CommandHandling;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 using Siemens.Automation.TcGateway.BL.Utility;
 using Siemens.Automation.TcGateway.Workflow.Resources;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;

@@ -24,7 +24,6 @@ using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
 using System;
 using System.Collections.Generic;
 using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
-using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
 {

@@ -14,7 +14,7 @@ using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
 using Siemens.Automation.TcGateway.Workflow.Resources;
-using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
+using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 {
@@ -76,7 +76,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             var tiaProjectDirectoryPath = projectOrLibraryObject.DirectoryPath;
             var tiaProjectStarterFilePath = projectOrLibraryObject.StarterFilePath;
             var tcGatewayObject = projectOrLibraryObject.GetTcGatewayObject();
-            m_CurrentVersionedObjectType = (VersionedObjectType)tcGatewayObject.Type;
+            m_CurrentVersionedObjectType = tcGatewayObject.Type;
 
             // Nothing is changed before the lock and the confirmation pass, so a refusal at either
             // step leaves the project open and untouched.
@@ -141,7 +141,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 
             if (isCheckedOutByCurrentUser == CheckOutByCurrentLoggedInUser.No)
             {
-                var messageTag = tcGatewayObject.Type == Siemens.Automation.TcGateway.Basic.VersionedObjectType.Library
+                var messageTag = tcGatewayObject.Type == VersionedObjectType.Library
                     ? "LibraryNotCheckedOutByCurrentUser"
                     : "ProjectNotCheckedOutByCurrentUser";
                 m_TcGatewayFeebackMessageWorkflow.DisplayMessageBox(m_CancelCheckOutMessageCaption, messageTag);

@@ -12,7 +12,7 @@ using Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
 using TcGateway_BL_Api = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 using ITcGatewayObject = Siemens.Automation.TcGateway.Basic.ITcGatewayObject;
 using System;
-using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
+using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 using ProjectBasicExtensions = Siemens.Automation.TcGateway.BL.Utility.TiaProjectTcGatewayExtensions;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
@@ -110,7 +110,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 {
                     return;
                 }
-                DisplaySaveOperationSuccessFeedbackMessageInInfoTab((VersionedObjectType)tcGatewayObject.Type);
+                DisplaySaveOperationSuccessFeedbackMessageInInfoTab(tcGatewayObject.Type);
             }
 
 
@@ -119,7 +119,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             {
                 return;
             }
-            DisplaySuccessCheckInFeedbackMessageInInfoTab((VersionedObjectType)tcGatewayObject.Type);
+            DisplaySuccessCheckInFeedbackMessageInInfoTab(tcGatewayObject.Type);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
                 return null;
             }
 
-            var reOpenedProject = this.m_OpenCloseManager.OpenTiaProjectOrLibrary(fileName, true, (VersionedObjectType)tcGatewayObject.Type);
+            var reOpenedProject = this.m_OpenCloseManager.OpenTiaProjectOrLibrary(fileName, true, tcGatewayObject.Type);
             return reOpenedProject;
         }
 

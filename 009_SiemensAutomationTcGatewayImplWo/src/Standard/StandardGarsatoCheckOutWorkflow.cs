@@ -15,7 +15,7 @@ using System.IO;
 using TcGateway_BL_Api = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
 using BasicRepresentation = Siemens.Automation.TcGateway.Basic;
 using ProjectBasicExtensions = Siemens.Automation.TcGateway.BL.Utility.TiaProjectTcGatewayExtensions;
-using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
+using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 using VersionInformation = Siemens.Automation.TcGateway.Basic.IVersionInformation;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard

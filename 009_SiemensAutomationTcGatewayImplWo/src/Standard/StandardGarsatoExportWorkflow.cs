@@ -2,6 +2,7 @@ using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.TcGatewayVersionInfo;
 using Siemens.Automation.TcGateway.Impl.Workflow.Common;
 using Siemens.Automation.TcGateway.Workflow.Standard;

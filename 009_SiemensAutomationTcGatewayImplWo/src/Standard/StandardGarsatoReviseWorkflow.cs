@@ -20,7 +20,6 @@ using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayFeedbackMessageWorkflow;
 using Siemens.Automation.TcGateway.Workflow.TcGatewayLockManagement;
 using ITcGatewayCommonUtils = Siemens.Automation.TcGateway.BL.Utility.ITcGatewayCommonUtils;
-using VersionedObjectType = Siemens.Automation.TcGateway.BL.Enum.Common.VersionedObjectType;
 
 namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
 {

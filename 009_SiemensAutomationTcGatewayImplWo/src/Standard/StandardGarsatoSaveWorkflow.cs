@@ -2,6 +2,7 @@ using System;
 using Siemens.Automation.Basics;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using VersionedObjectType = Siemens.Automation.TcGateway.Basic.VersionedObjectType;
 using Siemens.Automation.TcGateway.BL.Utility;
 using Siemens.Automation.TcGateway.Impl.Workflow.Common;
 using Siemens.Automation.TcGateway.Impl.Workflow.Garsato.Save;
@@ -59,7 +60,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
          m_TcGatewayCommonUtils.DeleteFile(tcGatewayObject.ArchiveFilePath);
          if (!createVersionSuccess)
             return;
-         DisplaySaveOperationSuccessFeedbackMessageInInfoTab((VersionedObjectType)tcGatewayObject.Type);
+         DisplaySaveOperationSuccessFeedbackMessageInInfoTab(tcGatewayObject.Type);
       }
 
       private void DisplaySaveOperationSuccessFeedbackMessageInInfoTab(VersionedObjectType versionedObjectType)

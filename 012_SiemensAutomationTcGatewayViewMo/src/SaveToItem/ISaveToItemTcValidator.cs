@@ -1,4 +1,5 @@
 using Siemens.Automation.TcGateway.BL.Enum.Common;
+using Siemens.Automation.TcGateway.Basic;
 
 namespace Siemens.Automation.TcGateway.ViewModel.SaveToItem
 {

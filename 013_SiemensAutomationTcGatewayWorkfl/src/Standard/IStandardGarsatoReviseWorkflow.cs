@@ -3,6 +3,7 @@ namespace Siemens.Automation.TcGateway.Workflow.Standard
     using Siemens.Automation.Basics;
     using Siemens.Automation.ProjectManager;
     using Siemens.Automation.TcGateway.BL.Enum.Common;
+    using Siemens.Automation.TcGateway.Basic;
 
     /// <summary>
     /// The IStandardGarsatoReviseWorkFlow

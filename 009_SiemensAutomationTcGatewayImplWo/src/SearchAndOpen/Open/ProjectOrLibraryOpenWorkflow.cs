@@ -340,7 +340,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.SearchAndOpen.Open
 				}
 			}
 
-			return m_OpenCloseManager.OpenTiaProjectOrLibrary(starterFileInfo.StarterFilePath, shouldReadOnlyMode, (TcGateway.BL.Enum.Common.VersionedObjectType)tcGatewayObject.Type);
+			return m_OpenCloseManager.OpenTiaProjectOrLibrary(starterFileInfo.StarterFilePath, shouldReadOnlyMode, tcGatewayObject.Type);
 		}
 	}
 }
