@@ -9,7 +9,7 @@ using Siemens.Automation.FrameApplication;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.TcInformationUtility;
 using Siemens.Automation.TcGateway.BL.TcPropertiesCache;
-using TcGatewayClientType = Siemens.Automation.TcGateway.BL.Enum.Common.TcGatewayClientType;
+using Siemens.Automation.TcGateway.BL.Enum.Common;
 using Siemens.Automation.TcGateway.ViewModel;
 using Siemens.Automation.TcGateway.Workflow;
 using Siemens.Automation.TcGateway.Workflow.Garsato.CreateItem;

@@ -4,7 +4,7 @@ using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.TcGateway.BL.Utility;
 using Siemens.Automation.TcGateway.Impl.UI.Utility;
-using Siemens.Automation.TcGateway.ViewModel.Enum;
+using Siemens.Automation.TcGateway.BL.Enum.Common;
 using Siemens.Automation.TcGateway.ViewModel.SaveToItem;
 using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.TcGateway.Workflow.Standard.Common;

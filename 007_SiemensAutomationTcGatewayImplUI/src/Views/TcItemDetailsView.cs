@@ -13,7 +13,7 @@ using Siemens.Automation.TcGateway.Impl.UI.Common;
 using Siemens.Automation.TcGateway.Workflow.Common.Enums;
 using Siemens.Automation.TcGateway.Workflow.MultiUser;
 using Siemens.Automation.TcGateway.Workflow.Standard;
-using TcGatewayClientType = Siemens.Automation.TcGateway.BL.Enum.Common.TcGatewayClientType;
+using Siemens.Automation.TcGateway.BL.Enum.Common;
 
 namespace Siemens.Automation.TcGateway.Impl.UI
 {

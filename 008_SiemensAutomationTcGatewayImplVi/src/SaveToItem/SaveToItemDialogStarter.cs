@@ -7,7 +7,7 @@ using Siemens.Automation.TcGateway.BL;
 using Siemens.Automation.TcGateway.Workflow.MultiUser;
 using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.TcGateway.ViewModel;
-using Siemens.Automation.TcGateway.ViewModel.Enum;
+using Siemens.Automation.TcGateway.BL.Enum.Common;
 using Siemens.Automation.TcGateway.ViewModel.SaveToItem;
 using Siemens.Automation.TcGateway.BL.Utility;
 

@@ -1,4 +1,4 @@
-using Siemens.Automation.TcGateway.ViewModel.Enum;
+using Siemens.Automation.TcGateway.BL.Enum.Common;
 using Siemens.Automation.ProjectManager;
 
 namespace Siemens.Automation.TcGateway.ViewModel.SaveToItem
