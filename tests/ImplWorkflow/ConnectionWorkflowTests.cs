@@ -17,13 +17,10 @@ using Xunit;
 [Collection("Back end")]
 public class ConnectionWorkflowTests
 {
-    /// <summary>The status bar's icons.</summary>
+    /// <summary>The status bar's icons: the host's tray, which the host handed to the add-in when it attached it.</summary>
     private static IconTrayManager StatusBar(Session session)
     {
-        var statusBar = session.Context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.UI.StatusBarIcon.TcGatewayStatusBarDlc");
-        var tray = new IconTrayManager();
-        ((IIconTrayNotifications)statusBar).OnCreated(tray);
-        return tray;
+        return (IconTrayManager)session.Get<IIconTrayManager>();
     }
 
     [Fact]
@@ -34,6 +31,7 @@ public class ConnectionWorkflowTests
             var tray = StatusBar(session);
             var connect = session.Get<IGarsatoConnectWorkflow>();
             var settings = session.Get<ISettingsService>();
+            Assert.Equal(new[] { "Siemens.Automation.TcGateway.StatusServerDisconnected" }, tray.Icons);
 
             // The host's licence manager refuses; the connect dialog comes after the check.
             Assert.False(connect.PerformConnectPreCheck());

@@ -81,6 +81,7 @@ namespace Siemens.Automation.Basics
             { "Siemens.Automation.CommonServices.IconService", "Siemens.Automation.CommonServices.IconService" },
             { "Siemens.Automation.CommonServices.GenericBrowser", "Siemens.Automation.Basics.Browsing.GenericBrowser" },
             { "Siemens.Automation.FrameApplication.ViewManager", "Siemens.Automation.FrameApplication.ViewManager.DialogViewManager" },
+            { "Siemens.Automation.FrameApplication.StatusBar.IconTrayManager", "Siemens.Automation.FrameApplication.StatusBar.IconTrayManager" },
             { "Siemens.Automation.Basics.LicenseManager", "Siemens.Automation.Basics.Licensing.LicenseManager" },
             { "Siemens.Automation.ProjectManager.TiaProjectManager", "Siemens.Automation.ProjectManager.TiaProjectManager" },
             { "Siemens.Automation.UserProjectManagement.BL.PrimaryProject.PrimaryProjectManager", "Siemens.Automation.UserProjectManagement.BL.PrimaryProject.PrimaryProjectManager" },

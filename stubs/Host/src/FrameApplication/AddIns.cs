@@ -4,6 +4,7 @@
 using System.Reflection;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
+using Siemens.Automation.FrameApplication.StatusBar;
 
 namespace Siemens.Automation.FrameApplication
 {
@@ -36,7 +37,8 @@ namespace Siemens.Automation.FrameApplication
 
         /// <summary>
         /// Attaches the TcGateway add-in to the application context: loads its assemblies and DLCs, adds those
-        /// that are command targets to the command processor (after the host's own), and registers and loads
+        /// that are command targets to the command processor (after the host's own), hands the status bar's icon
+        /// tray to those told of it, and registers and loads
         /// its project DLCs in each project context made from then on.
         /// </summary>
         public static void AttachTcGateway(WorkingContext application)
@@ -48,10 +50,16 @@ namespace Siemens.Automation.FrameApplication
             var processor = (CommandProcessor)application.DlcResolver.Get<ICommandProcessor>();
             foreach (var id in s_Dlcs)
             {
-                var target = application.DlcManager.Load(TcGateway + id) as ICommandTarget;
+                var dlc = application.DlcManager.Load(TcGateway + id);
+                var target = dlc as ICommandTarget;
                 if (target != null)
                 {
                     processor.AddTarget(target);
+                }
+                var notifications = dlc as IIconTrayNotifications;
+                if (notifications != null)
+                {
+                    notifications.OnCreated(application.DlcResolver.Get<IIconTrayManager>());
                 }
             }
             application.ProjectContextCreated += project =>

@@ -1,5 +1,6 @@
 // Stand-in for the host framework's status bar icon tray (Siemens.Automation.FrameApplication.StatusBar):
-// the tray keeps the ids of the icons it shows.
+// the tray (a service of the application, handed to the add-in's DLCs told of it when the add-in is attached)
+// keeps the ids of the icons it shows.
 using System.Collections.Generic;
 
 namespace Siemens.Automation.FrameApplication.StatusBar
