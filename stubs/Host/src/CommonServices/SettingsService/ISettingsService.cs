@@ -1,7 +1,8 @@
 // Stand-in for the host framework's settings service (Siemens.Automation.CommonServices.SettingsService):
 // the values are kept by their paths in "settings.xml" in the folder that the environment setting
 // TCGATEWAY_HOST_SETTINGS names (default "HostSettings" beside the host's assemblies), read when the
-// service starts and written on each change.
+// service starts and written on each change. The host's predefined default projects folder, unless set,
+// is the "Projects" folder in the user's documents folder.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -18,6 +19,8 @@ namespace Siemens.Automation.CommonServices.SettingsService
 
     public class SettingsStore : ISettingsService
     {
+        private const string DefaultProjectDirectory = "_PREDEFINED/PATH/DEFAULT_PROJECT_DIRECTORY";
+
         private readonly Dictionary<string, object> m_Values = new Dictionary<string, object>();
         private readonly string m_File;
 
@@ -42,7 +45,11 @@ namespace Siemens.Automation.CommonServices.SettingsService
         public T GetValue<T>(string settingPath)
         {
             object value;
-            return m_Values.TryGetValue(settingPath, out value) ? (T)value : default(T);
+            if (m_Values.TryGetValue(settingPath, out value))
+            {
+                return (T)value;
+            }
+            return settingPath == DefaultProjectDirectory ? (T)(object)Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Projects") : default(T);
         }
 
         public void SetValue<T>(string settingPath, T value)
