@@ -271,6 +271,25 @@ public class StandardWorkflowTests
     }
 
     [Fact]
+    public void ALibraryFollowsTheReadOnlyRulesOfTheContextMenuAndIsSavedAsANewItemFromIt()
+    {
+        using (var session = new Session())
+        {
+            var directory = Directory.CreateDirectory(Path.Combine(session.Folder, "libraries", "Hoses")).FullName;
+            File.WriteAllText(Path.Combine(directory, "Hoses.al15"), "hoses");
+            var library = ((GlobalLibrary)session.Execute(new OpenGlobalLibraryCommandData(directory, true, false)).ReturnValue).EnvironmentRootObject;
+            var processor = (CommandProcessor)session.Get<ICommandProcessor>();
+            Assert.Equal(new[] { true, false }, new[] { "StandardGarsatoCreateItem", "StandardGarsatoSaveToItem" }.Select(id => processor.IsEnabled(new Command("TcGateway.ContextMenu." + id, new[] { library }, null))));
+
+            Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", library);
+
+            var copy = session.Get<ITiaProjectManager>().OpenedProjects.Single();
+            Assert.True(copy.IsLibrary && !copy.IsReadOnly);
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(copy.GetTcGatewayObject()));
+        }
+    }
+
+    [Fact]
     public void ExportLeavesACopyWithoutVersionInfoAndReopensTheOriginal()
     {
         using (var session = new Session())

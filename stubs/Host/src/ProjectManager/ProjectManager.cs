@@ -12,6 +12,7 @@ using System.Runtime.Serialization;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.CommonServices.ProjectManagement;
+using Siemens.Automation.ObjectFrame;
 using Siemens.Automation.ProjectManager.Persistence;
 
 namespace Siemens.Automation.ProjectManager
@@ -132,9 +133,10 @@ namespace Siemens.Automation.ProjectManager
 
     /// <summary>
     /// An opened project: its context is a child of the application's, with scope "Project", and
-    /// resolves the project itself.
+    /// resolves the project itself. Asked as a service provider, it answers as its own core object,
+    /// which has no attribute sets (so a library has no write protection).
     /// </summary>
-    public class TiaProject : ITiaProject, IWorkingContextProvider
+    public class TiaProject : ITiaProject, IWorkingContextProvider, IServiceProvider, ICoreObject
     {
         private readonly WorkingContext m_WorkingContext;
 
@@ -194,6 +196,16 @@ namespace Siemens.Automation.ProjectManager
             Raise(Closing);
             m_WorkingContext.Close();
             Raise(Closed);
+        }
+
+        public object GetService(Type serviceType)
+        {
+            return serviceType.IsInstanceOfType(this) ? this : null;
+        }
+
+        public object TryGetAttributeSet(Type attributeSetType)
+        {
+            return null;
         }
 
         private void Raise(EventHandler handler)
