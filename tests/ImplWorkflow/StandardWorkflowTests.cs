@@ -271,7 +271,7 @@ public class StandardWorkflowTests
     }
 
     [Fact]
-    public void ALibraryFollowsTheReadOnlyRulesOfTheContextMenuAndIsSavedAsANewItemFromIt()
+    public void ALibraryFollowsTheReadOnlyRulesOfTheContextMenuAndIsSavedAsANewItemAndExportedFromIt()
     {
         using (var session = new Session())
         {
@@ -286,6 +286,18 @@ public class StandardWorkflowTests
             var copy = session.Get<ITiaProjectManager>().OpenedProjects.Single();
             Assert.True(copy.IsLibrary && !copy.IsReadOnly);
             Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(copy.GetTcGatewayObject()));
+
+            var original = copy.StarterFilePath;
+            var export = Path.Combine(session.Folder, "export", "Hoses", "Hoses.al15");
+            Run(session, "ExportCommandTarget", "TcGateway.ContextMenu.StandardExport", copy, frame =>
+            {
+                // The host's own save-as dialog.
+                ((NameObjectCollection)frame.Payload)["NewProjectPath"] = export;
+                frame.DialogResult = System.Windows.Forms.DialogResult.OK;
+            });
+            Assert.True(File.Exists(export));
+            Assert.Equal(original, session.Get<ITiaProjectManager>().OpenedProjects.Single().StarterFilePath);
+            Assert.Equal("LibraryExportSuccess", Last(session));
         }
     }
 

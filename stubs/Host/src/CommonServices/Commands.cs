@@ -201,6 +201,12 @@ namespace Siemens.Automation.CommonServices
             return command;
         }
 
+        /// <summary>The objects the user picked: those of the outermost command running, the one picked from a menu.</summary>
+        public IList PickedObjects
+        {
+            get { return m_Running.Last().CommandObjects; }
+        }
+
         /// <summary>Whether the command's menu item is enabled: asked of the first target responsible for it; true with none.</summary>
         public bool IsEnabled(ICommand command)
         {

@@ -3,6 +3,7 @@
 // with their values as named arguments, which the host's library commands (open, close, save as) carry out
 // on library folders.
 using System.Collections.Generic;
+using System.Linq;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.CommonServices.CommandHandling;
@@ -130,7 +131,8 @@ namespace Siemens.Automation.UserProjectManagement.BL.GlobalLibrary
     /// <summary>
     /// Opening a library opens its folder's starter file (asked to, an older one upgraded first) as a
     /// library project and lists it as an opened user library; closing closes that project and drops
-    /// the library; save as copies the library's folder as a project's save as does.
+    /// the library; save as copies the library's folder as a project's save as does (without one given, of
+    /// the library whose project the user picked).
     /// </summary>
     public class GlobalLibraryCommandTarget : HostCommandTarget
     {
@@ -174,7 +176,8 @@ namespace Siemens.Automation.UserProjectManagement.BL.GlobalLibrary
 
         private CommandResult SaveAs(ICommand command)
         {
-            var library = (GlobalLibrary)command.CommandObjects[0];
+            var picked = ((CommandProcessor)WorkingContext.DlcResolver.Get<ICommandProcessor>()).PickedObjects;
+            var library = command.CommandObjects.Count > 0 ? (GlobalLibrary)command.CommandObjects[0] : LibraryManager.Libraries.Cast<GlobalLibrary>().First(l => picked.Contains(l.EnvironmentRootObject));
             var newLibraryPath = (string)Argument(command, "TargetDirectoryPath") ?? ProjectCommandTarget.AskForPath(command.CommandID);
             if (newLibraryPath == null)
             {
