@@ -413,7 +413,7 @@ public class StandardWorkflowTests
     }
 
     [Fact]
-    public void ARevisionOpensAsAReadOnlyReferenceBesideThePrimaryProject()
+    public void ARevisionOpensAsAReadOnlyReferenceBesideThePrimaryProjectAndClosingItDeletesItsCopy()
     {
         using (var session = new Session())
         {
@@ -427,6 +427,10 @@ public class StandardWorkflowTests
             Assert.True(reference.IsReadOnly);
             Assert.Same(primary, session.Get<IPrimaryProjectManager>().PrimaryProject);
             Assert.Equal(item.ItemId, Stored(session, reference, VersionInfoElement.ItemId));
+
+            session.Get<ICommandProcessor>().Execute(new Command("Application.CloseReferenceProject", new[] { reference }, null));
+            Assert.Same(primary, session.Get<ITiaProjectManager>().OpenedProjects.Single());
+            Assert.False(Directory.Exists(Path.Combine(session.Folder, "cache", "RF", item.ItemId, item.RevisionId)));
         }
     }
 }

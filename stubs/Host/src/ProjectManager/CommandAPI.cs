@@ -1,6 +1,6 @@
 // Stand-in for the host framework's project command data (Siemens.Automation.ProjectManager.CommandAPI):
 // each makes its application command with its values as named arguments; the host's project commands
-// (open, close, save as, open as reference) work on the project manager's project folders.
+// (open, close, save as, open and close as reference) work on the project manager's project folders.
 using System.IO;
 using System.Windows.Forms;
 using Siemens.Automation.Basics;
@@ -68,7 +68,7 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
     /// <summary>
     /// Opening a project closes the primary project and makes the opened one primary (asked to, an
     /// older project is upgraded first); a reference project opens read-only beside it. Closing closes
-    /// the command's project, else the primary one. Save as copies the project's folder to the new
+    /// the command's project (a reference project too), else the primary one. Save as copies the project's folder to the new
     /// starter file's folder and points the project there; without a path the user names it in the
     /// host's dialog (a dialog frame of the command's id whose payload takes "NewProjectPath").
     /// </summary>
@@ -79,6 +79,7 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
         {
             Handlers.Add("Application.OpenProject", Open);
             Handlers.Add("Application.OpenReferenceProject", OpenReference);
+            Handlers.Add("Application.CloseReferenceProject", Close);
             Handlers.Add("Application.CloseProject", Close);
             Handlers.Add("Common.CloseProject", Close);
             Handlers.Add("Application.SaveProjectAs", SaveAs);
