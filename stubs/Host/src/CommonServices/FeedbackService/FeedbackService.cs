@@ -1,7 +1,7 @@
 // Stand-in for the host framework's feedback service (Siemens.Automation.CommonServices.FeedbackService):
 // each message is looked up in the catalog of its service id (the manifest resource
-// "<service id>.resources" of a loaded assembly), written to the console with its title, and answered
-// with the context's set answer.
+// "<service id>.resources" of a loaded assembly), written to the console (a message box with its title, an
+// info tab line without one), and answered with the context's set answer.
 using System;
 using System.Linq;
 using System.Resources;
@@ -82,7 +82,8 @@ namespace Siemens.Automation.CommonServices.FeedbackService
 
         public IFeedbackResult Log(string feedbackServiceId, string messageId, DisplayStrategy displayStrategy, MessageCellParameters parameters)
         {
-            Console.WriteLine("[{0}] {1}: {2}", displayStrategy, TitleMultiLanguageString, Text(feedbackServiceId, messageId, parameters == null ? null : parameters.TextParameters));
+            var title = displayStrategy == DisplayStrategy.MessageBox ? TitleMultiLanguageString + ": " : string.Empty;
+            Console.WriteLine("[{0}] {1}{2}", displayStrategy, title, Text(feedbackServiceId, messageId, parameters == null ? null : parameters.TextParameters));
             return this;
         }
 
