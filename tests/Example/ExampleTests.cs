@@ -23,6 +23,7 @@ public class ExampleTests
             Assert.True(example.WaitForExit(60000));
             Assert.Equal(new[]
             {
+                "[InfoTab] Not connected to the repository",
                 "Application.OpenProject: DoneSuccessfully",
                 "TcGateway.ContextMenu.StandardCheckIn: disabled",
                 "No licence for TIA Portal Garsato Gateway",
