@@ -12,6 +12,7 @@ using Siemens.Automation.ProjectManager;
 using Siemens.Automation.ProjectManager.CommandAPI;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.TcConnect;
+using Siemens.Automation.TcGateway.Impl.UI.Utility;
 using Siemens.Automation.TcGateway.Workflow.Connect;
 using Xunit;
 
@@ -38,7 +39,7 @@ internal class Feedback : IFeedbackService, IFeedbackContext, IFeedbackResult
     }
 }
 
-/// <summary>The host with the add-in attached as the host attaches it, its own settings file with a cache folder, and (unless asked not to) alice connected behind the licence check.</summary>
+/// <summary>The host with the add-in attached as the host attaches it, its own settings file with a cache folder, and (unless asked not to) alice connected behind the licence check, the status bar showing it.</summary>
 internal sealed class Session : IDisposable
 {
     public readonly WorkingContext Context = new WorkingContext();
@@ -56,6 +57,7 @@ internal sealed class Session : IDisposable
         {
             Get<ITcConnector>().PreConnectionCheck();
             Assert.True(Get<IGarsatoConnectWorkflow>().ConnectToGarsato(User("alice"), Password("alice-secret")));
+            Get<ITcGatewayUiCommonUtil>().UpdateConnectionIcon();
         }
     }
 
