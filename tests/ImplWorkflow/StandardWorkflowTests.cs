@@ -413,6 +413,21 @@ public class StandardWorkflowTests
     }
 
     [Fact]
+    public void SaveToItemOffersTheItemOfAProjectAlreadyInTheRepository()
+    {
+        using (var session = new Session())
+        {
+            var project = NewItem(session, "Drum");
+
+            Run(session, "SaveToItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoSaveToItem", project);
+
+            var saved = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.Equal(new[] { project.GetTcGatewayObject().ItemId, "2" }, new[] { Stored(session, saved, VersionInfoElement.ItemId), Stored(session, saved, VersionInfoElement.DatasetVersionId) });
+            Assert.Equal("SaveToItemSuccessInfoTabMessage", Last(session));
+        }
+    }
+
+    [Fact]
     public void ARevisionOpensAsAReadOnlyReferenceBesideThePrimaryProjectAndClosingItDeletesItsCopy()
     {
         using (var session = new Session())

@@ -225,12 +225,15 @@ namespace Siemens.Automation.UI.Controls
     }
 
     /// <summary>
-    /// Binds a text box to a property adapter: the text shows the value, and an edited text that the
-    /// adapter validates becomes its value (a secure text box gives a SecureString).
+    /// Binds a text box to a property adapter: the text shows the value, which is validated as an edited
+    /// text is; an edited text that the adapter validates becomes its value (a secure text box gives a
+    /// SecureString), and the text then shows the adapter's value as it is after that. The validator's
+    /// error shows beside the text box.
     /// </summary>
     public class TextBoxFacade : IDisposable
     {
         private readonly TextBox m_TextBox;
+        private readonly ErrorProvider m_ErrorProvider = new ErrorProvider();
         private IPropertyAdapter m_Adapter;
 
         public TextBoxFacade(TextBox textBox)
@@ -244,12 +247,9 @@ namespace Siemens.Automation.UI.Controls
             get { return m_Adapter; }
             set
             {
-                m_Adapter = null;
-                if (!(m_TextBox is SecureTextBox))
-                {
-                    m_TextBox.Text = value.TypeConverter != null ? value.TypeConverter.ConvertToString(value.PropertyValue) : Convert.ToString(value.PropertyValue, CultureInfo.CurrentCulture);
-                }
                 m_Adapter = value;
+                ShowValue();
+                Validate(value.PropertyValue);
             }
         }
 
@@ -262,6 +262,7 @@ namespace Siemens.Automation.UI.Controls
         public void Dispose()
         {
             m_TextBox.TextChanged -= OnTextChanged;
+            m_ErrorProvider.Dispose();
         }
 
         private void OnTextChanged(object sender, EventArgs e)
@@ -271,10 +272,33 @@ namespace Siemens.Automation.UI.Controls
                 return;
             }
             var value = ConvertText(m_TextBox.Text);
-            var validator = m_Adapter as IPropertyValidateValue;
-            if (validator == null || validator.ValidateValue(value, null, CultureInfo.CurrentCulture, new ErrorInfo()))
+            if (Validate(value))
             {
                 m_Adapter.PropertyValue = value;
+                ShowValue();
+            }
+        }
+
+        /// <summary>Whether the adapter's validator (if any) accepts the value; its error, or none, shows beside the text box.</summary>
+        private bool Validate(object value)
+        {
+            var validator = m_Adapter as IPropertyValidateValue;
+            var error = new ErrorInfo();
+            var valid = validator == null || validator.ValidateValue(value, null, CultureInfo.CurrentCulture, error);
+            m_ErrorProvider.SetError(m_TextBox, valid ? string.Empty : error.ErrorDescription);
+            return valid;
+        }
+
+        /// <summary>Shows the adapter's value (not in a secure text box), not taken as an edit.</summary>
+        private void ShowValue()
+        {
+            var adapter = m_Adapter;
+            var text = adapter.TypeConverter != null ? adapter.TypeConverter.ConvertToString(adapter.PropertyValue) : Convert.ToString(adapter.PropertyValue, CultureInfo.CurrentCulture);
+            if (!(m_TextBox is SecureTextBox) && m_TextBox.Text != text)
+            {
+                m_Adapter = null;
+                m_TextBox.Text = text;
+                m_Adapter = adapter;
             }
         }
 
