@@ -41,7 +41,7 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
 
     /// <summary>
     /// Makes grids of browsables from the supports the provider hands out: the rows are the children of
-    /// the column support's root as the browsable provider gives them, and a row expands to its children.
+    /// the column support's root as the browsable provider gives them.
     /// </summary>
     public static class BrowsableGridCreator
     {
@@ -56,7 +56,7 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
         {
             var columnSupport = (StandardColumnSupport)supportCreationServiceProvider.GetService(typeof(StandardColumnSupport));
             var browsableProvider = (StandardBrowsableProvider)supportCreationServiceProvider.GetService(typeof(StandardBrowsableProvider));
-            grid.Fill(browsableProvider.GetChildren(columnSupport.RootObjectsParent), row => browsableProvider.HasChildren((IBrowsable)row) ? browsableProvider.GetChildren((IBrowsable)row) : null);
+            grid.Fill(browsableProvider.GetChildren(columnSupport.RootObjectsParent));
         }
     }
 
@@ -115,11 +115,6 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport.ViewData
         internal IBrowsableCollection GetChildren(IBrowsable parent)
         {
             return OnGetChildren(parent);
-        }
-
-        internal bool HasChildren(IBrowsable parent)
-        {
-            return OnHasChildren(parent);
         }
 
         protected virtual IBrowsableCollection OnGetChildren(IBrowsable parent)

@@ -161,16 +161,6 @@ namespace Siemens.Automation.UI.Controls
         public void EndInit()
         {
         }
-
-        /// <summary>Opens the drop-down, as the editor button does.</summary>
-        public void OnDropDown()
-        {
-            var handler = DropDown;
-            if (handler != null)
-            {
-                handler(this, new DropDownDialogEventArgs());
-            }
-        }
     }
 
     public class SecureTextBox : TextBox
@@ -179,11 +169,6 @@ namespace Siemens.Automation.UI.Controls
 
     public class EditorEventArgs : EventArgs
     {
-        public EditorEventArgs(object rowIdentifier)
-        {
-            RowIdentifier = rowIdentifier;
-        }
-
         public object RowIdentifier { get; }
     }
 

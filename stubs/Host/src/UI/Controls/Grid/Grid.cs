@@ -218,11 +218,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Selection
     {
-        public Selection(IList selectionAreaList)
-        {
-            SelectionAreaList = selectionAreaList;
-        }
-
         public IList SelectionAreaList { get; }
     }
 
@@ -233,17 +228,6 @@ namespace Siemens.Automation.UI.Controls.Grid
         public Selection Selection { get; private set; }
 
         public SelectionMode SelectionMode { get; set; }
-
-        /// <summary>Selects the rows (none when empty) and tells so.</summary>
-        public void SelectRows(params object[] rowIdentifiers)
-        {
-            Selection = rowIdentifiers.Length == 0 ? null : new Selection(new ArrayList { new AreaDescription(rowIdentifiers) });
-            var handler = Select;
-            if (handler != null)
-            {
-                handler(this, new SelectEventArgs());
-            }
-        }
     }
 
     public class ViewData
@@ -303,22 +287,10 @@ namespace Siemens.Automation.UI.Controls.Grid
             m_Columns.Add(column);
             return column;
         }
-
-        /// <summary>Tells a button (e.g. a check box) in the row was clicked.</summary>
-        public void ClickButton(object rowIdentifier)
-        {
-            var handler = ButtonClicked;
-            if (handler != null)
-            {
-                handler(this, new EditorEventArgs(rowIdentifier));
-            }
-        }
     }
 
     public class Grid : Control
     {
-        private Func<object, IEnumerable> m_Children;
-
         public GridBody Body { get; } = new GridBody();
 
         public ColumnHeader ColumnHeader { get; } = new ColumnHeader();
@@ -332,18 +304,11 @@ namespace Siemens.Automation.UI.Controls.Grid
             return Body.AddColumn(columnId, columnInfo);
         }
 
-        /// <summary>New view data with the rows (none for null); a row's children come from the function.</summary>
-        public void Fill(IEnumerable rows, Func<object, IEnumerable> children)
+        /// <summary>New view data with the rows (none for null).</summary>
+        public void Fill(IEnumerable rows)
         {
-            m_Children = children;
             Body.GridData = new ViewData();
             InsertRows(AreaDescription.TopRow, rows);
-        }
-
-        /// <summary>Shows the row's children below it, as the user expanding the row.</summary>
-        public void ExpandRow(object rowIdentifier)
-        {
-            InsertRows(rowIdentifier, m_Children == null ? null : m_Children(rowIdentifier));
         }
 
         public void Create(object parameter)
