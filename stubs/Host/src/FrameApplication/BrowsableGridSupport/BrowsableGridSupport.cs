@@ -1,10 +1,12 @@
 // Stand-in for the host framework's browsable grid support (Siemens.Automation.FrameApplication.BrowsableGridSupport):
 // grids made for browsables, with the column, tool tip and browsable-provider supports the add-in refines.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Siemens.Automation.Basics;
 using Siemens.Automation.Basics.Browsing;
+using Siemens.Automation.Basics.DataBinding;
 using Siemens.Automation.FrameApplication.BrowsableGridSupport.ViewData;
 using Siemens.Automation.UI.Controls.Grid;
 
@@ -41,7 +43,7 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
 
     /// <summary>
     /// Makes grids of browsables from the supports the provider hands out: the rows are the children of
-    /// the column support's root as the browsable provider gives them.
+    /// the column support's root as the browsable provider gives them, their cells their property values.
     /// </summary>
     public static class BrowsableGridCreator
     {
@@ -56,7 +58,14 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
         {
             var columnSupport = (StandardColumnSupport)supportCreationServiceProvider.GetService(typeof(StandardColumnSupport));
             var browsableProvider = (StandardBrowsableProvider)supportCreationServiceProvider.GetService(typeof(StandardBrowsableProvider));
-            grid.Fill(browsableProvider.GetChildren(columnSupport.RootObjectsParent));
+            grid.Fill(browsableProvider.GetChildren(columnSupport.RootObjectsParent), Cells);
+        }
+
+        /// <summary>A row's cell values: the values of its property container's properties.</summary>
+        private static IEnumerable Cells(object row)
+        {
+            var container = ServiceProviderHelper.AccessService<IPropertyContainer>(row);
+            return container == null ? new object[0] : container.Properties.Select(p => container[p].PropertyValue).ToArray();
         }
     }
 

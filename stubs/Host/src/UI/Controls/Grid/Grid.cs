@@ -1,9 +1,10 @@
 // Stand-in for the host framework's grid control (Siemens.Automation.UI.Controls.Grid): a WinForms control
 // whose body has columns, a selection and view data (rows by identifier, each with its cell values);
-// it keeps what it is given and paints nothing of its own.
+// it keeps what it is given and paints each row's text cells on a line.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Siemens.Automation.UI.Controls;
@@ -304,11 +305,18 @@ namespace Siemens.Automation.UI.Controls.Grid
             return Body.AddColumn(columnId, columnInfo);
         }
 
-        /// <summary>New view data with the rows (none for null).</summary>
-        public void Fill(IEnumerable rows)
+        /// <summary>New view data with the rows (none for null), each with the cell values the function gives it.</summary>
+        public void Fill(IEnumerable rows, Func<object, IEnumerable> cells)
         {
             Body.GridData = new ViewData();
-            InsertRows(AreaDescription.TopRow, rows);
+            object after = AreaDescription.TopRow;
+            foreach (var row in rows ?? new object[0])
+            {
+                Body.GridData.InsertRow(after, true, row, null);
+                ((ArrayList)Body.GridData.RowCellAssoc[row]).AddRange(cells(row).Cast<object>().ToList());
+                after = row;
+            }
+            Invalidate();
         }
 
         public void Create(object parameter)
@@ -319,12 +327,20 @@ namespace Siemens.Automation.UI.Controls.Grid
         {
         }
 
-        private void InsertRows(object after, IEnumerable rows)
+        /// <summary>Paints a line for each row, with the row's text cells side by side in equal widths.</summary>
+        protected override void OnPaint(PaintEventArgs e)
         {
-            foreach (var row in rows ?? new object[0])
+            base.OnPaint(e);
+            var top = 0;
+            foreach (var row in Body.GridData.Rows)
             {
-                Body.GridData.InsertRow(after, true, row, null);
-                after = row;
+                var cells = (IList)Body.GridData.RowCellAssoc[row];
+                for (var i = 0; i < cells.Count; i++)
+                {
+                    var bounds = new Rectangle(i * ClientSize.Width / cells.Count, top, ClientSize.Width / cells.Count, Font.Height);
+                    TextRenderer.DrawText(e.Graphics, cells[i] as string, Font, bounds, ForeColor, TextFormatFlags.EndEllipsis);
+                }
+                top += Font.Height;
             }
         }
     }
