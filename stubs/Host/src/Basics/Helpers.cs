@@ -36,10 +36,7 @@ namespace Siemens.Automation.Basics
         public ImageResource(Icon icon, string name)
         {
             m_Icon = icon;
-            Name = name;
         }
-
-        public string Name { get; }
 
         public Icon Icon(Size size)
         {

@@ -20,13 +20,10 @@ namespace Siemens.Automation.Basics
 
         public WorkingContext(WorkingContext parent, string scope)
         {
-            Parent = parent;
             Scope = scope;
             DlcManager = new DlcManager(this, parent == null ? null : parent.DlcManager);
             DlcResolver = new DlcResolver(this);
         }
-
-        public WorkingContext Parent { get; }
 
         public DlcManager DlcManager { get; }
 

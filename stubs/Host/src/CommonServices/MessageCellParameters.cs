@@ -11,23 +11,14 @@ namespace Siemens.Automation.CommonServices
 
         public MessageCellParameters(object navigatorContext, params object[] textParameters)
         {
-            NavigatorContext = navigatorContext;
             TextParameters = textParameters;
         }
 
-        /// <summary>A message with details: a details text, whether details are shown, and the text parameters.</summary>
+        /// <summary>A message with details (a details text, whether details are shown) and the text parameters.</summary>
         public MessageCellParameters(object navigatorContext, string detailsText, bool showDetails, params object[] textParameters)
             : this(navigatorContext, textParameters)
         {
-            DetailsText = detailsText;
-            ShowDetails = showDetails;
         }
-
-        public object NavigatorContext { get; }
-
-        public string DetailsText { get; }
-
-        public bool ShowDetails { get; }
 
         public object[] TextParameters { get; }
 

@@ -59,20 +59,17 @@ namespace Siemens.Automation.FrameApplication
     }
 
     /// <summary>
-    /// A dialog frame holding one view (by id, with its payload, and the view's control on a form that
-    /// is not shown; closing the form closes the frame). Showing it opens no window: the Showing
+    /// A dialog frame holding one view (its payload, and the view's control on a form that is not
+    /// shown). Showing it opens no window, so closing it has nothing to close: the Showing
     /// handlers act as the user (fill the payload or the control, press a button), and Show answers the
     /// result of the last button press; a button press sets that result as the handlers decide.
     /// </summary>
     public class DialogFrame : IDialogFrame, IViewFrame
     {
-        public DialogFrame(string viewId, object payload)
+        public DialogFrame(object payload)
         {
-            ViewId = viewId;
             Payload = payload;
         }
-
-        public string ViewId { get; }
 
         public object Payload { get; }
 
@@ -82,8 +79,6 @@ namespace Siemens.Automation.FrameApplication
         public MultiLanguageString Caption { get; set; }
 
         public DialogResult DialogResult { get; set; }
-
-        public bool IsClosed { get; private set; }
 
         public IViewFrame ParentFrame
         {
@@ -97,7 +92,6 @@ namespace Siemens.Automation.FrameApplication
 
         public DialogResult Show()
         {
-            IsClosed = false;
             var handler = Showing;
             if (handler != null)
             {
@@ -108,7 +102,6 @@ namespace Siemens.Automation.FrameApplication
 
         public void Close()
         {
-            IsClosed = true;
         }
 
         /// <summary>Puts the view's control on the frame's form.</summary>
@@ -117,7 +110,6 @@ namespace Siemens.Automation.FrameApplication
             Control = control;
             var form = new Siemens.Automation.UI.Controls.Form();
             form.Controls.Add(control);
-            form.Disposed += (sender, e) => Close();
         }
 
         public void PressButton(string buttonType)
@@ -129,10 +121,6 @@ namespace Siemens.Automation.FrameApplication
                 handler(this, args);
             }
             DialogResult = args.DialogResult;
-            if (DialogResult != DialogResult.None)
-            {
-                Close();
-            }
         }
 
         public object GetService(Type serviceType)
@@ -162,13 +150,11 @@ namespace Siemens.Automation.FrameApplication
         void SetSelection(object a, object b, IList selection);
     }
 
+    /// <summary>The local selection; the stand-in shows no selection.</summary>
     public class LocalSelectionProvider : ILocalSelectionProvider
     {
-        public IList Selection { get; private set; }
-
         public void SetSelection(object a, object b, IList selection)
         {
-            Selection = selection;
         }
     }
 }

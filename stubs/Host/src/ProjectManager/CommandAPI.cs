@@ -70,7 +70,7 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
     /// older project is upgraded first); a reference project opens read-only beside it. Closing closes
     /// the command's project (a reference project too), else the primary one. Save as copies the project's folder to the new
     /// starter file's folder and points the project there; without a path the user names it in the
-    /// host's dialog (a dialog frame of the command's id whose payload takes "NewProjectPath").
+    /// host's dialog (a dialog frame whose payload takes "NewProjectPath").
     /// </summary>
     public class ProjectCommandTarget : HostCommandTarget
     {
@@ -141,7 +141,7 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
         private CommandResult SaveAs(ICommand command)
         {
             var project = (TiaProject)(command.CommandObjects.Count > 0 ? command.CommandObjects[0] : PrimaryProjectManager.PrimaryProject);
-            var newProjectPath = (string)Argument(command, "NewProjectPath") ?? AskForPath(command.CommandID);
+            var newProjectPath = (string)Argument(command, "NewProjectPath") ?? AskForPath();
             if (newProjectPath == null)
             {
                 return new CommandResult(CommandReturnCodes.Canceled);
@@ -151,10 +151,10 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
         }
 
         /// <summary>The host's save-as dialog: the user names the new starter file, or cancels (null).</summary>
-        internal static string AskForPath(string commandId)
+        internal static string AskForPath()
         {
             var payload = new NameObjectCollection { { "NewProjectPath", null } };
-            return new DialogFrame(commandId, payload).Show() == DialogResult.OK ? (string)payload["NewProjectPath"] : null;
+            return new DialogFrame(payload).Show() == DialogResult.OK ? (string)payload["NewProjectPath"] : null;
         }
     }
 }

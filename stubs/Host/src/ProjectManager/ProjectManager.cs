@@ -41,7 +41,6 @@ namespace Siemens.Automation.ProjectManager
             ProjectDirectoryPath = projectDirectoryPath;
             TargetDirectoryPath = targetDirectoryPath;
             ArchiveName = archiveName;
-            Mode = mode;
         }
 
         public string ProjectDirectoryPath { get; }
@@ -49,8 +48,6 @@ namespace Siemens.Automation.ProjectManager
         public string TargetDirectoryPath { get; }
 
         public string ArchiveName { get; }
-
-        public ArchivationModes Mode { get; }
 
         public bool Silent { get; set; }
     }

@@ -178,7 +178,7 @@ namespace Siemens.Automation.UserProjectManagement.BL.GlobalLibrary
         {
             var picked = ((CommandProcessor)WorkingContext.DlcResolver.Get<ICommandProcessor>()).PickedObjects;
             var library = command.CommandObjects.Count > 0 ? (GlobalLibrary)command.CommandObjects[0] : LibraryManager.Libraries.Cast<GlobalLibrary>().First(l => picked.Contains(l.EnvironmentRootObject));
-            var newLibraryPath = (string)Argument(command, "TargetDirectoryPath") ?? ProjectCommandTarget.AskForPath(command.CommandID);
+            var newLibraryPath = (string)Argument(command, "TargetDirectoryPath") ?? ProjectCommandTarget.AskForPath();
             if (newLibraryPath == null)
             {
                 return new CommandResult(CommandReturnCodes.Canceled);

@@ -75,14 +75,11 @@ namespace Siemens.Automation.Basics.Browsing
         void InitBrowser(string viewId);
     }
 
-    /// <summary>The generic browser service; it keeps the view it was set up for.</summary>
+    /// <summary>The generic browser service; the stand-in's grids need no view set up.</summary>
     public class GenericBrowser : IGenericBrowser
     {
-        public string ViewId { get; private set; }
-
         public void InitBrowser(string viewId)
         {
-            ViewId = viewId;
         }
     }
 }

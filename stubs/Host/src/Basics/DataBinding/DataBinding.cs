@@ -73,10 +73,7 @@ namespace Siemens.Automation.Basics.DataBinding
 
         public PropertyAdapterUpdateEventArgs(PropertyChangedReason reason, bool a, bool b)
         {
-            Reason = reason;
         }
-
-        public PropertyChangedReason Reason { get; }
     }
 
     [Serializable]

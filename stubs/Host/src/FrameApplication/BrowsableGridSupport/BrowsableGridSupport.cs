@@ -74,12 +74,9 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
         public StandardColumnSupport(IBrowsable rootObjectsParent, IGenericBrowser genericBrowser)
         {
             RootObjectsParent = rootObjectsParent;
-            GenericBrowser = genericBrowser;
         }
 
         public IBrowsable RootObjectsParent { get; }
-
-        public IGenericBrowser GenericBrowser { get; }
 
         protected virtual IList<BrowsableGridColumnInfo> OnCreateColumnInfos()
         {
@@ -115,11 +112,8 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport.ViewData
 
         public StandardBrowsableProvider(IGenericBrowser genericBrowser, BrowsableCollectionBehavior childCollectionBehavior)
         {
-            GenericBrowser = genericBrowser;
             m_ChildCollectionBehavior = childCollectionBehavior;
         }
-
-        public IGenericBrowser GenericBrowser { get; }
 
         internal IBrowsableCollection GetChildren(IBrowsable parent)
         {

@@ -69,7 +69,7 @@ namespace Siemens.Automation.FrameApplication.ViewManager
 
             public IViewFrame Show(string viewId, object payload)
             {
-                var frame = new DialogFrame(viewId, payload);
+                var frame = new DialogFrame(payload);
                 var view = (IViewControlFactory)((DlcManager)m_WorkingContext.DlcManager).Create(viewId);
                 view.WorkingContext = m_WorkingContext;
                 view.ViewFrame = new ViewFrame(frame);

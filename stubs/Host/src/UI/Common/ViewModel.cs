@@ -1,5 +1,5 @@
 // Stand-in for the host framework's view-model helpers (Siemens.Automation.UI.Common.ViewModel): a base
-// that tells property changes, and a command whose can-execute is asked again when the owner's
+// with the property-change event, and a command whose can-execute is asked again when the owner's
 // observed properties change.
 using System;
 using System.ComponentModel;
@@ -11,15 +11,6 @@ namespace Siemens.Automation.UI.Common.ViewModel
     public class NotifyObject : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
-
-        protected void OnPropertyChanged(string propertyName)
-        {
-            var handler = PropertyChanged;
-            if (handler != null)
-            {
-                handler(this, new PropertyChangedEventArgs(propertyName));
-            }
-        }
     }
 
     public class RelayCommand : ICommand

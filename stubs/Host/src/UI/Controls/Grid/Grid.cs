@@ -81,13 +81,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Cell
     {
-        public Cell(object rowIdentifier, string columnIdentifier, CellPainter painter)
-        {
-            RowIdentifier = rowIdentifier;
-            ColumnIdentifier = columnIdentifier;
-            Painter = painter;
-        }
-
         public object RowIdentifier { get; }
 
         public string ColumnIdentifier { get; }
@@ -158,13 +151,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Column
     {
-        public Column(string columnId)
-        {
-            ColumnId = columnId;
-        }
-
-        public string ColumnId { get; }
-
         public CellEditor Editor { get; set; }
 
         public CellPainter Painter { get; set; }
@@ -187,19 +173,11 @@ namespace Siemens.Automation.UI.Controls.Grid
     {
         public ToolTipInfo(string text)
         {
-            Text = text;
         }
-
-        public string Text { get; }
     }
 
     public class GridToolTipInfoEventArgs : EventArgs
     {
-        public GridToolTipInfoEventArgs(Cell cell)
-        {
-            Cell = cell;
-        }
-
         public Cell Cell { get; }
     }
 
@@ -207,10 +185,7 @@ namespace Siemens.Automation.UI.Controls.Grid
     {
         public RowHeaderObject(string caption)
         {
-            Caption = caption;
         }
-
-        public string Caption { get; }
     }
 
     public class SelectEventArgs : EventArgs
@@ -234,7 +209,6 @@ namespace Siemens.Automation.UI.Controls.Grid
     public class ViewData
     {
         private readonly List<object> m_Rows = new List<object>();
-        private readonly List<string> m_Columns = new List<string>();
 
         public Hashtable RowCellAssoc { get; } = new Hashtable();
 
@@ -250,7 +224,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
         public void AddColumn(string columnId, string propertyName, object columnInfo, int kind)
         {
-            m_Columns.Add(columnId);
         }
 
         /// <summary>Inserts the row after the starting row (before it when the flag is false) with no cell values.</summary>
@@ -284,7 +257,7 @@ namespace Siemens.Automation.UI.Controls.Grid
 
         public Column AddColumn(string columnId, object columnInfo)
         {
-            var column = new Column(columnId);
+            var column = new Column();
             m_Columns.Add(column);
             return column;
         }
