@@ -288,6 +288,37 @@ public class StandardWorkflowTests
     }
 
     [Fact]
+    public void ALibraryFollowsTheReadOnlyRulesOfTheContextMenuAndIsSavedAsANewItemAndExportedFromIt()
+    {
+        using (var session = new Session())
+        {
+            var directory = Directory.CreateDirectory(Path.Combine(session.Folder, "libraries", "Hoses")).FullName;
+            File.WriteAllText(Path.Combine(directory, "Hoses.al15"), "hoses");
+            var library = ((GlobalLibrary)session.Execute(new OpenGlobalLibraryCommandData(directory, true, false)).ReturnValue).EnvironmentRootObject;
+            var processor = (CommandProcessor)session.Get<ICommandProcessor>();
+            Assert.Equal(new[] { true, false }, new[] { "StandardGarsatoCreateItem", "StandardGarsatoSaveToItem" }.Select(id => processor.IsEnabled(new Command("TcGateway.ContextMenu." + id, new[] { library }, null))));
+
+            Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", library);
+
+            var copy = session.Get<ITiaProjectManager>().OpenedProjects.Single();
+            Assert.True(copy.IsLibrary && !copy.IsReadOnly);
+            Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(copy.GetTcGatewayObject()));
+
+            var original = copy.StarterFilePath;
+            var export = Path.Combine(session.Folder, "export", "Hoses", "Hoses.al15");
+            Run(session, "ExportCommandTarget", "TcGateway.ContextMenu.StandardExport", copy, frame =>
+            {
+                // The host's own save-as dialog.
+                ((NameObjectCollection)frame.Payload)["NewProjectPath"] = export;
+                frame.DialogResult = System.Windows.Forms.DialogResult.OK;
+            });
+            Assert.True(File.Exists(export));
+            Assert.Equal(original, session.Get<ITiaProjectManager>().OpenedProjects.Single().StarterFilePath);
+            Assert.Equal("LibraryExportSuccess", Last(session));
+        }
+    }
+
+    [Fact]
     public void ExportLeavesACopyWithoutVersionInfoAndReopensTheOriginal()
     {
         using (var session = new Session())
@@ -403,7 +434,22 @@ public class StandardWorkflowTests
     }
 
     [Fact]
-    public void ARevisionOpensAsAReadOnlyReferenceBesideThePrimaryProject()
+    public void SaveToItemOffersTheItemOfAProjectAlreadyInTheRepository()
+    {
+        using (var session = new Session())
+        {
+            var project = NewItem(session, "Drum");
+
+            Run(session, "SaveToItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoSaveToItem", project);
+
+            var saved = session.Get<IPrimaryProjectManager>().PrimaryProject;
+            Assert.Equal(new[] { project.GetTcGatewayObject().ItemId, "2" }, new[] { Stored(session, saved, VersionInfoElement.ItemId), Stored(session, saved, VersionInfoElement.DatasetVersionId) });
+            Assert.Equal("SaveToItemSuccessInfoTabMessage", Last(session));
+        }
+    }
+
+    [Fact]
+    public void ARevisionOpensAsAReadOnlyReferenceBesideThePrimaryProjectAndClosingItDeletesItsCopy()
     {
         using (var session = new Session())
         {
@@ -417,6 +463,10 @@ public class StandardWorkflowTests
             Assert.True(reference.IsReadOnly);
             Assert.Same(primary, session.Get<IPrimaryProjectManager>().PrimaryProject);
             Assert.Equal(item.ItemId, Stored(session, reference, VersionInfoElement.ItemId));
+
+            session.Get<ICommandProcessor>().Execute(new Command("Application.CloseReferenceProject", new[] { reference }, null));
+            Assert.Same(primary, session.Get<ITiaProjectManager>().OpenedProjects.Single());
+            Assert.False(Directory.Exists(Path.Combine(session.Folder, "cache", "RF", item.ItemId, item.RevisionId)));
         }
     }
 }

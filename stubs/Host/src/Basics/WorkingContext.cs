@@ -20,13 +20,10 @@ namespace Siemens.Automation.Basics
 
         public WorkingContext(WorkingContext parent, string scope)
         {
-            Parent = parent;
             Scope = scope;
             DlcManager = new DlcManager(this, parent == null ? null : parent.DlcManager);
             DlcResolver = new DlcResolver(this);
         }
-
-        public WorkingContext Parent { get; }
 
         public DlcManager DlcManager { get; }
 
@@ -81,6 +78,7 @@ namespace Siemens.Automation.Basics
             { "Siemens.Automation.CommonServices.IconService", "Siemens.Automation.CommonServices.IconService" },
             { "Siemens.Automation.CommonServices.GenericBrowser", "Siemens.Automation.Basics.Browsing.GenericBrowser" },
             { "Siemens.Automation.FrameApplication.ViewManager", "Siemens.Automation.FrameApplication.ViewManager.DialogViewManager" },
+            { "Siemens.Automation.FrameApplication.StatusBar.IconTrayManager", "Siemens.Automation.FrameApplication.StatusBar.IconTrayManager" },
             { "Siemens.Automation.Basics.LicenseManager", "Siemens.Automation.Basics.Licensing.LicenseManager" },
             { "Siemens.Automation.ProjectManager.TiaProjectManager", "Siemens.Automation.ProjectManager.TiaProjectManager" },
             { "Siemens.Automation.UserProjectManagement.BL.PrimaryProject.PrimaryProjectManager", "Siemens.Automation.UserProjectManagement.BL.PrimaryProject.PrimaryProjectManager" },

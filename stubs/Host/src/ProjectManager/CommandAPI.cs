@@ -1,6 +1,6 @@
 // Stand-in for the host framework's project command data (Siemens.Automation.ProjectManager.CommandAPI):
 // each makes its application command with its values as named arguments; the host's project commands
-// (open, close, save as, open as reference) work on the project manager's project folders.
+// (open, close, save as, open and close as reference) work on the project manager's project folders.
 using System.IO;
 using System.Windows.Forms;
 using Siemens.Automation.Basics;
@@ -68,9 +68,9 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
     /// <summary>
     /// Opening a project closes the primary project and makes the opened one primary (asked to, an
     /// older project is upgraded first); a reference project opens read-only beside it. Closing closes
-    /// the command's project, else the primary one. Save as copies the project's folder to the new
+    /// the command's project (a reference project too), else the primary one. Save as copies the project's folder to the new
     /// starter file's folder and points the project there; without a path the user names it in the
-    /// host's dialog (a dialog frame of the command's id whose payload takes "NewProjectPath").
+    /// host's dialog (a dialog frame whose payload takes "NewProjectPath").
     /// </summary>
     public class ProjectCommandTarget : HostCommandTarget
     {
@@ -79,6 +79,7 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
         {
             Handlers.Add("Application.OpenProject", Open);
             Handlers.Add("Application.OpenReferenceProject", OpenReference);
+            Handlers.Add("Application.CloseReferenceProject", Close);
             Handlers.Add("Application.CloseProject", Close);
             Handlers.Add("Common.CloseProject", Close);
             Handlers.Add("Application.SaveProjectAs", SaveAs);
@@ -140,7 +141,7 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
         private CommandResult SaveAs(ICommand command)
         {
             var project = (TiaProject)(command.CommandObjects.Count > 0 ? command.CommandObjects[0] : PrimaryProjectManager.PrimaryProject);
-            var newProjectPath = (string)Argument(command, "NewProjectPath") ?? AskForPath(command.CommandID);
+            var newProjectPath = (string)Argument(command, "NewProjectPath") ?? AskForPath();
             if (newProjectPath == null)
             {
                 return new CommandResult(CommandReturnCodes.Canceled);
@@ -150,10 +151,10 @@ namespace Siemens.Automation.ProjectManager.CommandAPI
         }
 
         /// <summary>The host's save-as dialog: the user names the new starter file, or cancels (null).</summary>
-        internal static string AskForPath(string commandId)
+        internal static string AskForPath()
         {
             var payload = new NameObjectCollection { { "NewProjectPath", null } };
-            return new DialogFrame(commandId, payload).Show() == DialogResult.OK ? (string)payload["NewProjectPath"] : null;
+            return new DialogFrame(payload).Show() == DialogResult.OK ? (string)payload["NewProjectPath"] : null;
         }
     }
 }

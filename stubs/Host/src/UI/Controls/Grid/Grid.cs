@@ -1,9 +1,10 @@
 // Stand-in for the host framework's grid control (Siemens.Automation.UI.Controls.Grid): a WinForms control
 // whose body has columns, a selection and view data (rows by identifier, each with its cell values);
-// it keeps what it is given and paints nothing of its own.
+// it keeps what it is given and paints each row's text cells on a line.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Siemens.Automation.UI.Controls;
@@ -80,13 +81,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Cell
     {
-        public Cell(object rowIdentifier, string columnIdentifier, CellPainter painter)
-        {
-            RowIdentifier = rowIdentifier;
-            ColumnIdentifier = columnIdentifier;
-            Painter = painter;
-        }
-
         public object RowIdentifier { get; }
 
         public string ColumnIdentifier { get; }
@@ -157,13 +151,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Column
     {
-        public Column(string columnId)
-        {
-            ColumnId = columnId;
-        }
-
-        public string ColumnId { get; }
-
         public CellEditor Editor { get; set; }
 
         public CellPainter Painter { get; set; }
@@ -186,19 +173,11 @@ namespace Siemens.Automation.UI.Controls.Grid
     {
         public ToolTipInfo(string text)
         {
-            Text = text;
         }
-
-        public string Text { get; }
     }
 
     public class GridToolTipInfoEventArgs : EventArgs
     {
-        public GridToolTipInfoEventArgs(Cell cell)
-        {
-            Cell = cell;
-        }
-
         public Cell Cell { get; }
     }
 
@@ -206,10 +185,7 @@ namespace Siemens.Automation.UI.Controls.Grid
     {
         public RowHeaderObject(string caption)
         {
-            Caption = caption;
         }
-
-        public string Caption { get; }
     }
 
     public class SelectEventArgs : EventArgs
@@ -218,11 +194,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Selection
     {
-        public Selection(IList selectionAreaList)
-        {
-            SelectionAreaList = selectionAreaList;
-        }
-
         public IList SelectionAreaList { get; }
     }
 
@@ -233,23 +204,11 @@ namespace Siemens.Automation.UI.Controls.Grid
         public Selection Selection { get; private set; }
 
         public SelectionMode SelectionMode { get; set; }
-
-        /// <summary>Selects the rows (none when empty) and tells so.</summary>
-        public void SelectRows(params object[] rowIdentifiers)
-        {
-            Selection = rowIdentifiers.Length == 0 ? null : new Selection(new ArrayList { new AreaDescription(rowIdentifiers) });
-            var handler = Select;
-            if (handler != null)
-            {
-                handler(this, new SelectEventArgs());
-            }
-        }
     }
 
     public class ViewData
     {
         private readonly List<object> m_Rows = new List<object>();
-        private readonly List<string> m_Columns = new List<string>();
 
         public Hashtable RowCellAssoc { get; } = new Hashtable();
 
@@ -265,7 +224,6 @@ namespace Siemens.Automation.UI.Controls.Grid
 
         public void AddColumn(string columnId, string propertyName, object columnInfo, int kind)
         {
-            m_Columns.Add(columnId);
         }
 
         /// <summary>Inserts the row after the starting row (before it when the flag is false) with no cell values.</summary>
@@ -299,26 +257,14 @@ namespace Siemens.Automation.UI.Controls.Grid
 
         public Column AddColumn(string columnId, object columnInfo)
         {
-            var column = new Column(columnId);
+            var column = new Column();
             m_Columns.Add(column);
             return column;
-        }
-
-        /// <summary>Tells a button (e.g. a check box) in the row was clicked.</summary>
-        public void ClickButton(object rowIdentifier)
-        {
-            var handler = ButtonClicked;
-            if (handler != null)
-            {
-                handler(this, new EditorEventArgs(rowIdentifier));
-            }
         }
     }
 
     public class Grid : Control
     {
-        private Func<object, IEnumerable> m_Children;
-
         public GridBody Body { get; } = new GridBody();
 
         public ColumnHeader ColumnHeader { get; } = new ColumnHeader();
@@ -332,18 +278,18 @@ namespace Siemens.Automation.UI.Controls.Grid
             return Body.AddColumn(columnId, columnInfo);
         }
 
-        /// <summary>New view data with the rows (none for null); a row's children come from the function.</summary>
-        public void Fill(IEnumerable rows, Func<object, IEnumerable> children)
+        /// <summary>New view data with the rows (none for null), each with the cell values the function gives it.</summary>
+        public void Fill(IEnumerable rows, Func<object, IEnumerable> cells)
         {
-            m_Children = children;
             Body.GridData = new ViewData();
-            InsertRows(AreaDescription.TopRow, rows);
-        }
-
-        /// <summary>Shows the row's children below it, as the user expanding the row.</summary>
-        public void ExpandRow(object rowIdentifier)
-        {
-            InsertRows(rowIdentifier, m_Children == null ? null : m_Children(rowIdentifier));
+            object after = AreaDescription.TopRow;
+            foreach (var row in rows ?? new object[0])
+            {
+                Body.GridData.InsertRow(after, true, row, null);
+                ((ArrayList)Body.GridData.RowCellAssoc[row]).AddRange(cells(row).Cast<object>().ToList());
+                after = row;
+            }
+            Invalidate();
         }
 
         public void Create(object parameter)
@@ -354,12 +300,20 @@ namespace Siemens.Automation.UI.Controls.Grid
         {
         }
 
-        private void InsertRows(object after, IEnumerable rows)
+        /// <summary>Paints a line for each row, with the row's text cells side by side in equal widths.</summary>
+        protected override void OnPaint(PaintEventArgs e)
         {
-            foreach (var row in rows ?? new object[0])
+            base.OnPaint(e);
+            var top = 0;
+            foreach (var row in Body.GridData.Rows)
             {
-                Body.GridData.InsertRow(after, true, row, null);
-                after = row;
+                var cells = (IList)Body.GridData.RowCellAssoc[row];
+                for (var i = 0; i < cells.Count; i++)
+                {
+                    var bounds = new Rectangle(i * ClientSize.Width / cells.Count, top, ClientSize.Width / cells.Count, Font.Height);
+                    TextRenderer.DrawText(e.Graphics, cells[i] as string, Font, bounds, ForeColor, TextFormatFlags.EndEllipsis);
+                }
+                top += Font.Height;
             }
         }
     }
