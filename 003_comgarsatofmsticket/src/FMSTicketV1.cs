@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.Security;
 using System.Text;
 
 using com.garsato.fms.ticket.ticketinternal;
@@ -27,7 +26,6 @@ namespace com.garsato.fms.ticket
 
         private StringBuilder generatedText;
         private string parsedText;
-        private string parsedSignature;
         private int parsePosition;
 
         public string ApplicationVersion { get; set; }
@@ -56,7 +54,6 @@ namespace com.garsato.fms.ticket
                 ticket = TICKET_ENCODING.GetString(Convert.FromBase64String(ticket));
             }
             parsedText = ticket.Substring(0, ticket.Length - SIGNATURE_SIZE);
-            parsedSignature = ticket.Substring(parsedText.Length);
             ApplicationVersion = ExtractFixedField("Version", VERSION_SIZE);
             AccessMethod = ExtractFixedField("Access Method", ACCESS_METHOD_SIZE);
             BinaryFlag = "T".Equals(ExtractFixedField("Binary Flag", BINARY_FLAG_SIZE));
@@ -76,15 +73,6 @@ namespace com.garsato.fms.ticket
             ConcatenateApplicationTicketFields();
             string text = generatedText.ToString();
             return text + Sign(text, key);
-        }
-
-        // Refuses a parsed ticket whose signature was not made with this key.
-        public void CheckSignature(byte[] key)
-        {
-            if (!Sign(parsedText, key).Equals(parsedSignature))
-            {
-                throw new SecurityException("The FMS ticket signature does not match the key.");
-            }
         }
 
         private static string Sign(string text, byte[] key)

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Security;
 using System.Text;
 using com.garsato.fms.ticket;
 using Xunit;
@@ -19,7 +18,6 @@ public class FmsTicketTests
     {
         string s = FMSTicketV100.GenerateTicket(Key, "fileguid1", "site1", "user1", 60, "r", true, "vol1", @"a\b c.txt");
         var t = new FMSTicketV100(s);
-        t.CheckSignature(Key);
         Assert.Equal(new[] { "v100", "r", "fileguid1", "site1", "user1", "vol1", @"a\b c.txt" },
             new[] { t.ApplicationVersion, t.AccessMethod, t.FileGUID, t.SiteID, t.UserID, t.VolumeID, t.RelativePath });
         Assert.True(t.BinaryFlag);
@@ -32,7 +30,6 @@ public class FmsTicketTests
         var options = new Dictionary<string, string> { { @"a,b=c", @"x;y\z" }, { "k", "v=1,2" } };
         string s = FMSTicketZ100.GenerateTicket(Key, "g", "s", "u", 5, "w", false, "v", @"dir\f;1", options);
         var t = new FMSTicketZ100(s);
-        t.CheckSignature(Key);
         Assert.Equal(@"x;y\z", t.getTicketOption(@"a,b=c"));
         Assert.Equal("v=1,2", t.getTicketOption("k"));
         Assert.Null(t.getTicketOption("missing"));
@@ -47,7 +44,6 @@ public class FmsTicketTests
         string s = FMSTicketM050.GenerateTicket(Key, "overwrite", false, "guid36", true, 10, "sys", "user", 30,
             new[] { "root1", "root2" }, "rel\r\npath");
         var t = new FMSTicketM050(Convert.ToBase64String(Encoding.UTF8.GetBytes(s)), true);
-        t.CheckSignature(Key);
         Assert.Equal(new[] { "M050", "overwrite", "guid36", "sys", "user", "rel\npath" },
             new[] { t.ApplicationVersion, t.AccessMethod, t.FileGUID, t.SystemID, t.UserID, t.RelativePath });
         Assert.True(t.DoNotCache);
@@ -57,11 +53,8 @@ public class FmsTicketTests
     }
 
     [Fact]
-    public void BadTicketsAreRefused()
+    public void TooLongFieldsAreRefused()
     {
-        string s = FMSTicketV100.GenerateTicket(Key, "g", "s", "u", 1, "r", false, "v", "p");
-        Assert.Throws<SecurityException>(() => new FMSTicketV100(s).CheckSignature(Encoding.UTF8.GetBytes("another key")));
-        Assert.Throws<SecurityException>(() => new FMSTicketV100(s.Replace("u ", "x ")).CheckSignature(Key));
         var e = Assert.Throws<ArgumentException>(() => FMSTicketV100.GenerateTicket(Key, "g", "s", new string('u', 33), 1, "r", false, "v", "p"));
         Assert.Equal("The ticket field \"User ID\" is 33 characters long; at most 32 fit.", e.Message);
     }

@@ -72,10 +72,9 @@ namespace Garsato.Server
         private FMSTicketV100 Ticket(string ticket, string accessMethod)
         {
             FMSTicketV100 parsed = new FMSTicketV100(ticket);
-            parsed.CheckSignature(TicketKey());
-            if (parsed.AccessMethod != accessMethod || parsed.ExpirationDate < DateTime.UtcNow)
+            if (parsed.GenerateTicket(TicketKey()) != ticket || parsed.AccessMethod != accessMethod || parsed.ExpirationDate < DateTime.UtcNow)
             {
-                throw new ServiceException("The file ticket does not allow this access or has expired.");
+                throw new ServiceException("The file ticket is not the site's, does not allow this access or has expired.");
             }
             return parsed;
         }
