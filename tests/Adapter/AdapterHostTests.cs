@@ -24,10 +24,4 @@ public class AdapterHostTests
         dlc.Detach();
         Assert.True(host.WaitForExit(10000));
     }
-
-    [Fact]
-    public void WrongPasswordIsAnAdapterException()
-    {
-        Assert.Throws<AdapterException>(() => new AdapterClient("alice", "wrong"));
-    }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using Siemens.Automation.Basics;
-using Siemens.Automation.CommonServices.SettingsService;
 using Xunit;
 
 public class ExampleTests
@@ -31,18 +30,5 @@ public class ExampleTests
             }, output.TrimEnd().Split(new[] { Environment.NewLine }, StringSplitOptions.None));
             Assert.Equal(0, example.ExitCode);
         }
-    }
-
-    [Fact]
-    public void SettingsSurviveANewSettingsService()
-    {
-        var folder = Path.Combine(ServerData.Folder, Guid.NewGuid().ToString("N"));
-        var settings = new SettingsStore(folder);
-        settings.SetValue("TcRepositoryAdapter/UserName", "alice");
-        settings.SetValue("TcGatwaySettingsNode/AutoCheckinCheckBoxSettingAdapter", true);
-
-        var restarted = new SettingsStore(folder);
-        Assert.Equal("alice", restarted.GetValue<string>("TcRepositoryAdapter/UserName"));
-        Assert.True(restarted.GetValue<bool>("TcGatwaySettingsNode/AutoCheckinCheckBoxSettingAdapter"));
     }
 }

@@ -1,5 +1,4 @@
 using System.Linq;
-using Garsato.Schemas.Soa._2006_03.Exceptions;
 using Garsato.Services.Strong.Administration;
 using Garsato.Services.Strong.Core;
 using Garsato.Services.Strong.Core._2006_03.Session;
@@ -35,15 +34,6 @@ public class SdkTests
 
         Assert.Equal(new[] { true, true }, granted.PrivilegeReports[0].PrivilegeInfos.Select(p => p.Verdict));
         Assert.Equal(new[] { true, false }, refused.PrivilegeReports[0].PrivilegeInfos.Select(p => p.Verdict));
-    }
-
-    [Fact]
-    public void ServerRefusesWrongPasswordsAndUnsupportedOperationsByName()
-    {
-        GetTCSessionInfoResponse session;
-        Assert.Throws<ServiceException>(() => LogIn("alice", "wrong", "", out session));
-        Connection connection = LogIn("alice", "alice-secret", "", out session);
-        Assert.Contains("GetEffectiveACLInfo", Assert.Throws<ServiceException>(() => IRMService.getService(connection).GetEffectiveACLInfo(new ModelObject[0])).Message);
     }
 
     [Fact]

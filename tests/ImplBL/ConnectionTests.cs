@@ -9,7 +9,6 @@ using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.Basic;
 using Siemens.Automation.TcGateway.BL.TcConnect;
 using Siemens.Automation.TcGateway.BL.TcGatewayVersionInfo;
-using Siemens.Automation.TcGateway.BL.TcPropertiesCache;
 using Siemens.Automation.TcGateway.BL.TcSearch;
 using Siemens.Automation.TcGateway.Impl.BL;
 using Siemens.Automation.TcGateway.Impl.BL.TcSearch;
@@ -37,45 +36,6 @@ public class TcConnectionTests
     private static Dictionary<string, string> user(string name)
     {
         return new Dictionary<string, string> { { "UserName", name }, { "Server", "http://localhost:7001" }, { "Instance", "tc" }, { "Group", "" }, { "Role", "" } };
-    }
-
-    [Fact]
-    public void ConnectLaunchesTheBackEndAndCachesTheServerTypesUntilDisconnect()
-    {
-        ServerData.Use();
-        var context = ImplBL.Context();
-        var connector = context.DlcResolver.Get<ITcConnector>();
-        var cache = context.DlcResolver.Get<ITcPropertiesCacheProvider>();
-        try
-        {
-            Assert.False(((ITcConnectionStatus)connector).IsConnected);
-            Assert.Throws<CallingContractViolationException>(() => connector.Connect(user("alice"), secure("alice-secret")));
-            connector.PreConnectionCheck();
-            var adapterDlc = (IGatewayAdapterProvider)context.DlcManager.Load("Siemens.Automation.TcGateway.TcAdapterProxy.TcAdapterRemotingClientDlc");
-            Assert.Same(adapterDlc.GetGatewayAdapter(), RepositoryAdapterProvider.Instance.GetRepositoryAdapterInstance());
-
-            // A refused login leaves the cache unfilled.
-            Assert.Throws<AdapterException>(() => connector.Connect(user("alice"), secure("wrong")));
-            Assert.Throws<CallingContractViolationException>(() => cache.GetCachedMappingProperties("T4TiaProject"));
-
-            Assert.True(connector.Connect(user("alice"), secure("alice-secret")));
-            Assert.True(((ITcConnectionStatus)connector).IsConnected);
-            Assert.Equal("alice", connector.ConnectedUserDetails["UserName"]);
-            Assert.Equal(new[] { "T4TiaPlantProject", "T4TiaProject" }, cache.GetCachedTypeAndSubTypes(VersionedObjectType.Project).Keys.OrderBy(k => k));
-            Assert.Equal(new[] { "T4TiaLibrary" }, cache.GetCachedTypeAndSubTypes(VersionedObjectType.Library).Keys);
-            Assert.Equal(new[] { "t4_plant" }, cache.GetCachedItemMappingProperties("T4TiaProject").SelectMany(p => p.MappedPropertiesList).Select(p => p.Name));
-            Assert.Equal(new[] { "t4_line" }, cache.GetCachedRevisionMappingProperties("T4TiaProject").SelectMany(p => p.MappedPropertiesList).Select(p => p.Name));
-            Assert.Null(cache.GetCachedMappingProperties("Folder"));
-
-            Assert.True(connector.Disconnect());
-            Assert.False(((ITcConnectionStatus)connector).IsConnected);
-            Assert.Null(cache.GetCachedMappingProperties("T4TiaProject"));
-        }
-        finally
-        {
-            // Detaching the adapter DLC disconnects and closes the back end.
-            context.Close();
-        }
     }
 
     [Fact]

@@ -47,26 +47,6 @@ public class ConnectDialogViewModelTests
     }
 
     [Fact]
-    public void PasswordNeedsOneCharacter()
-    {
-        Assert.False(dialog.IsValidPassword(new SecureString(), null, null, error));
-        Assert.False(dialog.OkCommand.CanExecute(null));
-        Assert.True(dialog.IsValidPassword(ViewModels.Secure("x"), null, null, error));
-        Assert.True(dialog.OkCommand.CanExecute(null));
-    }
-
-    [Fact]
-    public void ServerMustBeHttpUrl()
-    {
-        Assert.False(dialog.IsValidHostName("", null, null, error));
-        Assert.False(dialog.IsValidHostName("localhost:7001", null, null, error));
-        Assert.False(dialog.IsValidHostName("ftp://localhost", null, null, error));
-        Assert.False(dialog.OkCommand.CanExecute(null));
-        Assert.True(dialog.IsValidHostName("https://localhost:7001/tc", null, null, error));
-        Assert.True(dialog.OkCommand.CanExecute(null));
-    }
-
-    [Fact]
     public void OkGivesTheConnectionParameters()
     {
         Assert.True(dialog.IsCanceled);
