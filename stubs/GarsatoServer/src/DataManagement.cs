@@ -29,7 +29,7 @@ namespace Garsato.Server
         public CreateItemsResponse CreateItems(ItemProperties[] properties, ModelObject container, string relationType)
         {
             DataObject folder = Stored(container);
-            CreateItemsResponse response = new CreateItemsResponse { ServiceData = new ServiceData() };
+            CreateItemsResponse response = new CreateItemsResponse();
             response.Output = properties.Select(p =>
             {
                 if (repository.OfType("Item").Any(i => i["item_id"] == p.ItemId))
@@ -53,7 +53,7 @@ namespace Garsato.Server
 
         public ReviseResponse ReviseObjects(ReviseInfo[] info)
         {
-            ReviseResponse response = new ReviseResponse { ServiceData = new ServiceData() };
+            ReviseResponse response = new ReviseResponse();
             response.ItemRevisions = info.Select(i =>
             {
                 DataObject baseRevision = Stored(i.BaseItemRevision);
@@ -79,7 +79,7 @@ namespace Garsato.Server
 
         public CreateDatasetsResponse CreateDatasets(DatasetProperties[] input)
         {
-            CreateDatasetsResponse response = new CreateDatasetsResponse { ServiceData = new ServiceData() };
+            CreateDatasetsResponse response = new CreateDatasetsResponse();
             response.Datasets = input.Select(p =>
             {
                 DataObject dataset = Own(repository.Create(p.Type));
@@ -120,7 +120,7 @@ namespace Garsato.Server
                     itemIds.Add(itemId);
                 }
             }
-            return new GenerateIdsResponse { ServiceData = new ServiceData(), ItemIds = itemIds.ToArray(), RevIds = itemIds.Select(i => "A").ToArray() };
+            return new GenerateIdsResponse { ItemIds = itemIds.ToArray(), RevIds = itemIds.Select(i => "A").ToArray() };
         }
 
         /// <summary>The revision id after the highest one of each item: A, B, ... Z, AA, AB ...</summary>
@@ -131,7 +131,7 @@ namespace Garsato.Server
                 string last = Revisions(Stored(i)).Select(r => r["item_revision_id"]).OrderBy(r => r.Length).ThenBy(r => r, StringComparer.Ordinal).LastOrDefault();
                 return last == null ? "A" : NextRevisionId(last);
             }).ToArray();
-            return new GenerateIdsResponse { ServiceData = new ServiceData(), RevIds = revIds };
+            return new GenerateIdsResponse { RevIds = revIds };
         }
 
         /// <summary>The type and its subtypes that have a display name: type name to display name.</summary>
@@ -154,7 +154,6 @@ namespace Garsato.Server
                 ValueType = p.ValueType,
                 IsRequired = p.Required,
                 MaxLength = p.MaxLength,
-                LovUsage = p.Lov,
             }).ToArray();
         }
 

@@ -13,7 +13,6 @@ namespace Garsato.Server
         {
             return new FindSavedQueriesResponse
             {
-                ServiceData = new ServiceData(),
                 SavedQueries = queryNames.Select(n => repository.Get("query:" + n)).Where(q => q != null).Select(Model).ToArray(),
             };
         }
@@ -34,8 +33,6 @@ namespace Garsato.Server
             DataObject[] found = repository.OfType(siteQuery.Type).Where(o => conditions.All(c => c.Pattern.IsMatch(o[c.Property] ?? ""))).ToArray();
             return new ExecuteSavedQueryResponse
             {
-                ServiceData = new ServiceData(),
-                NFound = found.Length,
                 Objects = found.Take(limit > 0 ? limit : found.Length).Select(Model).ToArray(),
             };
         }

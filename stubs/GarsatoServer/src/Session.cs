@@ -26,9 +26,7 @@ namespace Garsato.Server
                 DataObject home = Own(repository.Create("Folder", "home:" + user.Id));
                 home["object_name"] = "Home";
             }
-            LoginResponse response = new LoginResponse { ServiceData = new ServiceData() };
-            response.ServerInfo["HostName"] = System.Environment.MachineName;
-            return response;
+            return new LoginResponse();
         }
 
         public ServiceData Logout()
@@ -41,12 +39,10 @@ namespace Garsato.Server
         {
             GetTCSessionInfoResponse response = new GetTCSessionInfoResponse
             {
-                ServiceData = new ServiceData(),
                 User = Model(SessionUser),
                 Group = Model(repository.Get(Member["group"])),
                 Role = Model(repository.Get(Member["role"])),
                 GroupMember = Model(Member),
-                ServerVersion = "Garsato server stand-in",
             };
             // The repository is stored as UTF-8 XML.
             response.ExtraInfo["TcServerEncoding"] = "UTF-8";

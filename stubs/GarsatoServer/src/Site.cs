@@ -36,7 +36,6 @@ namespace Garsato.Server
             }
             return new LovValuesResponse
             {
-                ServiceData = new ServiceData(),
                 Usage = property.Lov,
                 Values = property.Values.Select(v => v.Value).ToArray(),
                 Descriptions = property.Values.Select(v => v.Description).ToArray(),

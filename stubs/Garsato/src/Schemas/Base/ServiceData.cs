@@ -11,10 +11,6 @@ namespace Garsato.Schemas.Soa._2006_03.Base {
         
         private string[] createdField;
         
-        private string[] updatedField;
-        
-        private string[] deletedField;
-        
         [System.Xml.Serialization.XmlElementAttribute("dataObjects")]
         public ModelObject[] DataObjects {
             get {
@@ -32,26 +28,6 @@ namespace Garsato.Schemas.Soa._2006_03.Base {
             }
             set {
                 this.createdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("updated")]
-        public string[] Updated {
-            get {
-                return this.updatedField;
-            }
-            set {
-                this.updatedField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("deleted")]
-        public string[] Deleted {
-            get {
-                return this.deletedField;
-            }
-            set {
-                this.deletedField = value;
             }
         }
     }

@@ -97,7 +97,6 @@ namespace Garsato.Services.Strong.Core._2006_03.DataManagement
 
     public class CreateItemsResponse
     {
-        public ServiceData ServiceData;
         public CreateItemsOutput[] Output = new CreateItemsOutput[0];
     }
 
@@ -110,7 +109,6 @@ namespace Garsato.Services.Strong.Core._2006_03.DataManagement
 
     public class ReviseResponse
     {
-        public ServiceData ServiceData;
         public ModelObject[] ItemRevisions = new ModelObject[0];
     }
 
@@ -124,13 +122,11 @@ namespace Garsato.Services.Strong.Core._2006_03.DataManagement
 
     public class CreateDatasetsResponse
     {
-        public ServiceData ServiceData;
         public ModelObject[] Datasets = new ModelObject[0];
     }
 
     public class GenerateIdsResponse
     {
-        public ServiceData ServiceData;
         public string[] ItemIds = new string[0];
         public string[] RevIds = new string[0];
     }
@@ -142,6 +138,5 @@ namespace Garsato.Services.Strong.Core._2006_03.DataManagement
         public string ValueType;
         public bool IsRequired;
         public int MaxLength;
-        public string LovUsage;
     }
 }

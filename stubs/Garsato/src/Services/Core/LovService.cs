@@ -1,7 +1,6 @@
 // Stand-in for the Garsato Core list-of-values service (outside code): the values a property takes.
 using Garsato.Services.Strong.Core._2006_03.Lov;
 using Garsato.Soa.Client;
-using Garsato.Soa.Client.Model;
 using Garsato.Soa.Internal.Client;
 
 namespace Garsato.Services.Strong.Core
@@ -32,7 +31,6 @@ namespace Garsato.Services.Strong.Core._2006_03.Lov
 {
     public class LovValuesResponse
     {
-        public ServiceData ServiceData;
         /// <summary>Exhaustive, Suggestive or Range; for a range the values are its limits.</summary>
         public string Usage;
         public string[] Values = new string[0];

@@ -38,14 +38,11 @@ namespace Garsato.Services.Strong.Query._2006_03.SavedQuery
 {
     public class FindSavedQueriesResponse
     {
-        public ServiceData ServiceData;
         public ModelObject[] SavedQueries = new ModelObject[0];
     }
 
     public class ExecuteSavedQueryResponse
     {
-        public ServiceData ServiceData;
-        public int NFound;
         public ModelObject[] Objects = new ModelObject[0];
     }
 }

@@ -44,18 +44,14 @@ namespace Garsato.Services.Strong.Core._2006_03.Session
 {
     public class LoginResponse
     {
-        public ServiceData ServiceData;
-        public Hashtable ServerInfo = new Hashtable();
     }
 
     public class GetTCSessionInfoResponse
     {
-        public ServiceData ServiceData;
         public ModelObject User;
         public ModelObject Group;
         public ModelObject Role;
         public ModelObject GroupMember;
-        public string ServerVersion;
         public Hashtable ExtraInfo = new Hashtable();
     }
 }

@@ -9,14 +9,10 @@ namespace Garsato.Soa.Client
     {
         public Connection(string hostPath, string binding)
         {
-            HostPath = hostPath;
             Binding = binding;
             Sender = new Sender(this);
             ModelManager = new PopulateModel();
         }
-
-        /// <summary>The server address the connection was made for.</summary>
-        public string HostPath { get; }
 
         public string Binding { get; }
 

@@ -10,10 +10,7 @@ namespace Garsato.Soa.Internal.Client.Parse
     {
         public XMLNamespaceAttribute(string xmlNamespace)
         {
-            XmlNamespace = xmlNamespace;
         }
-
-        public string XmlNamespace { get; }
     }
 
     /// <summary>Key and value types of a Hashtable field.</summary>
