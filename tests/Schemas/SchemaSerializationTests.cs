@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
-using Garsato.Schemas.Administration._2006_03.Irm;
-using Garsato.Schemas.Cad._2008_03.Datamanagement;
+using Garsato.Schemas.Administration._2017_05.Usermanagement;
+using Garsato.Schemas.Cad._2007_01.Structuremanagement;
 using Garsato.Schemas.Internal.Globalmultisite._2007_06.Synchronizer;
 using Garsato.Schemas.Query._2006_03.Savedquery;
 using Xunit;
@@ -22,10 +22,9 @@ public class SchemaSerializationTests
 
     public static IEnumerable<object[]> OneTypePerPart()
     {
-        yield return new object[] { new GetSavedQueriesResponse { Queries = new[] { new SavedQueryObject { Name = "q", Query = Obj("nested-uid") } }, ServiceData = Data() } };
-        yield return new object[] { new CheckAccessorPrivilegesResponse { PrivilegeReports = new[] { new PrivilegeReport { Object = Obj("nested-uid") } }, ServiceData = Data() } };
-        yield return new object[] { new ResolveAttrMappingsResponse { ResolvedMappingsMap = new[] { new ResolveAttrMappingsOutputMap { Key = "k",
-            Value = new MappedDatasetAttrPropertyInfo { AttrTitle = "t", ResolvedObject = Obj("nested-uid") } } }, ServiceData = Data() } };
+        yield return new object[] { new ExecuteSavedQueryResponse { Objects = new[] { Obj("nested-uid") }, ServiceData = Data() } };
+        yield return new object[] { new UserManagementResponse { UserRoleGrpStructs = new[] { new UserRoleGroupStructure { Grp = Obj("nested-uid") } }, ServiceData = Data() } };
+        yield return new object[] { new CreateBOMWindowsResponse { Output = new[] { new CreateBOMWindowsOutput { BomWindow = Obj("nested-uid") } }, ServiceData = Data() } };
         yield return new object[] { new CheckSyncStateResponse { ReplicaSyncStatusList = new[] { new GmsSyncStatus { CandidateObject = "nested-uid" } }, ServiceData = Data() } };
     }
 

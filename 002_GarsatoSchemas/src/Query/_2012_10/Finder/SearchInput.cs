@@ -6,41 +6,5 @@ namespace Garsato.Schemas.Query._2012_10.Finder {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Query/2012-10/Finder", IsNullable=false)]
     public class SearchInput {
-        
-        private string providerNameField;
-        
-        private int maxToReturnField;
-        
-        private int startIndexField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="providerName")]
-        public string ProviderName {
-            get {
-                return this.providerNameField;
-            }
-            set {
-                this.providerNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="maxToReturn")]
-        public int MaxToReturn {
-            get {
-                return this.maxToReturnField;
-            }
-            set {
-                this.maxToReturnField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="startIndex")]
-        public int StartIndex {
-            get {
-                return this.startIndexField;
-            }
-            set {
-                this.startIndexField = value;
-            }
-        }
     }
 }

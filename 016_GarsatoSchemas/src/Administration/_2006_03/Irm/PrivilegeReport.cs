@@ -6,17 +6,5 @@ namespace Garsato.Schemas.Administration._2006_03.Irm {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Administration/2006-03/IRM", IsNullable=false)]
     public class PrivilegeReport {
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject objectField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("object")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Object {
-            get {
-                return this.objectField;
-            }
-            set {
-                this.objectField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Administration._2010_04.Irm {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Administration/2010-04/IRM", IsNullable=false)]
     public class DisplayNameInfo {
-        
-        private string internalNameField;
-        
-        private string displayNameField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="internalName")]
-        public string InternalName {
-            get {
-                return this.internalNameField;
-            }
-            set {
-                this.internalNameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="displayName")]
-        public string DisplayName {
-            get {
-                return this.displayNameField;
-            }
-            set {
-                this.displayNameField = value;
-            }
-        }
     }
 }

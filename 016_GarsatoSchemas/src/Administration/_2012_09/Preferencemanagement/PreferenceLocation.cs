@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Administration._2012_09.Preferencemanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Administration/2012-09/PreferenceManagement", IsNullable=false)]
     public class PreferenceLocation {
-        
-        private string locationField;
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject objectField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="location")]
-        public string Location {
-            get {
-                return this.locationField;
-            }
-            set {
-                this.locationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("object")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Object {
-            get {
-                return this.objectField;
-            }
-            set {
-                this.objectField = value;
-            }
-        }
     }
 }

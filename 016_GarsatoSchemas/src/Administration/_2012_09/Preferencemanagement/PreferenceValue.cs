@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Administration._2012_09.Preferencemanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Administration/2012-09/PreferenceManagement", IsNullable=false)]
     public class PreferenceValue {
-        
-        private string valueOriginationField;
-        
-        private string[] valuesField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="valueOrigination")]
-        public string ValueOrigination {
-            get {
-                return this.valueOriginationField;
-            }
-            set {
-                this.valueOriginationField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("values")]
-        public string[] Values {
-            get {
-                return this.valuesField;
-            }
-            set {
-                this.valuesField = value;
-            }
-        }
     }
 }

@@ -6,17 +6,5 @@ namespace Garsato.Schemas.Administration._2012_09.Usermanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Administration/2012-09/UserManagement", IsNullable=false)]
     public class GroupMemberInput {
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject groupMemberField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("groupMember")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject GroupMember {
-            get {
-                return this.groupMemberField;
-            }
-            set {
-                this.groupMemberField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Administration._2016_10.Usermanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Administration/2016-10/UserManagement", IsNullable=false)]
     public class ExtraMappedInfo {
-        
-        private string keyField;
-        
-        private string valueField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
-        public string Key {
-            get {
-                return this.keyField;
-            }
-            set {
-                this.keyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
-        public string Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Cad._2007_01.Structuremanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2007-01/StructureManagement", IsNullable=false)]
     public class OccNote {
-        
-        private string noteTypeField;
-        
-        private string noteTextField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="noteType")]
-        public string NoteType {
-            get {
-                return this.noteTypeField;
-            }
-            set {
-                this.noteTypeField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="noteText")]
-        public string NoteText {
-            get {
-                return this.noteTextField;
-            }
-            set {
-                this.noteTextField = value;
-            }
-        }
     }
 }

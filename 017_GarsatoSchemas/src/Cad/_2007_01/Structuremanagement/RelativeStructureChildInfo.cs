@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Cad._2007_01.Structuremanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2007-01/StructureManagement", IsNullable=false)]
     public class RelativeStructureChildInfo {
-        
-        private string clientIdField;
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject childField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
-        public string ClientId {
-            get {
-                return this.clientIdField;
-            }
-            set {
-                this.clientIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("child")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Child {
-            get {
-                return this.childField;
-            }
-            set {
-                this.childField = value;
-            }
-        }
     }
 }

@@ -6,17 +6,5 @@ namespace Garsato.Schemas.Cad._2007_01.Structuremanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2007-01/StructureManagement", IsNullable=false)]
     public class RevisionRuleConfigInfo {
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject revRuleField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("revRule")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject RevRule {
-            get {
-                return this.revRuleField;
-            }
-            set {
-                this.revRuleField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Cad._2008_06.Structuremanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2008-06/StructureManagement", IsNullable=false)]
     public class RelativeStructureChildInfo2 {
-        
-        private string clientIdField;
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject childField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="clientId")]
-        public string ClientId {
-            get {
-                return this.clientIdField;
-            }
-            set {
-                this.clientIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("child")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Child {
-            get {
-                return this.childField;
-            }
-            set {
-                this.childField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Cad._2012_09.Datamanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2012-09/DataManagement", IsNullable=false)]
     public class IntVectorMap {
-        
-        private string keyField;
-        
-        private int[] valueField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
-        public string Key {
-            get {
-                return this.keyField;
-            }
-            set {
-                this.keyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("value")]
-        public int[] Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Cad._2016_09.Structuremanagement {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Cad/2016-09/StructureManagement", IsNullable=false)]
     public class BoolMap2 {
-        
-        private string keyField;
-        
-        private bool valueField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="key")]
-        public string Key {
-            get {
-                return this.keyField;
-            }
-            set {
-                this.keyField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
-        public bool Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Internal.Query._2012_02.Savedquery {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/Query/2012-02/SavedQuery", IsNullable=false)]
     public class SavedQueryDefinition {
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject queryField;
-        
-        private string[] entriesField;
-        
-        [System.Xml.Serialization.XmlElementAttribute("query")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject Query {
-            get {
-                return this.queryField;
-            }
-            set {
-                this.queryField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("entries")]
-        public string[] Entries {
-            get {
-                return this.entriesField;
-            }
-            set {
-                this.entriesField = value;
-            }
-        }
     }
 }

@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2007_06.Importexport {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/GlobalMultiSite/2007-06/ImportExport", IsNullable=false)]
     public class OwningSiteAndObjs {
-        
-        private int owningSiteIdField;
-        
-        private Garsato.Schemas.Soa._2006_03.Base.ModelObject[] objsField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="owningSiteId")]
-        public int OwningSiteId {
-            get {
-                return this.owningSiteIdField;
-            }
-            set {
-                this.owningSiteIdField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute("objs")]
-        public Garsato.Schemas.Soa._2006_03.Base.ModelObject[] Objs {
-            get {
-                return this.objsField;
-            }
-            set {
-                this.objsField = value;
-            }
-        }
     }
 }

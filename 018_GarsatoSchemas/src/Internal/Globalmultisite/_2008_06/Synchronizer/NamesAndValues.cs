@@ -6,29 +6,5 @@ namespace Garsato.Schemas.Internal.Globalmultisite._2008_06.Synchronizer {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://garsato.com/Schemas/Internal/GlobalMultiSite/2008-06/Synchronizer", IsNullable=false)]
     public class NamesAndValues {
-        
-        private string nameField;
-        
-        private string valueField;
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="name")]
-        public string Name {
-            get {
-                return this.nameField;
-            }
-            set {
-                this.nameField = value;
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAttributeAttribute(AttributeName="value")]
-        public string Value {
-            get {
-                return this.valueField;
-            }
-            set {
-                this.valueField = value;
-            }
-        }
     }
 }
