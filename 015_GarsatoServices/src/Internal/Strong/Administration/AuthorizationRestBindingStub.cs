@@ -2,7 +2,6 @@ namespace Garsato.Services.Internal.Strong.Administration
 {
     using Garsato.Schemas.Soa._2006_03.Exceptions;
     using Garsato.Services.Internal.Strong.Administration._2007_06.Authorization;
-    using Garsato.Services.Internal.Strong.Administration._2007_06.Authorization;
     using Garsato.Soa;
     using Garsato.Soa.Client;
     using Garsato.Soa.Client.Model;

@@ -3,8 +3,6 @@ namespace Garsato.Services.Internal.Strong.Administration
     using Garsato.Schemas.Soa._2006_03.Exceptions;
     using Garsato.Services.Internal.Strong.Administration._2008_06.IRM;
     using Garsato.Services.Internal.Strong.Administration._2017_11.IRM;
-    using Garsato.Services.Internal.Strong.Administration._2008_06.IRM;
-    using Garsato.Services.Internal.Strong.Administration._2017_11.IRM;
     using Garsato.Soa;
     using Garsato.Soa.Client;
     using Garsato.Soa.Client.Model;

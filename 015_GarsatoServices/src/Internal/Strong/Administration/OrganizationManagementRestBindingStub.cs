@@ -3,8 +3,6 @@ namespace Garsato.Services.Internal.Strong.Administration
     using Garsato.Schemas.Soa._2006_03.Exceptions;
     using Garsato.Services.Internal.Strong.Administration._2011_06.OrganizationManagement;
     using Garsato.Services.Internal.Strong.Administration._2012_10.OrganizationManagement;
-    using Garsato.Services.Internal.Strong.Administration._2011_06.OrganizationManagement;
-    using Garsato.Services.Internal.Strong.Administration._2012_10.OrganizationManagement;
     using Garsato.Soa;
     using Garsato.Soa.Client;
     using Garsato.Soa.Client.Model;

@@ -2,7 +2,6 @@ namespace Garsato.Services.Internal.Strong.Administration
 {
     using Garsato.Schemas.Soa._2006_03.Exceptions;
     using Garsato.Services.Internal.Strong.Administration._2009_10.PersonManagement;
-    using Garsato.Services.Internal.Strong.Administration._2009_10.PersonManagement;
     using Garsato.Soa;
     using Garsato.Soa.Client;
     using Garsato.Soa.Client.Model;
