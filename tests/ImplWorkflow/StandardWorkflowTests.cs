@@ -60,7 +60,7 @@ public class StandardWorkflowTests
     /// <summary>The create item dialog confirmed with the ids the server gives and the required plant.</summary>
     internal static void ConfirmNewItem(DialogFrame frame)
     {
-        ((TcItemCreationControl)frame.Control).GetCustomPropertyGridData().SelectMany(p => p.MappedPropertiesList).Single(p => p.IsRequired).Value = "AMB";
+        ((TcItemCreationControl)frame.Control).GetCustomPropertyGridData().SelectMany(p => p.MappedPropertiesList).Single(p => p.IsRequired).Value = "NTH";
         frame.PressButton("OK");
     }
 
