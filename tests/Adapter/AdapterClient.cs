@@ -9,17 +9,9 @@ public class AdapterClient : IDisposable
 {
     public readonly TcAdapterRemotingClient Adapter = new TcAdapterRemotingClient();
 
-    public AdapterClient(string user, string password, string group = "")
+    public AdapterClient(string user, string password)
     {
-        try
-        {
-            Connect(Adapter, user, password, group);
-        }
-        catch
-        {
-            Dispose();
-            throw;
-        }
+        Connect(Adapter, user, password, "");
     }
 
     public static bool Connect(IGatewayAdapter adapter, string user, string password, string group)
