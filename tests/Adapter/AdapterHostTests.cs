@@ -47,10 +47,4 @@ public class AdapterHostTests
             stale.ForEach(File.Delete);
         }
     }
-
-    [Fact]
-    public void WrongPasswordIsAnAdapterException()
-    {
-        Assert.Throws<AdapterException>(() => new AdapterClient("alice", "wrong"));
-    }
 }

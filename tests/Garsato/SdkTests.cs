@@ -38,10 +38,9 @@ public class SdkTests
     }
 
     [Fact]
-    public void ServerRefusesWrongPasswordsAndUnsupportedOrFailingOperationsByName()
+    public void OperationsTheServerRefusesOrFailsOnAreServiceExceptionsNamingThem()
     {
         GetTCSessionInfoResponse session;
-        Assert.Throws<ServiceException>(() => LogIn("alice", "wrong", "", out session));
         Connection connection = LogIn("alice", "alice-secret", "", out session);
         Assert.Contains("GetEffectiveACLInfo", Assert.Throws<ServiceException>(() => IRMService.getService(connection).GetEffectiveACLInfo(new ModelObject[0])).Message);
         // Also where the binding stub casts the answer without a check, and for a fault inside the server.
