@@ -76,7 +76,7 @@ public class StandardWorkflowTests
                 // The user types the item id and leaves the revision id empty; the plant is picked from its list, the line is a range.
                 frame.Control.Controls.Find("txtItemId", true)[0].Text = itemId;
                 var values = ((Grid)frame.Control.Controls.Find("m_CustomPropertiesGridPanel", true)[0].Controls[0]).Body.GridData.Rows.Cast<IPropertyContainer>().Select(r => r[TcGatewayUiConstants.CustomPropertyPropertyValue]).ToList();
-                Assert.Equal(new object[] { "AMB", "CHD" }, values[0].TypeConverter.GetStandardValues(null).Cast<object>());
+                Assert.Equal(new object[] { "NTH", "STH" }, values[0].TypeConverter.GetStandardValues(null).Cast<object>());
                 Assert.Equal(new[] { false, true }, new[] { "150", "99" }.Select(v => ((IPropertyValidateValue)values[1]).ValidateValue(v, null, null, new Siemens.Automation.Basics.DataBinding.ErrorInfo())));
                 ConfirmNewItem(frame);
             });
