@@ -55,12 +55,13 @@ public class SettingsPageTests
     }
 
     [Fact]
-    public void WithoutASettingThePageStartsAtTheDefaultProjectFolder()
+    public void WithoutASettingThePageStartsAtTheHostsDefaultProjectFolderWhichExists()
     {
-        var settings = context.DlcResolver.Get<ISettingsService>();
-        settings.SetValue("_PREDEFINED/PATH/DEFAULT_PROJECT_DIRECTORY", folder);
-        Assert.Equal(folder, CachePathAdapter().PropertyValue);
-        Assert.Equal(folder, settings.GetValue<string>(CachePath));
+        var projects = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Projects");
+        var adapter = CachePathAdapter();
+        Assert.Equal(projects, adapter.PropertyValue);
+        Assert.Null(Refusal(adapter, projects));
+        Assert.Equal(projects, context.DlcResolver.Get<ISettingsService>().GetValue<string>(CachePath));
     }
 
     [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Siemens.Automation.Basics;
 using Siemens.Automation.Basics.DataBinding;
 using Siemens.Automation.CommonServices;
@@ -23,6 +24,7 @@ using Siemens.Automation.TcGateway.Impl.UI;
 using Siemens.Automation.TcGateway.Workflow.Standard;
 using Siemens.Automation.UserProjectManagement.BL.PrimaryProject;
 using Siemens.Automation.UI.Controls.Grid;
+using System.Windows.Forms;
 using Xunit;
 
 /// <summary>The standard (not multiuser) repository jobs on a project, with the real back end and the server stand-in.</summary>
@@ -51,6 +53,13 @@ public class StandardWorkflowTests
         }
     }
 
+    /// <summary>Clicks the button as the user does (the dialog frame's form is not shown, so a button can't be clicked by PerformClick).</summary>
+    internal static void Click(Control button)
+    {
+        Assert.True(button.Enabled);
+        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+    }
+
     /// <summary>The primary project, saved as a new item (job 7), as the user confirms the dialog with the ids the server gives.</summary>
     private static ITiaProject NewItem(Session session, string name)
     {
@@ -73,8 +82,27 @@ public class StandardWorkflowTests
             var itemId = "MIXER-" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", session.NewProject("Mixer"), frame =>
             {
-                // The user types the item id and leaves the revision id empty; the plant is picked from its list, the line is a range.
-                frame.Control.Controls.Find("txtItemId", true)[0].Text = itemId;
+                // The pickers: the user ticks the one project, and picks the home folder.
+                if (frame.Control is TcProjectsEditor)
+                {
+                    var projects = frame.Control.Controls[0].Controls.OfType<Grid>().Single();
+                    projects.Body.ClickButton(projects.Body.GridData.Rows.Single());
+                    frame.PressButton("OK");
+                    return;
+                }
+                if (frame.Control is FolderHierarchyControl)
+                {
+                    var folders = ((FolderHierarchyControl)frame.Control).Folders;
+                    folders.SelectedNode = folders.Nodes[0];
+                    frame.PressButton("OK");
+                    return;
+                }
+                // The user types the item id and leaves the revision id empty, opens the project and folder boxes' pickers; the plant's list holds the plants, the line is a range.
+                Func<string, Control> find = name => frame.Control.Controls.Find(name, true)[0];
+                find("txtItemId").Text = itemId;
+                ((Siemens.Automation.UI.Controls.TextBox)find("txtProject")).OnDropDown();
+                ((Siemens.Automation.UI.Controls.TextBox)find("txtFolder")).OnDropDown();
+                Assert.Equal(new[] { "Line 1", "<Home>" }, new[] { find("txtProject").Text, find("txtFolder").Text });
                 var values = ((Grid)frame.Control.Controls.Find("m_CustomPropertiesGridPanel", true)[0].Controls[0]).Body.GridData.Rows.Cast<IPropertyContainer>().Select(r => r[TcGatewayUiConstants.CustomPropertyPropertyValue]).ToList();
                 Assert.Equal(new object[] { "NTH", "STH" }, values[0].TypeConverter.GetStandardValues(null).Cast<object>());
                 Assert.Equal(new[] { false, true }, new[] { "150", "99" }.Select(v => ((IPropertyValidateValue)values[1]).ValidateValue(v, null, null, new Siemens.Automation.Basics.DataBinding.ErrorInfo())));
@@ -89,6 +117,7 @@ public class StandardWorkflowTests
             Assert.Equal("1", item.DatasetRevisionId);
             Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
             Assert.Equal(new[] { "GarsatoCreateProjectSuccess", "ItemCreationSuccessInfoTabMessage" }, session.Feedback.Messages.Skip(session.Feedback.Messages.Count - 2));
+            Assert.Equal("project:LINE1", Garsato.Server.Repository.Use(r => string.Join(" ", r.OfType("Item").Single(i => i["item_id"] == itemId).Values("project_list"))));
         }
     }
 
@@ -222,31 +251,37 @@ public class StandardWorkflowTests
     }
 
     [Fact]
-    public void OpenFetchesTheRevisionIntoTheCacheAndChecksItOutButRefusesTheSameUnchangedProject()
+    public void SearchAndOpenFetchesTheRevisionIntoTheCacheAndChecksItOutButRefusesTheSameUnchangedProject()
     {
         using (var session = new Session())
         {
             var created = NewItem(session, "Pump");
-            var item = new TcGatewayObject("Pump", created.GetTcGatewayObject().ItemId, VersionedObjectType.Project, "T4TiaProject", "A");
+            var item = created.GetTcGatewayObject();
             session.Get<IStandardGarsatoCheckInWorkflow>().CheckInToGarsato(created);
             session.Execute(new CloseProjectCommandData());
             Directory.Delete(created.DirectoryPath, true);
-            var open = session.Get<IProjectOrLibraryOpenWorkflow>();
-            var actions = session.Get<IStandardProjectOpenActionWorkflow>();
-            bool close, error;
 
-            var directory = open.ValidateAndGetProjectTcCacheDirectoryPath(item);
-            var action = actions.CalculateOpenAction(item, directory, out close, out error);
-            Assert.Equal(OpenAction.FetchAndOpen, action);
-            Assert.True(open.Open(action, item, directory, true));
+            // The user types the name, searches, expands the item to its revisions, selects revision A and presses Open (checking out, as preset).
+            Action<DialogFrame> open = frame =>
+            {
+                Func<string, Control> find = name => frame.Control.Controls.Find(name, true)[0];
+                find("m_ItemNameTextBox").Text = "Pump";
+                Click(find("m_SearchButton"));
+                var grid = (Grid)find("m_SearchGridPanel").Controls[0];
+                Func<Type, ITcGatewayBrowsable> row = type => grid.Body.GridData.Rows.Cast<ITcGatewayBrowsable>().Single(r => r.GetType() == type && r.TcSearchObject.ItemId == item.ItemId);
+                grid.ExpandRow(row(typeof(TcGatewayBrowsableObject)));
+                grid.Body.SelectionManager.SelectRows(row(typeof(TcGatewayBrowsableRevision)));
+                Click(find("m_OpenButton"));
+            };
+            Run(session, "SearchAndOpenCommandTarget", "TcGateway.Menu.SearchAndOpenProject", null, open);
 
             var opened = session.Get<IPrimaryProjectManager>().PrimaryProject;
-            Assert.Equal(Path.Combine(directory, "Pump.ap15"), opened.StarterFilePath);
+            Assert.Equal(Path.Combine(session.Folder, "cache", "TC", item.ItemId, "A", "Pump", "Pump.ap15"), opened.StarterFilePath);
             Assert.False(opened.IsReadOnly);
             Assert.Equal("1", Stored(session, opened, VersionInfoElement.DatasetVersionId));
             Assert.True(Adapter.IsCheckOutByCurrentLoggedInUser(item));
 
-            Assert.Equal(OpenAction.Cancel, actions.CalculateOpenAction(item, directory, out close, out error));
+            Run(session, "SearchAndOpenCommandTarget", "TcGateway.Menu.SearchAndOpenProject", null, open);
             Assert.Equal("OpeningSameProjectInfo", Last(session));
         }
     }

@@ -49,7 +49,7 @@ namespace Siemens.Automation.CommonServices.SettingsService
             {
                 return (T)value;
             }
-            return settingPath == DefaultProjectDirectory ? (T)(object)Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Projects") : default(T);
+            return settingPath == DefaultProjectDirectory ? (T)(object)Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Projects")).FullName : default(T);
         }
 
         public void SetValue<T>(string settingPath, T value)

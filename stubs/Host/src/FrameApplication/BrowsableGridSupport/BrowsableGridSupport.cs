@@ -43,7 +43,8 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
 
     /// <summary>
     /// Makes grids of browsables from the supports the provider hands out: the rows are the children of
-    /// the column support's root as the browsable provider gives them, their cells their property values.
+    /// the column support's root as the browsable provider gives them, their cells their property values,
+    /// and a row expands to its children.
     /// </summary>
     public static class BrowsableGridCreator
     {
@@ -58,7 +59,7 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport
         {
             var columnSupport = (StandardColumnSupport)supportCreationServiceProvider.GetService(typeof(StandardColumnSupport));
             var browsableProvider = (StandardBrowsableProvider)supportCreationServiceProvider.GetService(typeof(StandardBrowsableProvider));
-            grid.Fill(browsableProvider.GetChildren(columnSupport.RootObjectsParent), Cells);
+            grid.Fill(browsableProvider.GetChildren(columnSupport.RootObjectsParent), Cells, row => browsableProvider.HasChildren((IBrowsable)row) ? browsableProvider.GetChildren((IBrowsable)row) : null);
         }
 
         /// <summary>A row's cell values: the values of its property container's properties.</summary>
@@ -118,6 +119,11 @@ namespace Siemens.Automation.FrameApplication.BrowsableGridSupport.ViewData
         internal IBrowsableCollection GetChildren(IBrowsable parent)
         {
             return OnGetChildren(parent);
+        }
+
+        internal bool HasChildren(IBrowsable parent)
+        {
+            return OnHasChildren(parent);
         }
 
         protected virtual IBrowsableCollection OnGetChildren(IBrowsable parent)

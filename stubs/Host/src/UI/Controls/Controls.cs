@@ -161,6 +161,26 @@ namespace Siemens.Automation.UI.Controls
         public void EndInit()
         {
         }
+
+        /// <summary>Opens the drop-down, as the editor button does.</summary>
+        public void OnDropDown()
+        {
+            var handler = DropDown;
+            if (handler != null)
+            {
+                handler(this, new DropDownDialogEventArgs());
+            }
+        }
+
+        /// <summary>F4 opens the drop-down.</summary>
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.F4 && DropDown != null)
+            {
+                OnDropDown();
+            }
+        }
     }
 
     public class SecureTextBox : TextBox
@@ -169,6 +189,11 @@ namespace Siemens.Automation.UI.Controls
 
     public class EditorEventArgs : EventArgs
     {
+        public EditorEventArgs(object rowIdentifier)
+        {
+            RowIdentifier = rowIdentifier;
+        }
+
         public object RowIdentifier { get; }
     }
 

@@ -1,6 +1,7 @@
 // Stand-in for the host framework's grid control (Siemens.Automation.UI.Controls.Grid): a WinForms control
 // whose body has columns, a selection and view data (rows by identifier, each with its cell values);
-// it keeps what it is given and paints each row's text cells on a line.
+// it keeps what it is given and paints each row's text cells on a line. A click on a row selects it (in a
+// check box column it clicks the row's button instead), a double click expands it to its children.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -194,6 +195,11 @@ namespace Siemens.Automation.UI.Controls.Grid
 
     public class Selection
     {
+        public Selection(IList selectionAreaList)
+        {
+            SelectionAreaList = selectionAreaList;
+        }
+
         public IList SelectionAreaList { get; }
     }
 
@@ -204,6 +210,17 @@ namespace Siemens.Automation.UI.Controls.Grid
         public Selection Selection { get; private set; }
 
         public SelectionMode SelectionMode { get; set; }
+
+        /// <summary>Selects the rows (none when empty) and tells so.</summary>
+        public void SelectRows(params object[] rowIdentifiers)
+        {
+            Selection = rowIdentifiers.Length == 0 ? null : new Selection(new ArrayList { new AreaDescription(rowIdentifiers) });
+            var handler = Select;
+            if (handler != null)
+            {
+                handler(this, new SelectEventArgs());
+            }
+        }
     }
 
     public class ViewData
@@ -261,10 +278,23 @@ namespace Siemens.Automation.UI.Controls.Grid
             m_Columns.Add(column);
             return column;
         }
+
+        /// <summary>Tells a button (e.g. a check box) in the row was clicked.</summary>
+        public void ClickButton(object rowIdentifier)
+        {
+            var handler = ButtonClicked;
+            if (handler != null)
+            {
+                handler(this, new EditorEventArgs(rowIdentifier));
+            }
+        }
     }
 
     public class Grid : Control
     {
+        private Func<object, IEnumerable> m_Cells;
+        private Func<object, IEnumerable> m_Children;
+
         public GridBody Body { get; } = new GridBody();
 
         public ColumnHeader ColumnHeader { get; } = new ColumnHeader();
@@ -278,18 +308,19 @@ namespace Siemens.Automation.UI.Controls.Grid
             return Body.AddColumn(columnId, columnInfo);
         }
 
-        /// <summary>New view data with the rows (none for null), each with the cell values the function gives it.</summary>
-        public void Fill(IEnumerable rows, Func<object, IEnumerable> cells)
+        /// <summary>New view data with the rows (none for null), each with the cell values the function gives it; a row's children come from the other function.</summary>
+        public void Fill(IEnumerable rows, Func<object, IEnumerable> cells, Func<object, IEnumerable> children)
         {
+            m_Cells = cells;
+            m_Children = children;
             Body.GridData = new ViewData();
-            object after = AreaDescription.TopRow;
-            foreach (var row in rows ?? new object[0])
-            {
-                Body.GridData.InsertRow(after, true, row, null);
-                ((ArrayList)Body.GridData.RowCellAssoc[row]).AddRange(cells(row).Cast<object>().ToList());
-                after = row;
-            }
-            Invalidate();
+            InsertRows(AreaDescription.TopRow, rows);
+        }
+
+        /// <summary>Shows the row's children below it, as the user expanding the row.</summary>
+        public void ExpandRow(object rowIdentifier)
+        {
+            InsertRows(rowIdentifier, m_Children == null ? null : m_Children(rowIdentifier));
         }
 
         public void Create(object parameter)
@@ -315,6 +346,53 @@ namespace Siemens.Automation.UI.Controls.Grid
                 }
                 top += Font.Height;
             }
+        }
+
+        /// <summary>A click on a row's line clicks its button in a check box column, elsewhere selects the row.</summary>
+        protected override void OnMouseClick(MouseEventArgs e)
+        {
+            base.OnMouseClick(e);
+            var row = RowAt(e.Y);
+            if (row == null)
+            {
+                return;
+            }
+            var columns = Body.Columns;
+            if (columns.Count != 0 && columns[Math.Min(e.X * columns.Count / Math.Max(ClientSize.Width, 1), columns.Count - 1)].Painter is CheckBoxCellPainter)
+            {
+                Body.ClickButton(row);
+            }
+            else
+            {
+                Body.SelectionManager.SelectRows(row);
+            }
+        }
+
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            var row = RowAt(e.Y);
+            if (row != null)
+            {
+                ExpandRow(row);
+            }
+        }
+
+        private object RowAt(int y)
+        {
+            var index = y / Font.Height;
+            return y < 0 || index >= Body.GridData.Rows.Count ? null : Body.GridData.Rows[index];
+        }
+
+        private void InsertRows(object after, IEnumerable rows)
+        {
+            foreach (var row in rows ?? new object[0])
+            {
+                Body.GridData.InsertRow(after, true, row, null);
+                ((ArrayList)Body.GridData.RowCellAssoc[row]).AddRange(m_Cells(row).Cast<object>().ToList());
+                after = row;
+            }
+            Invalidate();
         }
     }
 }
