@@ -176,7 +176,7 @@ namespace Siemens.Automation.UI.Controls
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.KeyCode == Keys.F4 && DropDown != null)
+            if (e.KeyCode == Keys.F4)
             {
                 OnDropDown();
             }

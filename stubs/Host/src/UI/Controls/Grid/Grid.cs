@@ -211,10 +211,10 @@ namespace Siemens.Automation.UI.Controls.Grid
 
         public SelectionMode SelectionMode { get; set; }
 
-        /// <summary>Selects the rows (none when empty) and tells so.</summary>
+        /// <summary>Selects the rows and tells so.</summary>
         public void SelectRows(params object[] rowIdentifiers)
         {
-            Selection = rowIdentifiers.Length == 0 ? null : new Selection(new ArrayList { new AreaDescription(rowIdentifiers) });
+            Selection = new Selection(new ArrayList { new AreaDescription(rowIdentifiers) });
             var handler = Select;
             if (handler != null)
             {
