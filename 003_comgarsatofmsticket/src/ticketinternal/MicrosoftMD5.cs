@@ -19,7 +19,7 @@ namespace com.garsato.fms.ticket.ticketinternal
 
 		/// <summary>
 		/// One shared hash instance serves every call; HashAlgorithm instances are not thread-safe,
-		/// so concurrent callers can corrupt each other's results.
+		/// so every use of it holds a lock on it.
 		/// </summary>
 		private static System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create();
 
@@ -33,7 +33,8 @@ namespace com.garsato.fms.ticket.ticketinternal
 			}
 			// Reads the stream from its current position to the end and does not rewind or close
 			// it.
-			byte[] hash = md5.ComputeHash(inputStream);
+			byte[] hash;
+			lock (md5) { hash = md5.ComputeHash(inputStream); }
 			return ToAsciiHex(hash);
 		}
 
@@ -76,7 +77,8 @@ namespace com.garsato.fms.ticket.ticketinternal
 				throw new System.ArgumentNullException("byteArray");
 			}
 
-			byte[] hash = md5.ComputeHash(byteArray);
+			byte[] hash;
+			lock (md5) { hash = md5.ComputeHash(byteArray); }
 		    return ToAsciiHex(hash);
 		}
 
