@@ -179,6 +179,8 @@ public class StandardWorkflowTests
             var project = (TiaProject)NewItem(session, "Press");
             var item = project.GetTcGatewayObject();
             project.IsModified = true;
+            // An archive of the project left in the temp directory by an earlier run is replaced.
+            File.WriteAllText(Path.Combine(Path.GetTempPath(), "Press.zap"), string.Empty);
 
             session.Get<IStandardGarsatoCheckInWorkflow>().CheckInToGarsato(project);
 

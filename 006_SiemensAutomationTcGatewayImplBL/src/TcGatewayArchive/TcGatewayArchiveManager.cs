@@ -112,9 +112,10 @@ namespace Siemens.Automation.TcGateway.Impl.BL.TcGatewayArchive
         {
             // move zap to system temp directory
             var zap = Directory.GetFiles(tempArchiveDirectory)[0];
-            // The archive keeps its file name in the system temp directory; File.Move throws if a
-            // file with that name is already there.
+            // The archive keeps its file name in the system temp directory; an earlier file with
+            // that name is replaced.
             var zapPath = Path.Combine(Path.GetTempPath(), Path.GetFileName(zap));
+            File.Delete(zapPath);
             // The directory is deleted only after the move, so the archive is never inside it when
             // the delete runs.
             File.Move(zap, zapPath);
