@@ -42,7 +42,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
                 // does not process it further.
                 returnValue = true;
 
-                if (this.EnterPressed != null)
+                if (m.Msg == 0x0100 && this.EnterPressed != null)
                 {
                     this.EnterPressed(this, EventArgs.Empty);
                 }
