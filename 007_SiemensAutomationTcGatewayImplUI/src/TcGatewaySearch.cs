@@ -592,6 +592,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
                 else
                 {
                     // A row without a search object is treated like no selection.
+                    m_CachedSearchGridSeletedItem = null;
                     m_OpenButton.Enabled = m_CheckOutCheckBox.Enabled = false;
                     m_OpenInReferenceProjectsCheckBox.Enabled = false;
                     PopulateDetailsTabWhenNoObjectSelected();
@@ -600,6 +601,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             //no row selected.Hence not interest in "Open" button click
             else
             {
+                m_CachedSearchGridSeletedItem = null;
                 m_OpenButton.Enabled = m_CheckOutCheckBox.Enabled = false;
                 m_OpenInReferenceProjectsCheckBox.Enabled = false;
                 PopulateDetailsTabWhenNoObjectSelected();
@@ -1204,13 +1206,20 @@ namespace Siemens.Automation.TcGateway.Impl.UI
                             revisionProps = property;
                         }
                     }
-                    // The grid is rebuilt only when both a revision entry and a dataset entry
-                    // exist. Otherwise the UpdateGrid below reuses whatever factory
-                    // m_GridSupportFactory currently holds.
+                    // The grid is rebuilt with data only when both a revision entry and a dataset
+                    // entry exist. Otherwise it is reset to a single empty row.
                     if (datasetProperties != null && revisionProps != null)
                     {
                         ShowPropertiesGridWithRevisionBrowsables(revisionProps, datasetProperties, rootBrowsable);
                     }
+                    else
+                    {
+                        ShowPropertiesGridWIthEmptyBrowsables(RevisionPropertiesGridView);
+                    }
+                }
+                else
+                {
+                    ShowPropertiesGridWIthEmptyBrowsables(RevisionPropertiesGridView);
                 }
 
                 m_BrowsableGridCreatorWrapper.UpdateGrid(m_PropertiesGrid, m_WorkingContext, m_GridSupportFactory, Supports.ItemProvider | Supports.CellContentProvider);
