@@ -403,6 +403,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
             txtItemId.ReadOnly = false;
             txtRevisionId.ReadOnly = false;
             buttonAssignItemRevisionId.Enabled = true;
+            IsItemIdRevisionIdAssigned = false;
         }
 
         private void AddCustomPropertyGridUserControlToTab()
