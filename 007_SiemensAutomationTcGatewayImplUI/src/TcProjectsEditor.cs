@@ -336,7 +336,7 @@ namespace Siemens.Automation.TcGateway.Impl.UI
         {
             // The index steps back after each removal so the element that moves into the freed
             // slot is still checked; with an empty dictionary the loop does nothing.
-            for (int i = 0; i < m_SelectedProjects.Count; i++)
+            for (int i = 0; m_SelectedProjects != null && i < m_SelectedProjects.Count; i++)
             {
                 if (!m_ProjectNamesCollection.ContainsKey(m_SelectedProjects.ElementAt(i).Key))
                 {
