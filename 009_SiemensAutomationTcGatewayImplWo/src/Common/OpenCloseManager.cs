@@ -70,6 +70,11 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
         /// </summary>
         bool IOpenCloseManager.Close(ITiaProject tiaProject)
         {
+            if (tiaProject == null)
+            {
+                return false;
+            }
+
             if (!tiaProject.IsLibrary)
             {
                 return CloseProject(tiaProject);
