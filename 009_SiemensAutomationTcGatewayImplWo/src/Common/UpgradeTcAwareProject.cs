@@ -93,9 +93,10 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
 
             if (result.ReturnCode != CommandReturnCodes.Done)
             {
-                CloseAndClearProject(oldProjectDirectoryPath, tempProjectPath);
+                CloseAndClearProject(oldProjectDirectoryPath, null);
                 // On a failed save the newly created target folder is removed too.
                 if (projectFileInfo.Directory != null) CleanUpDirectory(projectFileInfo.Directory.FullName);
+                if (projectFileInfo.Directory != null && Directory.Exists(tempProjectPath) && !Directory.Exists(projectFileInfo.Directory.FullName)) Directory.Move(tempProjectPath, projectFileInfo.Directory.FullName);
                 return result;
             }
             // The upgraded project must be closed before its old folder and the moved-aside copy
@@ -168,8 +169,9 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
 
             if (result.ReturnCode != CommandReturnCodes.Done)
             {
-                CloseAndCleanLibrary(library, oldLibraryDirectoryPath, tempProjectPath);
+                CloseAndCleanLibrary(library, oldLibraryDirectoryPath, null);
                 if (libraryInfo.Directory != null) CleanUpDirectory(libraryInfo.Directory.FullName);
+                if (libraryInfo.Directory != null && Directory.Exists(tempProjectPath) && !Directory.Exists(libraryInfo.Directory.FullName)) Directory.Move(tempProjectPath, libraryInfo.Directory.FullName);
                 return result;
             }
 
@@ -226,11 +228,13 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
             catch (UnauthorizedAccessException)
             {
                 ShowFolderErrorMessage(starterFileInfo);
+                tempProjectPath = null;
                 return false;
             }
             catch (IOException)
             {
                 ShowFolderErrorMessage(starterFileInfo);
+                tempProjectPath = null;
                 return false;
             }
             return true;
