@@ -421,8 +421,9 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Garsato
         /// </summary>
         private ITiaProject ReopenInWriteMode(ITiaProject tiaProject, NameObjectCollection createItemKeyValueCollection)
         {
+            var versionedObjectType = tiaProject.GetVersionedObjectType();
             m_OpenCloseManager.Close(tiaProject);
-            var savedTiaProject = m_OpenCloseManager.OpenTiaProjectOrLibrary(createItemKeyValueCollection["TcCacheCompletePath"].ToString(), false, tiaProject.GetVersionedObjectType());
+            var savedTiaProject = m_OpenCloseManager.OpenTiaProjectOrLibrary(createItemKeyValueCollection["TcCacheCompletePath"].ToString(), false, versionedObjectType);
             return savedTiaProject;
         }
 
