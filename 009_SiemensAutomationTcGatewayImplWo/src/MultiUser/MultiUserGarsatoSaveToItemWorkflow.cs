@@ -225,7 +225,11 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.MultiUser
             var revisionPostCreationCheckInfo = m_TcGatewayWorkFlowCommonUtil.AdapterExceptionWrapper(() => m_TcInformationUtility.GetRevisionInformation(tcGatewayObject), m_SaveToItemFeedbackCaption);
 
             if (revisionPostCreationCheckInfo == null)
+            {
+                m_TcGatewayCommonUtils.DeleteDirectoryAsynchronous(tempFolderForArchive);
+                PerformCheckInIfExplicitlyCheckedOut(tcGatewayObject, isExplicitCheckOut);
                 return;
+            }
 
             // The ids returned by Garsato replace the ones the user entered, so the version
             // info and the success message use the unique revision id.
