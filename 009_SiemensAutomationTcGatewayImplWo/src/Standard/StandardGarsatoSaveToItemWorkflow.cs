@@ -106,9 +106,6 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
             throw new ArgumentNullException(nameof(projectName));
          }
 
-         // Must run before the save-as, because after it the item and revision folders always
-         // exist and the result would always be "ProjectFolder".
-         m_FolderToDeleteInRollBack = GetFolderToDeleteInRollback(itemId, revisionId);
          var tcGatewaySaveManager = tiaProject.WorkingContext.DlcResolver.Get<ITcGatewaySaveManager>();
          var openedTiaProjectVersionedType = tiaProject.GetVersionedObjectType();
          var openedTiaProjectStarterFilePath = tiaProject.StarterFilePath;
@@ -128,6 +125,9 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Standard
          // the cache path and later comparisons use the unique revision id.
          saveToItemTcGatewayObject.ItemId = saveToItemVersionInformation.ItemId;
          saveToItemTcGatewayObject.RevisionId = saveToItemVersionInformation.UniqueRevisionId;
+         // Must run before the save-as, because after it the item and revision folders always
+         // exist and the result would always be "ProjectFolder".
+         m_FolderToDeleteInRollBack = GetFolderToDeleteInRollback(saveToItemTcGatewayObject.ItemId, saveToItemTcGatewayObject.RevisionId);
          ITcGatewayObject openedTiaProjectTcGatewayObject = null;
          // Read before saving, because the save below clears the project's modified state.
          var isTcAwareOpenedProjectModified = false;
