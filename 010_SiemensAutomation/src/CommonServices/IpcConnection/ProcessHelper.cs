@@ -120,8 +120,8 @@ namespace Siemens.Automation.CommonServices.IpcConnection
                 }
             }
 
-            // The timer fires immediately and then every 250 ms until disposed; it keeps running
-            // after exit, so Exited handlers may be raised again on each later tick.
+            // The timer fires immediately and then every 250 ms until exit is detected or the
+            // helper is disposed; Exited handlers are raised once.
             m_LifeTrackerTimer = new Timer(new TimerCallback(ProcessLifeTracker), null, 0, 250);
         }
 
@@ -265,6 +265,13 @@ namespace Siemens.Automation.CommonServices.IpcConnection
             {
                 return;
             }
+
+            Timer timer = Interlocked.Exchange(ref m_LifeTrackerTimer, null);
+            if (timer == null)
+            {
+                return;
+            }
+            timer.Dispose();
 
             try
             {
