@@ -239,6 +239,14 @@ namespace Garsato.Net.TcServerProxy.Client
             {
                 throw new TSPRuntimeException(ex.Message);
             }
+            catch (TargetInvocationException ex)
+            {
+                if (ex.InnerException is TSPException || ex.InnerException is System.IO.IOException)
+                {
+                    throw new TSPRuntimeException(ex.InnerException.Message);
+                }
+                throw;
+            }
 
             return xmlRpcResponse;
         }
