@@ -39,7 +39,7 @@ public class MultiUserWorkflowTests
         return Primary(session);
     }
 
-    /// <summary>A local session saved as a new item (job 8), the dialog confirmed with the ids the server gives.</summary>
+    /// <summary>A local session saved as a new item, the dialog confirmed with the ids the server gives.</summary>
     private static ITiaProject NewItem(Session session, string name)
     {
         StandardWorkflowTests.Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.MultiUserGarsatoCreateItem", LocalSession(session, name), StandardWorkflowTests.ConfirmNewItem);

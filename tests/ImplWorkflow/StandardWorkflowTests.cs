@@ -60,7 +60,7 @@ public class StandardWorkflowTests
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
     }
 
-    /// <summary>The primary project, saved as a new item (job 7), as the user confirms the dialog with the ids the server gives.</summary>
+    /// <summary>The primary project, saved as a new item, as the user confirms the dialog with the ids the server gives.</summary>
     private static ITiaProject NewItem(Session session, string name)
     {
         Run(session, "CreateItemCommandTarget", "TcGateway.ContextMenu.StandardGarsatoCreateItem", session.NewProject(name), ConfirmNewItem);
