@@ -195,10 +195,8 @@ namespace Garsato.Net.TcServerProxy.Client
             {
                 mInfo.Invoke(null, null);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                String message = ex.Message;
-                String source = ex.Source;
             }
         }
 

@@ -127,8 +127,7 @@ namespace com.garsato.fms.ticket.ticketinternal
 
             // Arguments are substituted after quote doubling, so quotes inside argument values are
             // left single.
-            String fmtMsg = FormatMessage(message, bundleArguments);
-            return fmtMsg;
+            return FormatMessage(message, bundleArguments);
         }
 
         /// <summary>
