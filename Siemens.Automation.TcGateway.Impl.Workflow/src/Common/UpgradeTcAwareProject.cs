@@ -96,7 +96,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
                 CloseAndClearProject(oldProjectDirectoryPath, null);
                 // On a failed save the newly created target folder is removed too.
                 if (projectFileInfo.Directory != null) CleanUpDirectory(projectFileInfo.Directory.FullName);
-                if (projectFileInfo.Directory != null && Directory.Exists(tempProjectPath) && !Directory.Exists(projectFileInfo.Directory.FullName)) Directory.Move(tempProjectPath, projectFileInfo.Directory.FullName);
+                if (projectFileInfo.Directory != null) Directory.Move(tempProjectPath, projectFileInfo.Directory.FullName);
                 return result;
             }
             // The upgraded project must be closed before its old folder and the moved-aside copy
@@ -171,7 +171,7 @@ namespace Siemens.Automation.TcGateway.Impl.Workflow.Common
             {
                 CloseAndCleanLibrary(library, oldLibraryDirectoryPath, null);
                 if (libraryInfo.Directory != null) CleanUpDirectory(libraryInfo.Directory.FullName);
-                if (libraryInfo.Directory != null && Directory.Exists(tempProjectPath) && !Directory.Exists(libraryInfo.Directory.FullName)) Directory.Move(tempProjectPath, libraryInfo.Directory.FullName);
+                if (libraryInfo.Directory != null) Directory.Move(tempProjectPath, libraryInfo.Directory.FullName);
                 return result;
             }
 
