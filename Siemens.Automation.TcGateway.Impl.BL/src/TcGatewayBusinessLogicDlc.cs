@@ -2,6 +2,7 @@ using System;
 using Siemens.Automation.Basics;
 using Siemens.Automation.CommonServices;
 using Siemens.Automation.TcGateway.Basic;
+using Siemens.Automation.TcGateway.BL.TcGatewayArchive;
 
 namespace Siemens.Automation.TcGateway.Impl.BL
 {
@@ -80,6 +81,14 @@ namespace Siemens.Automation.TcGateway.Impl.BL
                     commandResult = FetchLovData((string)command.Arguments["GarsatoType"],
                     (string)command.Arguments["CustomPropertyPropertyName"]);
                     break;
+
+                // Unpacks the archive into the destination folder, which must be empty; the result
+                // holds the retrieved project file's path, and any exception goes to the caller.
+                case "TcGateway.BL.BlUnzipArchivedVersion":
+                    commandResult.ReturnValue = WorkingContext.DlcResolver.Get<ITcGatewayArchiveManager>().Retrieve(
+                        (string)command.Arguments["ArchiveFilePath"], (string)command.Arguments["UnzipDestinationPath"]);
+                    commandResult.ReturnCode = CommandReturnCodes.SUCCESS;
+                    break;
             }
 
             return commandResult;
@@ -110,10 +119,6 @@ namespace Siemens.Automation.TcGateway.Impl.BL
             return default(TargetUndoBehavior);
         }
 
-        /// <summary>
-        /// BlUnzipArchivedVersion is claimed here but Execute has no case for it, so it gets the
-        /// default result.
-        /// </summary>
         bool ICommandTarget.IsResponsible(ICommand command)
         {
             bool responsible = false;

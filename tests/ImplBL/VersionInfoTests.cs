@@ -5,6 +5,7 @@ using System.Linq;
 using Siemens.Automation.Basics;
 using Siemens.Automation.Basics.Browsing;
 using Siemens.Automation.Basics.DataBinding;
+using Siemens.Automation.CommonServices;
 using Siemens.Automation.CommonServices.GenericBrowser.Extensions;
 using Siemens.Automation.ProjectManager;
 using Siemens.Automation.TcGateway.BL;
@@ -77,8 +78,11 @@ public class VersionInfoTests
             Assert.Equal(Path.Combine(Path.GetTempPath(), name + ".zap"), archive);
             Assert.Throws<CallingContractViolationException>(() => archiveManager.Retrieve(archive, project.DirectoryPath));
 
+            // Through the business logic's unzip command, as a caller dispatches it.
             var target = Directory.CreateDirectory(Path.Combine(folder, "Fetched", name)).FullName;
-            Assert.Equal(Path.Combine(target, name + ".ap15"), archiveManager.Retrieve(archive, target));
+            var unzip = new Command("TcGateway.BL.BlUnzipArchivedVersion", null, new NameObjectCollection { { "ArchiveFilePath", archive }, { "UnzipDestinationPath", target } });
+            var result = ((ICommandTarget)context.DlcManager.Load("Siemens.Automation.TcGateway.Impl.BL.TcGatewayBusinessLogicDlc")).Execute(unzip);
+            Assert.Equal(new object[] { CommandReturnCodes.SUCCESS, Path.Combine(target, name + ".ap15") }, new[] { result.ReturnCode, result.ReturnValue });
             Assert.Equal("kept", File.ReadAllText(Path.Combine(target, "UserFiles", "TcGateway", "Notes.txt")));
             Assert.False(File.Exists(Path.Combine(target, "UserFiles", "TcGateway", "VersionInfo.xml")));
         }
@@ -122,7 +126,13 @@ public class VersionInfoTests
         Assert.Equal(1, state.PropertyValue);
         Assert.Null(provider.GetPropertyAdapter("VersioningState", new ProjectRoot(project.WorkingContext, "Siemens.Automation.DomainModel.DeviceData")));
 
+        // Another project's change leaves this project's state as it is.
+        var other = Project("Other");
+        service.CreateOrUpdateExisting(other, "000019", "A", "1", "1");
+        service.RemoveVersionInfoFromPersistence(other);
+        Assert.Equal(1, state.PropertyValue);
+
         service.RemoveVersionInfoFromPersistence(project);
-        Assert.Equal(new object[] { 0, 1 }, new object[] { state.PropertyValue, changes });
+        Assert.Equal(new object[] { 0, 3 }, new object[] { state.PropertyValue, changes });
     }
 }

@@ -16,6 +16,8 @@ namespace Siemens.Automation.TcGateway.Impl.BL.DisplayExtensionProvider
     {
         #region Private members
         int m_VersioningState;
+        readonly ITiaProject m_TiaProject;
+        readonly ITcGatewayVersionInfoService m_TcGatewayVersionInfoService;
         #endregion
 
         #region c'tor
@@ -25,6 +27,8 @@ namespace Siemens.Automation.TcGateway.Impl.BL.DisplayExtensionProvider
         /// </summary>
         internal VersioningStatePropertyAdapter(ITiaProject tiaProject, ITcGatewayVersionInfoService tcGatewayVersionInfoService)
         {
+            m_TiaProject = tiaProject;
+            m_TcGatewayVersionInfoService = tcGatewayVersionInfoService;
             if(tiaProject != null)
             {
                 m_VersioningState = GetVersioningState(tiaProject, tcGatewayVersionInfoService);
@@ -70,12 +74,11 @@ namespace Siemens.Automation.TcGateway.Impl.BL.DisplayExtensionProvider
         }
 
         /// <summary>
-        /// Takes the state from any change event without comparing its Id, so a change for another
-        /// project also overwrites this value.
+        /// The event names no project, so any change event reads this project's own state again.
         /// </summary>
         private void ExpandoAttrChangedEventHandler(object sender, ExpandoAttrChangedEventArgs expandoAttrChangedEventArgs)
         {
-            m_VersioningState = expandoAttrChangedEventArgs.State;
+            m_VersioningState = GetVersioningState(m_TiaProject, m_TcGatewayVersionInfoService);
             FirePropertyChangedEvent();
         }
 

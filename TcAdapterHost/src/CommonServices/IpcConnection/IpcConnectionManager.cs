@@ -405,7 +405,7 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 				}, {
 					"priority", Priority()
 				}, {
-					"typeFilterLevel", "Full"
+					"typeFilterLevel", "Low"
 				}, {
 					"authorizedGroup", UserGroup()
 				}};
@@ -551,7 +551,7 @@ namespace Siemens.Automation.CommonServices.IpcConnection {
 				[SecurityCritical]
 				internal ServerChannelSinkProvider() {
 					m_ServerChannelSinkProvider = new BinaryServerFormatterSinkProvider {
-						TypeFilterLevel = TypeFilterLevel.Full
+						TypeFilterLevel = TypeFilterLevel.Low
 					};
 				}
 
